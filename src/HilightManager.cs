@@ -1,0 +1,52 @@
+using UnityEngine;
+
+/// <summary>
+/// Space shows hints for at most 3 seconds, then locks them out for 60 seconds.
+/// </summary>
+public class HilightManager : MonoBehaviour {
+	
+	private static HilightManager _instance;
+	
+	public static Color mainColor = Color.cyan;
+	
+	public static HilightManager instance {
+		get {
+			if(_instance == null) {
+				_instance = FindObjectOfType(typeof(HilightManager)) as HilightManager;
+			}
+			
+			return _instance;
+		}
+	}
+	private float timeActive = 0;
+	private float displayTime = 3;
+	
+	/// <summary>
+	/// Timers tick once per call, so calling this from many objects per frame makes the timing
+	/// shorter.
+	/// </summary>
+	public bool showHilight(){
+		// check for magnifier key (space)
+		if(Input.GetKey(KeyCode.Space) && timeActive == 0 && displayTime > 0){
+			return true;
+		}
+		
+		if(timeActive > 0){
+			timeActive -= Time.deltaTime;
+			if(timeActive < 0){
+				timeActive = 0;
+				displayTime = 3;
+			}
+		}
+		
+		if(displayTime > 0){
+			displayTime -= Time.deltaTime;
+			if(displayTime < 0){
+				displayTime = 0;
+				timeActive = 60;
+			}
+		}
+		
+		return false;
+	}
+}
