@@ -1,0 +1,110 @@
+// The scenes the engine would load from the game's scene files, built as those files set them: the boot scene with the
+// launcher, and the title menu with MainMenuStart and the Daikon Forge panels, buttons, sliders and labels it uses.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Scenes
+{
+	public const string Boot = "Sujet13_Launcher";
+	public const string TitleMenu = "Sujet13_MainMenu";
+
+	// Registers the scene builders with the host; the game's data folder is the StreamingAssets folder beside the program.
+	public static void Register()
+	{
+		Host.StreamingAssetsPath = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
+		Host.Scenes[Boot] = BuildBoot;
+		Host.Scenes[TitleMenu] = BuildTitleMenu;
+	}
+
+	static void BuildBoot()
+	{
+		new GameObject("Launcher").AddComponent<LauncherMainMenu>();
+	}
+
+	static void BuildTitleMenu()
+	{
+		var audio = new GameObject("MasterAudio").AddComponent<MasterAudio>();
+		audio.customEvents.AddRange(new[] { "MA_StartMusic", "MA_ChangePage", "MA_StopMusic" });
+
+		var uiRoot = new GameObject("UI Root");
+		uiRoot.AddComponent<dfGUIManager>();
+		var menu = new GameObject("MainMenuStart").AddComponent<MainMenuStart>();
+		menu.languageManager = uiRoot.AddComponent<dfLanguageManager>();
+
+		var mainMenu = new GameObject("MainMenu");
+		mainMenu.transform.parent = uiRoot.transform;
+		menu.mainMenu = mainMenu;
+		menu.loadingPage = new GameObject("LoadingPage");
+		menu.loadingPage.transform.parent = uiRoot.transform;
+		menu.loadingPage.SetActive(false);
+		menu.panelProgress = Control<dfPanel>("PanelProgress", uiRoot);
+
+		menu.panelProfile = Control<dfPanel>("PanelProfile", mainMenu);
+		Button("ButtonProfile1", menu.panelProfile, menu, "profile1");
+		Button("ButtonProfile2", menu.panelProfile, menu, "profile2");
+		Button("ButtonProfile3", menu.panelProfile, menu, "profile3");
+
+		menu.panel = Control<dfPanel>("PanelMain", mainMenu);
+		menu.buttonContinue = Button("ButtonContinue", menu.panel, menu, "mainMenuContinue");
+		menu.buttonNewGame = Button("ButtonNewGame", menu.panel, menu, "mainMenu_New");
+		Button("ButtonOptions", menu.panel, menu, "buttonOptionClicked");
+		Button("ButtonCredits", menu.panel, menu, "buttonCreditClicked");
+		Button("ButtonDebug", menu.panel, menu, "buttonDebugClicked");
+		Button("ButtonBackToProfile", menu.panel, menu, "buttonBackToProfileClicked");
+		Button("ButtonQuit", menu.panel, menu, "QuitGame");
+
+		menu.panelOption = Control<dfPanel>("PanelOptions", mainMenu);
+		menu.sliderVolMusic = Slider("SliderMusic", menu.panelOption, menu, "OnVolumeMusicValueChanged");
+		menu.sliderVolFX = Slider("SliderFX", menu.panelOption, menu, "OnVolumeValueChanged");
+		menu.dfQualitySlider = Slider("SliderQuality", menu.panelOption, menu, "OnQualityValueChanged");
+		Button("ButtonLanguageNext", menu.panelOption, menu, "ButtonLanguageNext");
+		Button("ButtonLanguagePrevious", menu.panelOption, menu, "ButtonLanguagePrevious");
+		Button("ButtonOptionsBack", menu.panelOption, menu, "buttonOptionBackClicked");
+
+		menu.panelDebug = Control<dfPanel>("PanelDebug", mainMenu);
+		Button("ButtonChapter2", menu.panelDebug, menu, "debugChapter2");
+		Button("ButtonChapter3", menu.panelDebug, menu, "debugChapter3");
+		Button("ButtonChapter4", menu.panelDebug, menu, "debugChapter4");
+		Button("ButtonDebugBack", menu.panelDebug, menu, "buttonDebugBackClicked");
+
+		menu.confirmPanel = Control<dfPanel>("PanelConfirm", mainMenu);
+		menu.confirmPanel.IsVisible = false;
+		menu.confirm_title = Control<dfLabel>("LabelConfirmTitle", menu.confirmPanel.gameObject);
+		menu.confirm_text = Control<dfLabel>("LabelConfirmText", menu.confirmPanel.gameObject);
+		menu.confirm_OK = Button("ButtonConfirmOK", menu.confirmPanel, menu, "confirmDialogOkClicked");
+		menu.confirm_CANCEL = Button("ButtonConfirmCancel", menu.confirmPanel, menu, "confirmDialogCancelClicked");
+
+		menu.labelVersion = Control<dfLabel>("LabelVersion", mainMenu);
+		menu.labelChangeLog = Control<dfLabel>("LabelChangeLog", mainMenu);
+		menu.logLabel = Control<dfLabel>("LabelLog", mainMenu);
+	}
+
+	static T Control<T>(string name, GameObject parent) where T : dfControl
+	{
+		var go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go.AddComponent<T>();
+	}
+
+	static dfButton Button(string name, dfControl parent, Component target, string method)
+	{
+		var button = Control<dfButton>(name, parent.gameObject);
+		Bind(button, "Click", target, method);
+		return button;
+	}
+
+	static dfSlider Slider(string name, dfControl parent, Component target, string method)
+	{
+		var slider = Control<dfSlider>(name, parent.gameObject);
+		Bind(slider, "ValueChanged", target, method);
+		return slider;
+	}
+
+	static void Bind(dfControl source, string sourceEvent, Component target, string method)
+	{
+		var binding = source.gameObject.AddComponent<dfEventBinding>();
+		binding.DataSource = new dfComponentMemberInfo { Component = source, MemberName = sourceEvent };
+		binding.DataTarget = new dfComponentMemberInfo { Component = target, MemberName = method };
+	}
+}

@@ -1,0 +1,129 @@
+// Stand-in for Daikon Forge GUI's dfControl, its mouse event types and dfGUIManager (modal stack, render camera).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+public delegate void MouseEventHandler(dfControl control, dfMouseEventArgs mouseEvent);
+public delegate void PropertyChangedEventHandler<T>(dfControl control, T value);
+
+public class dfMouseEventArgs
+{
+	public dfControl Source { get; private set; }
+	public Vector2 Position { get; set; }
+	public bool Used { get; set; }
+	public dfMouseEventArgs(dfControl source) { Source = source; }
+	public dfMouseEventArgs(dfControl source, Vector2 position) { Source = source; Position = position; }
+	public void Use() { Used = true; }
+}
+
+// A GUI control. Hide/Show only change IsVisible: the GameObject's active state is separate. A control counts as visible
+// or enabled only when its parent controls are too.
+public class dfControl : MonoBehaviour
+{
+	bool isVisible = true, isEnabled = true, clipChildren;
+	float opacity = 1f;
+	string tooltip = "";
+	int renderOrder;
+	Vector2 size;
+	internal string localeKey;
+
+	[field: NonSerialized] public event MouseEventHandler Click;
+
+	public bool IsVisible
+	{
+		get { return isVisible && (Parent == null || Parent.IsVisible); }
+		set { isVisible = value; }
+	}
+	public bool IsEnabled
+	{
+		get { return isEnabled && (Parent == null || Parent.IsEnabled); }
+		set { isEnabled = value; }
+	}
+	public void Show() { IsVisible = true; }
+	public void Hide() { IsVisible = false; }
+	public void Enable() { IsEnabled = true; }
+	public void Disable() { IsEnabled = false; }
+	public float Opacity { get { return opacity; } set { opacity = Mathf.Clamp01(value); } }
+	public string Tooltip { get { return tooltip; } set { tooltip = value; } }
+	public int RenderOrder { get { return renderOrder; } set { renderOrder = value; } }
+	public bool ClipChildren { get { return clipChildren; } set { clipChildren = value; } }
+	public Vector2 Size { get { return size; } set { size = value; } }
+	public float Width { get { return size.x; } set { size = new Vector2(value, size.y); } }
+	public float Height { get { return size.y; } set { size = new Vector2(size.x, value); } }
+	public dfControl Parent { get { Transform p = transform.parent; return p == null ? null : p.GetComponent<dfControl>(); } }
+
+	// The text a language manager may localize; controls without text have none.
+	internal virtual string LocaleText { get { return null; } set { } }
+
+	// The four planes bounding the control's rect (top-left at the transform, Size along its right and down axes),
+	// each facing inward.
+	public Plane[] GetClippingPlanes()
+	{
+		Vector3 tl = transform.TransformPoint(Vector3.zero);
+		Vector3 tr = transform.TransformPoint(new Vector3(size.x, 0f, 0f));
+		Vector3 bl = transform.TransformPoint(new Vector3(0f, -size.y, 0f));
+		Vector3 right = (tr - tl).normalized, down = (bl - tl).normalized;
+		return new[] { new Plane(right, tl), new Plane(-right, tr), new Plane(down, tl), new Plane(-down, bl) };
+	}
+
+	// A user's click: it only lands on an active, enabled, visible control outside no modal control. It raises Click,
+	// then the OnClick message to the scripts on the control's GameObject (in the parameterless form or the
+	// (dfControl, dfMouseEventArgs) form).
+	public void DoClick()
+	{
+		if (!this || !enabled || !gameObject.activeInHierarchy || !IsVisible || !IsEnabled) return;
+		dfControl modal = dfGUIManager.GetModalControl();
+		if (modal != null && !transform.IsChildOf(modal.transform)) return;
+		var args = new dfMouseEventArgs(this, new Vector2(Input.mousePosition.x, Input.mousePosition.y));
+		RaiseClick(args);
+	}
+
+	void RaiseClick(dfMouseEventArgs args)
+	{
+		Click?.Invoke(this, args);
+		if (!this || !gameObject.activeInHierarchy) return;
+		gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		foreach (MonoBehaviour b in gameObject.GetComponents<MonoBehaviour>())
+		{
+			MethodInfo m = b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.FirstOrDefault(x => x.Name == "OnClick" && x.GetParameters().Length == 2
+					&& x.GetParameters()[0].ParameterType.IsAssignableFrom(GetType())
+					&& x.GetParameters()[1].ParameterType.IsAssignableFrom(typeof(dfMouseEventArgs)));
+			if (m == null) continue;
+			try { m.Invoke(b, new object[] { this, args }); }
+			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
+		}
+	}
+}
+
+public class dfGUIManager : MonoBehaviour
+{
+	static readonly List<dfControl> modalStack = new List<dfControl>();
+	Camera renderCamera;
+
+	public Camera RenderCamera
+	{
+		get { return renderCamera != null ? renderCamera : GetComponentInChildren<Camera>(); }
+		set { renderCamera = value; }
+	}
+
+	public static void PushModal(dfControl control)
+	{
+		if (control == null) throw new ArgumentNullException("control");
+		modalStack.Add(control);
+	}
+	public static void PopModal()
+	{
+		if (modalStack.Count == 0) { Debug.LogWarning("dfGUIManager.PopModal: the modal stack is empty"); return; }
+		modalStack.RemoveAt(modalStack.Count - 1);
+	}
+	// The control on top of the modal stack; destroyed controls drop off it.
+	public static dfControl GetModalControl()
+	{
+		while (modalStack.Count > 0 && (modalStack[modalStack.Count - 1] == null || modalStack[modalStack.Count - 1].gameObject == null))
+			modalStack.RemoveAt(modalStack.Count - 1);
+		return modalStack.Count == 0 ? null : modalStack[modalStack.Count - 1];
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Each test starts from an empty engine host with the example's scenes registered, no PlayerPrefs, and its own
+// StreamingAssets folder.
+public abstract class GameTest : IDisposable
+{
+	protected readonly string streamingAssets = Path.Combine(Path.GetTempPath(), "s13-tests-" + Guid.NewGuid().ToString("N"));
+
+	protected GameTest()
+	{
+		Host.Reset();
+		PlayerPrefs.DeleteAll();
+		Scenes.Register();
+		Directory.CreateDirectory(streamingAssets);
+		Host.StreamingAssetsPath = streamingAssets;
+	}
+
+	public void Dispose() { Directory.Delete(streamingAssets, true); }
+
+	// A click on a Daikon Forge control, then the frame in which the game handles it.
+	protected static void Click(string control)
+	{
+		GameObject.Find(control).GetComponent<dfControl>().DoClick();
+		Host.Step();
+	}
+}
