@@ -91,7 +91,11 @@ namespace UnityEngine
 			{
 				clone = CopyTree(source, null, map);
 				foreach (var pair in map.ToList())
-					if (pair.Key is Component && !(pair.Key is Transform)) CopyFields(pair.Key, pair.Value, map);
+					if (pair.Key is Component && !(pair.Key is Transform))
+					{
+						CopyFields(pair.Key, pair.Value, map);
+						Host.ComponentAdded((Component)pair.Value);
+					}
 				clone.name = source.name + "(Clone)";
 				if (position.HasValue) clone.transform.position = position.Value;
 				if (rotation.HasValue) clone.transform.rotation = rotation.Value;
