@@ -55,9 +55,9 @@ public static class Scenes
 		Button("ButtonQuit", menu.panel, menu, "QuitGame");
 
 		menu.panelOption = Control<dfPanel>("PanelOptions", mainMenu);
-		menu.sliderVolMusic = Slider("SliderMusic", menu.panelOption, menu, "OnVolumeMusicValueChanged");
-		menu.sliderVolFX = Slider("SliderFX", menu.panelOption, menu, "OnVolumeValueChanged");
-		menu.dfQualitySlider = Slider("SliderQuality", menu.panelOption, menu, "OnQualityValueChanged");
+		menu.sliderVolMusic = Slider("SliderMusic", menu.panelOption, menu, "OnVolumeMusicValueChanged", 1f, 0.05f);
+		menu.sliderVolFX = Slider("SliderFX", menu.panelOption, menu, "OnVolumeValueChanged", 1f, 0.05f);
+		menu.dfQualitySlider = Slider("SliderQuality", menu.panelOption, menu, "OnQualityValueChanged", QualitySettings.names.Length - 1, 1f);
 		Button("ButtonLanguageNext", menu.panelOption, menu, "ButtonLanguageNext");
 		Button("ButtonLanguagePrevious", menu.panelOption, menu, "ButtonLanguagePrevious");
 		Button("ButtonOptionsBack", menu.panelOption, menu, "buttonOptionBackClicked");
@@ -94,9 +94,11 @@ public static class Scenes
 		return button;
 	}
 
-	static dfSlider Slider(string name, dfControl parent, Component target, string method)
+	static dfSlider Slider(string name, dfControl parent, Component target, string method, float maxValue, float stepSize)
 	{
 		var slider = Control<dfSlider>(name, parent.gameObject);
+		slider.MaxValue = maxValue;
+		slider.StepSize = stepSize;
 		Bind(slider, "ValueChanged", target, method);
 		return slider;
 	}
