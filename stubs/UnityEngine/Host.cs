@@ -166,7 +166,7 @@ namespace UnityEngine
 			if (c.destroyed || !(c is MonoBehaviour b)) return;
 			bool active = c.gameObject.activeInHierarchy;
 			if (active && !b.awoken) { b.awoken = true; Call(b, "Awake"); }
-			bool want = active && b.awoken && b.enabledFlag && !b.destroyed;
+			bool want = active && b.awoken && b.enabledFlag;
 			if (want == b.isOn) return;
 			b.isOn = want;
 			Call(b, want ? "OnEnable" : "OnDisable");
@@ -252,11 +252,6 @@ namespace UnityEngine
 				Invoke(b, name, value);
 			}
 			return received;
-		}
-
-		internal static void SendToAll(string name, object value)
-		{
-			foreach (GameObject go in Objects()) Deliver(go, name, value);
 		}
 
 		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
