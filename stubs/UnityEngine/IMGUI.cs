@@ -1,5 +1,7 @@
 // Stand-in for Unity's immediate-mode GUI: GUI, GUILayout, GUIContent, GUIStyle, GUIStyleState, GUISkin and Font. Nothing
-// is drawn and no control is ever clicked: buttons return false and value controls return the value they were given.
+// is drawn. A GUI button placed with a Rect is clicked when the left mouse button is released over it, and a GUI slider
+// follows the mouse while the button is held over it (inside windows and groups, their rects are offset); GUILayout
+// controls have no place on screen, so they are never clicked and return the value they were given.
 using System.Linq;
 
 namespace UnityEngine
@@ -170,18 +172,18 @@ namespace UnityEngine
 		public static void Box(Rect position, Texture image, GUIStyle style) { }
 		public static void Box(Rect position, GUIContent content) { }
 		public static void Box(Rect position, GUIContent content, GUIStyle style) { }
-		public static bool Button(Rect position, string text) { return false; }
-		public static bool Button(Rect position, string text, GUIStyle style) { return false; }
-		public static bool Button(Rect position, Texture image) { return false; }
-		public static bool Button(Rect position, Texture image, GUIStyle style) { return false; }
-		public static bool Button(Rect position, GUIContent content) { return false; }
-		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return false; }
+		public static bool Button(Rect position, string text) { return Clicked(position); }
+		public static bool Button(Rect position, string text, GUIStyle style) { return Clicked(position); }
+		public static bool Button(Rect position, Texture image) { return Clicked(position); }
+		public static bool Button(Rect position, Texture image, GUIStyle style) { return Clicked(position); }
+		public static bool Button(Rect position, GUIContent content) { return Clicked(position); }
+		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Clicked(position); }
 		public static bool Toggle(Rect position, bool value, string text) { return value; }
 		public static bool Toggle(Rect position, bool value, string text, GUIStyle style) { return value; }
 		public static bool Toggle(Rect position, bool value, GUIContent content) { return value; }
 		public static bool Toggle(Rect position, bool value, GUIContent content, GUIStyle style) { return value; }
-		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return value; }
-		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue, GUIStyle slider, GUIStyle thumb) { return value; }
+		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue) { return Slide(position, value, leftValue, rightValue); }
+		public static float HorizontalSlider(Rect position, float value, float leftValue, float rightValue, GUIStyle slider, GUIStyle thumb) { return Slide(position, value, leftValue, rightValue); }
 		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue) { return value; }
 		public static float VerticalSlider(Rect position, float value, float topValue, float bottomValue, GUIStyle slider, GUIStyle thumb) { return value; }
 		public static string TextField(Rect position, string text) { return text; }
@@ -193,21 +195,40 @@ namespace UnityEngine
 		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend) { }
 		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend, float imageAspect) { }
 
-		// Runs the window's contents function at once with its id and returns the rect unchanged.
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { func(id); return clientRect; }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style) { func(id); return clientRect; }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content) { func(id); return clientRect; }
-		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content, GUIStyle style) { func(id); return clientRect; }
+		// Runs the window's contents function at once with its id, inside the window's rect, and returns the rect unchanged.
+		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) { return Window(id, clientRect, func); }
+		public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style) { return Window(id, clientRect, func); }
+		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content) { return Window(id, clientRect, func); }
+		public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content, GUIStyle style) { return Window(id, clientRect, func); }
+		static Rect Window(int id, Rect clientRect, WindowFunction func)
+		{
+			BeginGroup(clientRect);
+			try { func(id); }
+			finally { EndGroup(); }
+			return clientRect;
+		}
 		public static void DragWindow() { }
 		public static void DragWindow(Rect position) { }
 		public static void BringWindowToFront(int windowID) { }
 		public static void FocusWindow(int windowID) { }
 
-		public static void BeginGroup(Rect position) { }
-		public static void BeginGroup(Rect position, GUIStyle style) { }
-		public static void BeginGroup(Rect position, string text) { }
-		public static void BeginGroup(Rect position, string text, GUIStyle style) { }
-		public static void EndGroup() { }
+		public static void BeginGroup(Rect position) { groups.Push(Origin + position.position); }
+		public static void BeginGroup(Rect position, GUIStyle style) { BeginGroup(position); }
+		public static void BeginGroup(Rect position, string text) { BeginGroup(position); }
+		public static void BeginGroup(Rect position, string text, GUIStyle style) { BeginGroup(position); }
+		public static void EndGroup() { if (groups.Count > 0) groups.Pop(); }
+
+		// The mouse in GUI space (from the top left of the screen), relative to the current group or window.
+		static readonly System.Collections.Generic.Stack<Vector2> groups = new System.Collections.Generic.Stack<Vector2>();
+		static Vector2 Origin { get { return groups.Count > 0 ? groups.Peek() : Vector2.zero; } }
+		static Vector2 Mouse { get { return new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y) - Origin; } }
+		static bool Clicked(Rect position) { return enabled && Input.GetMouseButtonUp(0) && position.Contains(Mouse); }
+		static float Slide(Rect position, float value, float leftValue, float rightValue)
+		{
+			if (!enabled || !Input.GetMouseButton(0) || !position.Contains(Mouse) || position.width <= 0f) return value;
+			changed = true;
+			return Mathf.Lerp(leftValue, rightValue, (Mouse.x - position.x) / position.width);
+		}
 		public static void SetNextControlName(string name) { }
 		public static void FocusControl(string name) { focused = name ?? ""; }
 		public static string GetNameOfFocusedControl() { return focused; }

@@ -1,0 +1,334 @@
+using System.IO;
+using System.Linq;
+using LostPolygon.DynamicWaterSystem;
+using RootMotion.FinalIK;
+using UnityEngine;
+using Xunit;
+
+// The look, motion, effect and device components and the two demos (J51-J60), each on the few objects its scene holds.
+public class LookAndDeviceTests : GameTest
+{
+	static GameObject MainCamera(Vector3 position)
+	{
+		var go = new GameObject("Main Camera") { tag = "MainCamera" };
+		go.AddComponent<Camera>();
+		go.transform.position = position;
+		return go;
+	}
+
+	// A left click at a point given from the top left of the screen, as IMGUI places its controls.
+	static void ClickGUI(float x, float y)
+	{
+		Host.MouseMove(x, Screen.height - y);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseUp();
+		Host.Step();
+	}
+
+	static int Count(string logged) { return Host.Log.Count(l => l.StartsWith(logged)); }
+
+	[Fact]
+	public void J51_RotatorSpinsLookatFacesTheCameraAndCompassTurnsToItsTarget()
+	{
+		simpleRotate spinner = null;
+		BasicLookat looker = null;
+		BoussoleAligne compass = null;
+		Transform north = null;
+		Host.Build(() =>
+		{
+			MainCamera(new Vector3(0f, 0f, -10f));
+			spinner = new GameObject("Wheel").AddComponent<simpleRotate>();
+			spinner.speed = 90f;
+			spinner.axeXFactor = 0.5f;
+			looker = new GameObject("Head").AddComponent<BasicLookat>();
+			looker.transform.position = new Vector3(5f, 0f, 0f);
+			north = new GameObject("North").transform;
+			north.position = new Vector3(10f, 0f, 0f);
+			compass = new GameObject("Compass").AddComponent<BoussoleAligne>();
+			compass.trackObject = north;
+		});
+		Host.Run(1f);
+		Assert.Equal(45f, spinner.transform.localEulerAngles.x, 0);
+		Assert.Equal(90f, spinner.transform.localEulerAngles.y, 0);
+		Vector3 toCamera = (new Vector3(0f, 0f, -10f) - looker.transform.position).normalized;
+		Assert.True(Vector3.Dot(looker.transform.forward, toCamera) > 0.999f);
+		float halfway = compass.transform.eulerAngles.y;
+		Assert.InRange(halfway, 1f, 89f);
+		Host.Run(2.1f);
+		Assert.Equal(90f, compass.transform.eulerAngles.y, 1);
+		north.position = new Vector3(0f, 0f, -10f);
+		Host.Run(1f);
+		Assert.Equal(90f, compass.transform.eulerAngles.y, 1);
+	}
+
+	[Fact]
+	public void J52_SceneRootsApplyFogAndBloomWhenTheyTurnOn()
+	{
+		GameObject legacyRoot = null, globalRoot = null, camera = null;
+		Host.Build(() =>
+		{
+			camera = MainCamera(Vector3.zero);
+			camera.AddComponent<GlobalFog>();
+			camera.AddComponent<SENaturalBloomAndDirtyLens>();
+			legacyRoot = new GameObject("Room1");
+			var fog = legacyRoot.AddComponent<FogApply>();
+			fog.bEnabled = true; fog.fogColor = Color.red; fog.distanceStart = 10f; fog.distanceEnd = 50f;
+			globalRoot = new GameObject("Room2");
+			var global = globalRoot.AddComponent<FogApply>();
+			global.useLegacyFog = false; global.fogColor = Color.blue; global.distanceStart = 5f; global.distanceEnd = 0.3f;
+			globalRoot.AddComponent<SEBloomApply>().bEnable = false;
+			legacyRoot.SetActive(false);
+			globalRoot.SetActive(false);
+		});
+		legacyRoot.SetActive(true);
+		Assert.True(RenderSettings.fog);
+		Assert.Equal(FogMode.Linear, RenderSettings.fogMode);
+		Assert.Equal(Color.red, RenderSettings.fogColor);
+		Assert.Equal(50f, RenderSettings.fogEndDistance);
+		globalRoot.SetActive(true);
+		GlobalFog f = camera.GetComponent<GlobalFog>();
+		Assert.False(f.enabled);
+		Assert.Equal(5f, f.startDistance);
+		Assert.Equal(0.3f, f.globalDensity);
+		Assert.Equal(Color.blue, f.globalFogColor);
+		Assert.False(camera.GetComponent<SENaturalBloomAndDirtyLens>().enabled);
+	}
+
+	[Fact]
+	public void J52_ShaderLodMaterialColourAndClothTakeTheirSettings()
+	{
+		PlatformShaderLOD lod = null;
+		MaterialAnimateHelper tint = null;
+		SkinnedCloth cloth = null;
+		ClothFader fader = null;
+		var shared = new Material(Shader.Find("Diffuse"));
+		Host.Build(() =>
+		{
+			lod = new GameObject("Quality").AddComponent<PlatformShaderLOD>();
+			lod.shaderLODValue = 200;
+			var a = new GameObject("Sign");
+			a.AddComponent<MeshRenderer>().sharedMaterial = shared;
+			tint = a.AddComponent<MaterialAnimateHelper>();
+			tint.color = Color.green;
+			var coat = new GameObject("Coat");
+			cloth = coat.AddComponent<SkinnedCloth>();
+			cloth.coefficients = Enumerable.Repeat(new ClothSkinningCoefficient { maxDistance = 1f, collisionSphereRadius = 0.5f }, 3).ToArray();
+			fader = coat.AddComponent<ClothFader>();
+		});
+		Host.Step();
+		Assert.Equal(200, Shader.globalMaximumLOD);
+		Assert.Equal(Color.green, shared.color);
+		lod.shaderLODValue = 300;
+		tint.color = Color.yellow;
+		Host.Step();
+		Assert.Equal(300, Shader.globalMaximumLOD);
+		Assert.Equal(Color.yellow, shared.color);
+		fader.enabled = false;
+		Assert.All(cloth.coefficients, c => { Assert.Equal(0f, c.maxDistance); Assert.Equal(0.5f, c.collisionSphereRadius); });
+	}
+
+	[Fact]
+	public void J52_WaterIsSplashedAtItsPointEveryHalfSecond()
+	{
+		Host.Build(() =>
+		{
+			var water = new GameObject("Lake").AddComponent<DynamicWater>();
+			var splasher = new GameObject("Fountain").AddComponent<waterSplahOnPoint>();
+			splasher.Water = water;
+			splasher.PushPoint = new Vector3(1f, 0f, 2f);
+		});
+		Host.Run(0.4f);
+		Assert.Equal(0, Count("DynamicWater splash"));
+		Host.Run(0.8f);
+		Assert.Equal(2, Count("DynamicWater splash on Lake from (1.0, 0.0, 2.0) to (1.0, 0.0, 2.0), radius 0.25, force -0.2"));
+	}
+
+	[Fact]
+	public void J53_TheSKeyWritesA512SquarePng()
+	{
+		string data = Path.Combine(streamingAssets, "Data");
+		Directory.CreateDirectory(data);
+		Host.DataPath = data;
+		Host.Build(() => MainCamera(Vector3.zero).AddComponent<Capture2PNG>());
+		Host.KeyDown(KeyCode.S);
+		Host.Step();
+		Host.KeyUp(KeyCode.S);
+		byte[] png = File.ReadAllBytes(Path.Combine(streamingAssets, "capture.png"));
+		Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png.Take(4));
+		Assert.Equal(new byte[] { 0, 0, 2, 0, 0, 0, 2, 0 }, png.Skip(16).Take(8));
+		Assert.Equal(1, Count("Screenshot "));
+	}
+
+	[Fact]
+	public void J55_IkTargetsFollowTheirTransforms()
+	{
+		FullBodyBipedIK body = null;
+		LookAtIK look = null;
+		Transform hand = null, eyes = null;
+		Host.Build(() =>
+		{
+			var franklin = new GameObject("Franklin");
+			body = franklin.AddComponent<FullBodyBipedIK>();
+			look = franklin.AddComponent<LookAtIK>();
+			franklin.AddComponent<AnimatePhysicSolverUpdate>().components = new IK[] { body, look };
+			hand = new GameObject("HandTarget").transform;
+			eyes = new GameObject("LookTarget").transform;
+			var effectors = franklin.AddComponent<HandEffectors>();
+			effectors.fbik = body; effectors.leftHandEffector = hand;
+			effectors.lkat = look; effectors.lookAtEffector = eyes; effectors.LookatWeight = 0.7f;
+		});
+		Host.Step();
+		Assert.False(body.enabled);
+		Assert.False(look.enabled);
+		hand.position = new Vector3(1f, 2f, 3f);
+		hand.rotation = Quaternion.Euler(0f, 90f, 0f);
+		eyes.position = new Vector3(0f, 1.5f, 4f);
+		Host.Step();
+		Assert.Equal(new Vector3(1f, 2f, 3f), body.solver.leftHandEffector.position);
+		Assert.Equal(90f, body.solver.leftHandEffector.rotation.eulerAngles.y, 3);
+		Assert.Equal(new Vector3(0f, 1.5f, 4f), look.solver.IKPosition);
+		Assert.Equal(0.7f, look.solver.IKPositionWeight);
+	}
+
+	[Fact]
+	public void J56_FlurrySessionOpensAndClosesOnlyOnMobile()
+	{
+		GameObject tracker = null;
+		Host.Build(() => tracker = new GameObject("Analytics"));
+		tracker.AddComponent<FlurryTracker>();
+		Host.Step();
+		Object.DestroyImmediate(tracker);
+		Assert.Equal(0, Count("Flurry"));
+
+		Application.platform = RuntimePlatform.Android;
+		tracker = new GameObject("Analytics");
+		tracker.AddComponent<FlurryTracker>();
+		Host.Step();
+		Assert.Equal(1, Count("Flurry: session started"));
+		Assert.Equal(1, Count("Flurry: event SESSION (timed)"));
+		Object.DestroyImmediate(tracker);
+		Assert.Equal(1, Count("Flurry: end of event SESSION"));
+		Assert.Equal(1, Count("Flurry: session ended"));
+	}
+
+	[Fact]
+	public void J57_LeapRigIsTurnedOnOnlyOnDesktop()
+	{
+		var leapRig = new System.Func<GameObject>(() =>
+		{
+			GameObject rig = null;
+			Host.Build(() =>
+			{
+				rig = new GameObject("LeapRoot");
+				rig.AddComponent<HandController>();
+				rig.SetActive(false);
+				var setup = new GameObject("Leap").AddComponent<LeapSetup>();
+				setup.leap_root = rig;
+				setup.leapEnable = true;
+			});
+			return rig;
+		});
+		Assert.True(leapRig().activeSelf);
+		Application.platform = RuntimePlatform.Android;
+		Assert.False(leapRig().activeSelf);
+	}
+
+	[Fact]
+	public void J58_OculusSetupKeepsTheNormalRigUnlessItIsEnabled()
+	{
+		GameObject player = null, rig = null, plane = null;
+		Camera ui = null;
+		var setupRig = new System.Action<bool>(enable =>
+		{
+			player = MainCamera(Vector3.zero);
+			player.AddComponent<AudioListener>();
+			rig = new GameObject("OVRCameraController");
+			rig.AddComponent<OVRCameraController>();
+			rig.SetActive(false);
+			ui = new GameObject("UICamera").AddComponent<Camera>();
+			plane = new GameObject("UIPlane");
+			plane.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Diffuse"));
+			var setup = player.AddComponent<OculusSetup>();
+			setup.oculus_root = rig; setup.uiCamera = ui; setup.uiPlane = plane;
+			setup.enableOculus = enable;
+		});
+		Host.Build(() => setupRig(false));
+		Assert.Same(player.GetComponent<Camera>(), Camera.main);
+		Assert.True(player.GetComponent<AudioListener>().enabled);
+		Assert.False(rig.activeSelf);
+		Assert.Null(ui.targetTexture);
+
+		Host.Build(() => setupRig(true));
+		Assert.False(player.GetComponent<Camera>().enabled);
+		Assert.False(player.GetComponent<AudioListener>().enabled);
+		Assert.True(rig.activeSelf);
+		Assert.Equal(640, ui.targetTexture.width);
+		Assert.Equal(800, ui.targetTexture.height);
+		Assert.Same(ui.targetTexture, plane.GetComponent<MeshRenderer>().sharedMaterial.mainTexture);
+	}
+
+	[Fact]
+	public void J59_RadialMenuDemoEditsTheMenuAndItsActionsRecolour()
+	{
+		RadialMenu.RadialMenu menu = null;
+		GameObject model = null;
+		Light spot = null;
+		Host.Build(() =>
+		{
+			menu = new GameObject("RadialMenu").AddComponent<RadialMenu.RadialMenu>();
+			new GameObject("DemoUI").AddComponent<RadialMenu.Demo.DemoUI>().radMenu = menu;
+			model = new GameObject("Model");
+			model.AddComponent<MeshRenderer>();
+			spot = new GameObject("Spot").AddComponent<Light>();
+			var demo = new GameObject("Demo").AddComponent<RadialMenu.Demo.DemoScript>();
+			demo.mesh = model.transform;
+			demo.spot = spot;
+		});
+		Host.Step();
+		ClickGUI(60f, 550f);
+		Assert.True(menu.debugMenu);
+		Assert.Equal(1, Count("RadialMenu: RadialMenu shown"));
+		Host.Run(3f);
+		ClickGUI(850f, 75f);
+		ClickGUI(850f, 155f);
+		Host.Step();
+		Assert.Equal(iTween.EaseType.easeOutCubic, menu.easeType);
+		ClickGUI(320f, 550f);
+		Assert.False(menu.debugMenu);
+
+		GameObject.Find("Demo").SendMessage("DoMagenta");
+		Color magenta = new Color32(255, 0, 121, 255);
+		Assert.Equal(magenta, model.GetComponent<MeshRenderer>().material.color);
+		Assert.Equal(magenta, spot.color);
+	}
+
+	[Fact]
+	public void J60_MaterialDemoSwapsMaterialsAndSetsShaderValues()
+	{
+		GameObject model = null;
+		Host.Build(() =>
+		{
+			model = new GameObject("DemoObject");
+			model.AddComponent<MeshRenderer>();
+			var demo = new GameObject("Demo").AddComponent<Demo>();
+			demo.DemoObject = model;
+			demo.bumpedMaterial = new Material(Shader.Find("Bumped Detail")) { name = "Bumped" };
+			demo.parallaxMaterial = new Material(Shader.Find("Parallax Detail")) { name = "Parallax" };
+			demo.reliefMaterial = new Material(Shader.Find("Relief Detail")) { name = "Relief" };
+			demo.standardMaterial = new Material(Shader.Find("Bumped Diffuse")) { name = "Standard" };
+		});
+		Host.Step();
+		Assert.Equal(0.25f, model.renderer.sharedMaterial.GetFloat("_ReliefRange"));
+		ClickGUI(120f, Screen.height * 0.5f - 90f);
+		Material bumped = model.renderer.sharedMaterial;
+		Assert.Equal("Bumped (Instance)", bumped.name);
+		Assert.Equal(0.05f, bumped.GetFloat("_Shininess"));
+		Host.MouseMove(Screen.width - 150 + 65, Screen.height - 85);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseUp();
+		Assert.Equal(0.505f, bumped.GetFloat("_Shininess"), 3);
+		Assert.True(model.transform.eulerAngles.y > 0f);
+	}
+}
