@@ -8,6 +8,10 @@ public static class Scenes
 {
 	public const string Boot = "Sujet13_Launcher";
 	public const string TitleMenu = "Sujet13_MainMenu";
+	public const string Intro = "Sujet13_Intro";
+	public const string CreditsRoll = "interCredits";
+	public static readonly string[] InterScenes = { "interChapter2", "interChapter3", "interChapter4" };
+	public const string LoadingTransition = "Transitions/S13TransitionPrefab";
 
 	// Registers the scene builders with the host; the game's data folder is the StreamingAssets folder beside the program.
 	public static void Register()
@@ -15,6 +19,10 @@ public static class Scenes
 		Host.StreamingAssetsPath = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
 		Host.Scenes[Boot] = BuildBoot;
 		Host.Scenes[TitleMenu] = BuildTitleMenu;
+		Host.Scenes[Intro] = BuildIntro;
+		Host.Scenes[CreditsRoll] = BuildCreditsRoll;
+		foreach (string inter in InterScenes) Host.Scenes[inter] = BuildInterScene;
+		Host.Resources[LoadingTransition] = Prefab("S13TransitionPrefab").AddComponent<SMS13Transition>().gameObject;
 	}
 
 	static void BuildBoot()
@@ -38,7 +46,7 @@ public static class Scenes
 		menu.loadingPage = new GameObject("LoadingPage");
 		menu.loadingPage.transform.parent = uiRoot.transform;
 		menu.loadingPage.SetActive(false);
-		menu.panelProgress = Control<dfPanel>("PanelProgress", uiRoot);
+		menu.panelProgress = LoadingPanel(uiRoot);
 
 		menu.panelProfile = Control<dfPanel>("PanelProfile", mainMenu);
 		Button("ButtonProfile1", menu.panelProfile, menu, "profile1");
@@ -78,6 +86,67 @@ public static class Scenes
 		menu.labelVersion = Control<dfLabel>("LabelVersion", mainMenu);
 		menu.labelChangeLog = Control<dfLabel>("LabelChangeLog", mainMenu);
 		menu.logLabel = Control<dfLabel>("LabelLog", mainMenu);
+	}
+
+	// The intro movie, then its loading menu while the first chapter loads.
+	static void BuildIntro()
+	{
+		var audio = new GameObject("MasterAudio").AddComponent<MasterAudio>();
+		audio.customEvents.Add("CINE_STOP");
+		var uiRoot = new GameObject("UI Root");
+		uiRoot.AddComponent<dfGUIManager>();
+		var loader = new GameObject("MovieLoader").AddComponent<MovieLoader>();
+		loader.movieCamera = new GameObject("MovieCamera", typeof(Camera));
+		loader.movieObject = new GameObject("MovieScreen", typeof(MeshRenderer));
+		loader.movieObject.transform.parent = loader.movieCamera.transform;
+		loader.movieTexture = new MovieTexture { name = "Intro" };
+		loader.loadingMenu = new GameObject("LoadingMenu");
+		loader.loadingMenu.transform.parent = uiRoot.transform;
+		loader.panelProgress = LoadingPanel(loader.loadingMenu);
+		loader.loadingMenu.SetActive(false);
+	}
+
+	// A scene between chapters: its loading page while the next chapter loads.
+	static void BuildInterScene()
+	{
+		var uiRoot = new GameObject("UI Root");
+		uiRoot.AddComponent<dfGUIManager>();
+		LoadingPanel(uiRoot);
+		new GameObject("InterSceneLoader").AddComponent<InterSceneLoader>();
+	}
+
+	// The credits roll with its music; at the end of the roll, or on the button, the music fades and the title menu loads.
+	static void BuildCreditsRoll()
+	{
+		var music = new GameObject("PlaylistController").AddComponent<PlaylistController>();
+		var uiRoot = new GameObject("UI Root");
+		uiRoot.AddComponent<dfGUIManager>();
+		var roll = new GameObject("Credits");
+		roll.AddComponent<Credits>();
+		roll.AddComponent<EndCreditWatcher>().plc = music;
+		var next = roll.AddComponent<buttonNextLevel>();
+		next.plc = music;
+		Bind(Control<dfButton>("ButtonNextLevel", uiRoot), "Click", next, "changeLEvel");
+	}
+
+	// The hidden progress panel SMS13Transition finds by name and shows while a level loads.
+	static dfPanel LoadingPanel(GameObject parent)
+	{
+		var panel = Control<dfPanel>("PanelProgress", parent);
+		panel.IsVisible = false;
+		Control<dfProgressBar>("LoadingProgressBar", panel.gameObject);
+		return panel;
+	}
+
+	// A prefab: an object outside the scene (under an inactive holder kept across loads) that Instantiate copies.
+	static GameObject Prefab(string name)
+	{
+		var holder = new GameObject("Prefabs");
+		holder.SetActive(false);
+		UnityEngine.Object.DontDestroyOnLoad(holder);
+		var prefab = new GameObject(name);
+		prefab.transform.parent = holder.transform;
+		return prefab;
 	}
 
 	static T Control<T>(string name, GameObject parent) where T : dfControl

@@ -35,6 +35,8 @@ namespace UnityEngine
 		public static readonly List<string> Log = new List<string>();
 		public static event Action<LogType, string> Logged;
 		public static float FrameTime = 1f / 60f;
+		// Seconds of real time an asynchronous level load takes before the scene can be activated.
+		public static float LoadTime;
 		public static bool QuitRequested { get; internal set; }
 
 		public static void Reset()
@@ -43,7 +45,7 @@ namespace UnityEngine
 			foreach (Object o in assets) o.destroyed = true;
 			objects.Clear(); assets.Clear(); coroutines.Clear(); invocations.Clear(); destroyQueue.Clear(); batchQueue.Clear(); asyncLoads.Clear();
 			Scenes.Clear(); Resources.Clear(); Log.Clear();
-			batchDepth = 0; fixedAccumulator = 0f; pendingLevel = null; mouseOver = mousePressed = null;
+			batchDepth = 0; fixedAccumulator = 0f; LoadTime = 0f; pendingLevel = null; mouseOver = mousePressed = null;
 			QuitRequested = false;
 			Time.Reset(); Input.Reset(); Physics.Reset(); Screen.Reset(); Application.Reset(); QualitySettings.Reset();
 		}
@@ -103,7 +105,7 @@ namespace UnityEngine
 			foreach (var entry in destroyQueue.Where(e => e.Value <= Time.time).ToList()) { destroyQueue.Remove(entry); DestroyNow(entry.Key); }
 			Input.EndFrame();
 			if (pendingLevel != null) LoadScene(pendingLevel);
-			foreach (AsyncOperation op in asyncLoads.Where(op => op.allowSceneActivation).ToList()) { asyncLoads.Remove(op); LoadScene(op.level); op.isDone = true; }
+			foreach (AsyncOperation op in asyncLoads.Where(op => op.allowSceneActivation && op.Loaded >= 1f).ToList()) { asyncLoads.Remove(op); LoadScene(op.level); op.isDone = true; }
 		}
 
 		public static void MouseMove(float x, float y) { Input.mousePosition = new Vector3(x, y, 0f); }

@@ -66,7 +66,13 @@ namespace UnityEngine
 	public class ScriptableObject : Object
 	{
 		public ScriptableObject() { Host.RegisterAsset(this); }
-		public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type, true); }
+		public static ScriptableObject CreateInstance(Type type)
+		{
+			var o = (ScriptableObject)Activator.CreateInstance(type, true);
+			Host.Invoke(o, "Awake", null);
+			Host.Invoke(o, "OnEnable", null);
+			return o;
+		}
 		public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
 	}
 

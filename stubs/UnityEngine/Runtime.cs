@@ -160,8 +160,11 @@ namespace UnityEngine
 	public sealed class AsyncOperation : YieldInstruction
 	{
 		internal string level;
+		internal float startedAt = Time.realtimeSinceStartup;
+		// The share of the load done: a load takes Host.LoadTime seconds of real time, then waits for activation at 0.9.
+		internal float Loaded { get { return Host.LoadTime <= 0f ? 1f : Mathf.Min(1f, (Time.realtimeSinceStartup - startedAt) / Host.LoadTime); } }
 		public bool isDone { get; internal set; }
-		public float progress { get { return isDone ? 1f : 0.9f; } }
+		public float progress { get { return isDone ? 1f : 0.9f * Loaded; } }
 		public bool allowSceneActivation { get; set; } = true;
 		public int priority { get; set; }
 		internal override bool KeepWaiting { get { return !isDone; } }
