@@ -1,5 +1,5 @@
-// Stand-in for the credits roll component: the roll scrolls for `duration` seconds of game time from its first frame,
-// then tells its endListeners once.
+// Stand-in for the credits roll component: the roll lasts `duration` seconds of game time from its first frame, then
+// tells its endListeners once.
 using UnityEngine;
 
 public class Credits : MonoBehaviour

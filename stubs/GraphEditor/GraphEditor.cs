@@ -16,8 +16,8 @@ public class GNode : ScriptableObject
 {
 	public string baseName = "";
 	public Color textColor = Color.white;
-	public List<GConnector> connectors = new List<GConnector>();
-	public Dictionary<string, string> parameters = new Dictionary<string, string>();
+	readonly List<GConnector> connectors = new List<GConnector>();
+	readonly Dictionary<string, string> parameters = new Dictionary<string, string>();
 
 	public Vector2 Size { get; set; }
 	// A node is set up once Initialize has given it its connectors.
