@@ -3,7 +3,7 @@ using System.Collections;
 
 /// <summary>
 /// One tile of the minesweeper board at its row and column. Its markers (number, flag, mine) are its children; Drop
-/// makes it fall away, without its markers when destroyChildren is set.
+/// makes it fall away from where it is, without its markers when destroyChildren is set.
 /// </summary>
 public class BoardPiece : MonoBehaviour
 {
@@ -17,6 +17,7 @@ public class BoardPiece : MonoBehaviour
 	{
 		if (destroyChildren)
 			removeMarkers();
+		StopAllCoroutines();
 		StartCoroutine(fall());
 	}
 
