@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using ES2Types;
 
 // OnTriggerEvent small changed. Needed for Tutorial to get a event, when a gesturenode, which has a uScriptEvent, triggers
 // Added hilight Node Color

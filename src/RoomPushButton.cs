@@ -2,7 +2,6 @@ using System;
 using Holoville.HOTween;
 using UnityEngine;
 using System.Collections.Generic;
-using ES2Types;
 
 public class RoomPushButton : MonoBehaviour, ISave
 {

@@ -1,4 +1,5 @@
-// Stand-in for Daikon Forge GUI's dfControl, its mouse event types and dfGUIManager (modal stack, render camera).
+// Stand-in for Daikon Forge GUI's dfControl, its mouse event types and dfGUIManager (modal stack, render camera,
+// screen to GUI points).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -53,6 +54,30 @@ public class dfControl : MonoBehaviour
 	public float Width { get { return size.x; } set { size = new Vector2(value, size.y); } }
 	public float Height { get { return size.y; } set { size = new Vector2(size.x, value); } }
 	public dfControl Parent { get { Transform p = transform.parent; return p == null ? null : p.GetComponent<dfControl>(); } }
+	public dfAnchorStyle Anchor { get; set; }
+	// The control's place among its siblings; BringToFront puts it above them.
+	public int ZOrder { get; set; }
+	// Top-left position within the parent control, in GUI pixels (y downwards).
+	public Vector3 RelativePosition { get; set; }
+	public dfGUIManager GetManager() { return GetComponentInParent<dfGUIManager>(); }
+
+	// The control of that name under this one, at any depth.
+	public dfControl Find(string controlName) { return Find<dfControl>(controlName); }
+	public T Find<T>(string controlName) where T : dfControl
+	{
+		return GetComponentsInChildren<T>(true).FirstOrDefault(c => c != this && c.name == controlName);
+	}
+
+	public void BringToFront()
+	{
+		Transform p = transform.parent;
+		if (p == null) return;
+		foreach (Transform sibling in p)
+		{
+			dfControl c = sibling.GetComponent<dfControl>();
+			if (c != null && c != this && c.ZOrder >= ZOrder) ZOrder = c.ZOrder + 1;
+		}
+	}
 
 	// The text a language manager may localize; controls without text have none.
 	internal virtual string LocaleText { get { return null; } set { } }
@@ -98,6 +123,9 @@ public class dfControl : MonoBehaviour
 	}
 }
 
+[Flags]
+public enum dfAnchorStyle { None = 0, Top = 1, Bottom = 2, Left = 4, Right = 8, All = 15, CenterHorizontal = 64, CenterVertical = 128, Proportional = 256 }
+
 public class dfGUIManager : MonoBehaviour
 {
 	static readonly List<dfControl> modalStack = new List<dfControl>();
@@ -108,6 +136,9 @@ public class dfGUIManager : MonoBehaviour
 		get { return renderCamera != null ? renderCamera : GetComponentInChildren<Camera>(); }
 		set { renderCamera = value; }
 	}
+
+	// A screen point (pixels, y upwards) as a GUI point (y downwards from the top).
+	public Vector2 ScreenToGui(Vector2 position) { return new Vector2(position.x, Screen.height - position.y); }
 
 	public static void PushModal(dfControl control)
 	{

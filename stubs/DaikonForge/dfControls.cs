@@ -7,6 +7,7 @@ public class dfPanel : dfControl { }
 public class dfButton : dfControl
 {
 	string text = "";
+	public string BackgroundSprite { get; set; }
 	public string Text { get { return text; } set { text = value ?? ""; localeKey = null; } }
 	internal override string LocaleText { get { return text; } set { text = value; } }
 }
@@ -14,6 +15,8 @@ public class dfButton : dfControl
 public class dfLabel : dfControl
 {
 	string text = "";
+	public bool WordWrap { get; set; }
+	public bool AutoHeight { get; set; }
 	public string Text { get { return text; } set { text = value ?? ""; localeKey = null; } }
 	internal override string LocaleText { get { return text; } set { text = value; } }
 
