@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Script;
-using Script.Dialogue;
 using UnityEngine;
 using System.Linq;
 using System.Xml.Serialization;

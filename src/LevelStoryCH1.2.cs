@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.Flowchart;
 [FriendlyNameAttribute("Untitled", "")]
 [NodePath("Graphs")]
 

@@ -1,8 +1,3 @@
-using MaLib.Health;
-using Serialization;
-using MaLib.Tools.uScript;
-using InputManager;
-using Dialogue;
 using UnityEngine;
 
 public partial class LevelStoryCH3 : uScriptLogic

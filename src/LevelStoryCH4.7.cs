@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Detox.Flowchart;
 
 public partial class LevelStoryCH4 : uScriptLogic
 {

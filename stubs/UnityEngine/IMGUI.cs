@@ -170,12 +170,14 @@ namespace UnityEngine
 		public static void Box(Rect position, Texture image, GUIStyle style) { }
 		public static void Box(Rect position, GUIContent content) { }
 		public static void Box(Rect position, GUIContent content, GUIStyle style) { }
-		public static bool Button(Rect position, string text) { return false; }
-		public static bool Button(Rect position, string text, GUIStyle style) { return false; }
-		public static bool Button(Rect position, Texture image) { return false; }
-		public static bool Button(Rect position, Texture image, GUIStyle style) { return false; }
-		public static bool Button(Rect position, GUIContent content) { return false; }
-		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return false; }
+		// A button is clicked when the left mouse button is released over it (GUI space: y from the top of the screen).
+		static bool Clicked(Rect position) { return Input.GetMouseButtonUp(0) && position.Contains(new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y)); }
+		public static bool Button(Rect position, string text) { return Clicked(position); }
+		public static bool Button(Rect position, string text, GUIStyle style) { return Clicked(position); }
+		public static bool Button(Rect position, Texture image) { return Clicked(position); }
+		public static bool Button(Rect position, Texture image, GUIStyle style) { return Clicked(position); }
+		public static bool Button(Rect position, GUIContent content) { return Clicked(position); }
+		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Clicked(position); }
 		public static bool Toggle(Rect position, bool value, string text) { return value; }
 		public static bool Toggle(Rect position, bool value, string text, GUIStyle style) { return value; }
 		public static bool Toggle(Rect position, bool value, GUIContent content) { return value; }
