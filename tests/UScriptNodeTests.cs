@@ -1,0 +1,161 @@
+using System;
+using CinemaDirector;
+using UnityEngine;
+using WellFired;
+using Xunit;
+
+// The project's own uScript nodes, made with new and driven as a graph drives them, with frames stepped by the host.
+public class UScriptNodeTests : GameTest
+{
+	readonly GameObject graph;
+
+	public UScriptNodeTests() { graph = new GameObject("Graph"); }
+
+	// A sequence of the given length, playing from the start, 0.4 s in.
+	static USSequencer PlayingSequence(float duration)
+	{
+		USSequencer sequence = null;
+		Host.Build(() => { sequence = new GameObject("SEQ").AddComponent<USSequencer>(); sequence.Duration = duration; });
+		sequence.Play();
+		Host.Run(0.4f);
+		return sequence;
+	}
+
+	[Fact]
+	public void PauseHoldsTheSequenceWhereItIs()
+	{
+		USSequencer sequence = PlayingSequence(1f);
+		var node = new uScriptPauseSequence();
+		node.SetParent(graph);
+		node.In(sequence);
+		Assert.True(node.Immediate);
+		Host.Run(0.5f);
+		Assert.False(sequence.IsPlaying);
+		Assert.Equal(0.4f, sequence.RunningTime, 2);
+		node.In(null);
+	}
+
+	[Fact]
+	public void StopTakesTheSequenceBackToTheStart()
+	{
+		USSequencer sequence = PlayingSequence(1f);
+		var node = new uScriptStopSequence();
+		node.SetParent(graph);
+		node.In(sequence);
+		Host.Step();
+		Assert.False(sequence.IsPlaying);
+		Assert.Equal(0f, sequence.RunningTime);
+	}
+
+	[Fact]
+	public void SetTimeMovesThePlayheadAndPlaybackGoesOnFromThere()
+	{
+		USSequencer sequence = PlayingSequence(1f);
+		var node = new uScriptSetSequenceTime();
+		node.SetParent(graph);
+		node.In(sequence, 0.8f);
+		Assert.True(sequence.IsPlaying);
+		Assert.Equal(0.8f, sequence.RunningTime);
+		Host.Run(0.25f);
+		Assert.False(sequence.IsPlaying);
+	}
+
+	[Fact]
+	public void ReplaceActorSetsTheActorOfTheNamedTrackGroupsOnly()
+	{
+		Cutscene cutscene = null;
+		ActorTrackGroup franklin = null, other = null;
+		GameObject actor = null;
+		Host.Build(() =>
+		{
+			cutscene = new GameObject("CS-RM04").AddComponent<Cutscene>();
+			franklin = new GameObject("AG Franklin").AddComponent<ActorTrackGroup>();
+			franklin.transform.parent = cutscene.transform;
+			other = new GameObject("Other").AddComponent<ActorTrackGroup>();
+			other.transform.parent = cutscene.transform;
+			actor = new GameObject("Franklin");
+		});
+		var node = new uScriptReplaceCineActor();
+		node.SetParent(graph);
+		node.In(cutscene, "AG Franklin", actor);
+		Assert.True(node.Immediate);
+		Assert.Same(actor.transform, franklin.Actor);
+		Assert.Null(other.Actor);
+		node.In(cutscene, "AG Sophie", new GameObject("Sophie"));
+		Assert.Same(actor.transform, franklin.Actor);
+	}
+
+	[Fact]
+	public void OddEvenSwitchRoutesByParity()
+	{
+		var node = new veldaNo_OddEvenSwitch();
+		node.SetParent(graph);
+		Assert.True(node.False);
+		node.In(-4);
+		Assert.True(node.True);
+		Assert.False(node.False);
+		node.In(3);
+		Assert.True(node.False);
+		Assert.False(node.True);
+	}
+
+	[Fact]
+	public void PlatformSwitchFiresThePlatformsOutputOrUnknown()
+	{
+		var node = new veldaNo_PlatformSwitch();
+		node.SetParent(graph);
+		string fired = null;
+		node.WindowsPlayer += (s, e) => fired = "WindowsPlayer";
+		node.Unknown += (s, e) => fired = "Unknown";
+		node.In(RuntimePlatform.WindowsPlayer);
+		Assert.Equal("WindowsPlayer", fired);
+		node.In(RuntimePlatform.LinuxPlayer);
+		Assert.Equal("Unknown", fired);
+	}
+
+	[Fact]
+	public void DrawGizmosRelaysTheEditorsGizmoCalls()
+	{
+		var node = graph.AddComponent<veldaNo_EventDrawGizmos>();
+		graph.SendMessage("OnDrawGizmosSelected");
+		int drawn = 0, selected = 0;
+		node.DrawGizmos += (s, e) => drawn++;
+		node.DrawGizmosSelected += (s, e) => selected++;
+		graph.SendMessage("OnDrawGizmos");
+		graph.SendMessage("OnDrawGizmosSelected");
+		Assert.Equal(1, drawn);
+		Assert.Equal(1, selected);
+	}
+
+	[Fact]
+	public void SetActiveSwitchesTheTargetsAndTheirChildrenWhenAsked()
+	{
+		GameObject door = null, latch = null;
+		Host.Build(() =>
+		{
+			door = new GameObject("Door");
+			latch = new GameObject("Latch");
+			latch.transform.parent = door.transform;
+		});
+		var node = new veldaNo_SetActive();
+		node.SetParent(graph);
+		node.Inactive(new[] { door, null }, true);
+		Assert.False(door.activeSelf);
+		Assert.False(latch.activeSelf);
+		node.Active(new[] { door }, false);
+		Assert.True(door.activeSelf);
+		Assert.False(latch.activeSelf);
+		Assert.True(node.Out);
+	}
+
+	[Fact]
+	public void SetRotationQuaternionTurnsTheTargets()
+	{
+		GameObject handle = new GameObject("AN-Manivelle");
+		var node = new veldaNo_SetRotationQuaternion();
+		node.SetParent(graph);
+		Quaternion turned = Quaternion.Euler(0f, 90f, 0f);
+		node.In(new[] { handle, null }, turned);
+		Assert.Equal(turned.eulerAngles.y, handle.transform.rotation.eulerAngles.y, 3);
+	}
+}
