@@ -12,7 +12,6 @@ public class uScriptAct_Delay : uScriptLogic
 
 	public bool Immediate { get; private set; }
 	public bool AfterDelay { get; private set; }
-	public bool Stopped { get; private set; }
 
 	public void In(float Duration, bool SingleFrame)
 	{
@@ -21,7 +20,6 @@ public class uScriptAct_Delay : uScriptLogic
 		running = true;
 		Immediate = true;
 		AfterDelay = false;
-		Stopped = false;
 	}
 
 	public void Stop(float Duration, bool SingleFrame)
@@ -29,7 +27,6 @@ public class uScriptAct_Delay : uScriptLogic
 		running = false;
 		Immediate = false;
 		AfterDelay = false;
-		Stopped = true;
 	}
 
 	// True while the delay runs and on the frame it ends (with AfterDelay set), false once it is idle.
@@ -37,7 +34,6 @@ public class uScriptAct_Delay : uScriptLogic
 	{
 		Immediate = false;
 		AfterDelay = false;
-		Stopped = false;
 		if (!running) return false;
 		timeLeft -= Time.deltaTime;
 		if (singleFrame || timeLeft <= 0f)
@@ -265,7 +261,6 @@ public class uScriptAct_GetChildrenByName : uScriptLogic
 
 	public bool Out { get { return true; } }
 	public bool ChildrenFound { get; private set; }
-	public bool ChildrenNotFound { get { return !ChildrenFound; } }
 
 	public void In(GameObject Target, string Name, SearchType SearchMethod, bool recursive, out GameObject FirstChild, out GameObject[] Children, out int ChildrenCount)
 	{

@@ -13,11 +13,9 @@ public class uScriptCon_CompareInt : uScriptLogic
 {
 	int a, b;
 
-	public bool GreaterThan { get { return a > b; } }
 	public bool GreaterThanOrEqualTo { get { return a >= b; } }
 	public bool EqualTo { get { return a == b; } }
 	public bool NotEqualTo { get { return a != b; } }
-	public bool LessThanOrEqualTo { get { return a <= b; } }
 	public bool LessThan { get { return a < b; } }
 
 	public void In(int A, int B) { a = A; b = B; }
@@ -46,10 +44,8 @@ public class uScriptCon_IntCounter : uScriptLogic
 	int count, b;
 	bool seeded, compared;
 
-	public bool GreaterThan { get { return compared && count > b; } }
 	public bool GreaterThanOrEqualTo { get { return compared && count >= b; } }
 	public bool EqualTo { get { return compared && count == b; } }
-	public bool LessThanOrEqualTo { get { return compared && count <= b; } }
 	public bool LessThan { get { return compared && count < b; } }
 
 	public void In(int A, int B, out int currentValue)
