@@ -1,23 +1,54 @@
-// Stand-in for WellFired uSequencer's USSequencer (the members the save manager calls): a sequence that plays,
-// stops, and with setNeedToStart plays again on the next frame when it was playing as it was stopped.
+// Stands in for WellFired's uSequencer: a sequence that plays from its running time to its duration, driven by the
+// frame time; its timeline's contents are not rebuilt.
 using UnityEngine;
 
 namespace WellFired
 {
 	public class USSequencer : MonoBehaviour
 	{
+		// The length of the timeline, in seconds.
+		public float Duration;
+
+		float runningTime;
+		bool stoppedWhilePlaying;
+
 		public bool IsPlaying { get; private set; }
-		bool needToStart, wasPlaying;
 
-		public void Play() { IsPlaying = true; }
-		public void Stop() { wasPlaying = IsPlaying; IsPlaying = false; }
+		// The playhead, kept within the timeline.
+		public float RunningTime
+		{
+			get { return runningTime; }
+			set { runningTime = Mathf.Clamp(value, 0f, Duration); }
+		}
 
-		// Restarts, on the next frame, a sequence that was playing when it was stopped.
-		public void setNeedToStart() { needToStart = wasPlaying; }
+		// Plays on from the playhead, or from the start when it is at the end.
+		public void Play()
+		{
+			if (runningTime >= Duration) runningTime = 0f;
+			IsPlaying = true;
+			stoppedWhilePlaying = false;
+		}
+
+		public void Pause() { IsPlaying = false; }
+
+		public void Stop()
+		{
+			stoppedWhilePlaying = IsPlaying;
+			IsPlaying = false;
+			runningTime = 0f;
+		}
+
+		// Plays again, at once, a sequence that Stop took off while it was playing.
+		public void setNeedToStart()
+		{
+			if (stoppedWhilePlaying) Play();
+		}
 
 		void Update()
 		{
-			if (needToStart) { needToStart = false; Play(); }
+			if (!IsPlaying) return;
+			runningTime = Mathf.Min(runningTime + Time.deltaTime, Duration);
+			if (runningTime >= Duration) IsPlaying = false;
 		}
 	}
 }
