@@ -52,6 +52,17 @@ public class dfControl : MonoBehaviour
 	public Vector2 Size { get { return size; } set { size = value; } }
 	public float Width { get { return size.x; } set { size = new Vector2(value, size.y); } }
 	public float Height { get { return size.y; } set { size = new Vector2(size.x, value); } }
+	public Color32 Color { get; set; } = new Color32(255, 255, 255, 255);
+	public dfAnchorStyle Anchor { get; set; } = dfAnchorStyle.Top | dfAnchorStyle.Left;
+	public int ZOrder { get; set; }
+	// The control with the keyboard focus.
+	public static dfControl ActiveControl { get; private set; }
+	public bool HasFocus { get { return ActiveControl == this; } }
+	public void Focus() { ActiveControl = this; }
+	// Layout and rendering are not rebuilt: these only stand in for the calls.
+	public void Invalidate() { }
+	public void ResetLayout(bool recursive, bool force) { }
+	public void PerformLayout() { }
 	public dfControl Parent { get { Transform p = transform.parent; return p == null ? null : p.GetComponent<dfControl>(); } }
 
 	// The text a language manager may localize; controls without text have none.

@@ -1,12 +1,16 @@
 // Stand-in for Daikon Forge GUI's controls: dfPanel, dfButton, dfLabel (with the project's setText), dfRichTextLabel,
-// dfSlider and dfProgressBar.
+// dfSlider, dfProgressBar, dfSprite, dfTextureSprite and dfTextbox; the anchor styles, atlases and fonts.
 using UnityEngine;
 
 public class dfPanel : dfControl { }
 
 public class dfButton : dfControl
 {
+	public enum ButtonState { Default, Focus, Hover, Pressed, Disabled }
 	string text = "";
+	public Color32 TextColor { get; set; } = new Color32(255, 255, 255, 255);
+	public ButtonState State { get; set; }
+	public string BackgroundSprite { get; set; }
 	public string Text { get { return text; } set { text = value ?? ""; localeKey = null; } }
 	internal override string LocaleText { get { return text; } set { text = value; } }
 }
@@ -14,6 +18,17 @@ public class dfButton : dfControl
 public class dfLabel : dfControl
 {
 	string text = "";
+	public bool AutoSize { get; set; }
+	public bool AutoHeight { get; set; }
+	public bool WordWrap { get; set; }
+	public bool Outline { get; set; }
+	public int OutlineSize { get; set; }
+	public Color32 OutlineColor { get; set; }
+	public bool Shadow { get; set; }
+	public Vector2 ShadowOffset { get; set; }
+	public Color32 ShadowColor { get; set; }
+	public dfAtlas Atlas { get; set; }
+	public dfFontBase Font { get; set; }
 	public string Text { get { return text; } set { text = value ?? ""; localeKey = null; } }
 	internal override string LocaleText { get { return text; } set { text = value; } }
 
@@ -63,4 +78,29 @@ public class dfProgressBar : dfControl
 	public float MinValue { get { return minValue; } set { minValue = value; Value = rawValue; } }
 	public float MaxValue { get { return maxValue; } set { maxValue = value; Value = rawValue; } }
 	public float Value { get { return rawValue; } set { rawValue = Mathf.Clamp(value, minValue, maxValue); } }
+}
+
+[System.Flags]
+public enum dfAnchorStyle { None = 0, Top = 1, Bottom = 2, Left = 4, Right = 8, All = 15, CenterHorizontal = 64, CenterVertical = 128, Proportional = 256 }
+
+public class dfAtlas : MonoBehaviour { }
+public class dfFontBase : MonoBehaviour { }
+
+public class dfSprite : dfControl
+{
+	public string SpriteName { get; set; }
+}
+
+public class dfTextureSprite : dfControl
+{
+	public Texture Texture { get; set; }
+}
+
+// A text box: Text is cut to MaxLength.
+public class dfTextbox : dfControl
+{
+	string text = "";
+	int maxLength = 100;
+	public int MaxLength { get { return maxLength; } set { maxLength = Mathf.Max(0, value); Text = text; } }
+	public string Text { get { return text; } set { text = value ?? ""; if (text.Length > maxLength) text = text.Substring(0, maxLength); } }
 }

@@ -39,11 +39,16 @@ public class dfEventBinding : MonoBehaviour
 	[NonSerialized] MethodInfo targetMethod;
 
 	void OnEnable() { Bind(); }
+	void Start() { Bind(); }
 	void OnDisable() { Unbind(); }
 
 	void Bind()
 	{
-		if (handler != null || DataSource == null || DataTarget == null || DataSource.Component == null || DataTarget.Component == null) return;
+		if (handler != null || DataTarget == null || DataTarget.Component == null) return;
+		// Without a source, the binding hears its own control's Click.
+		if ((DataSource == null || DataSource.Component == null) && GetComponent<dfControl>() != null)
+			DataSource = new dfComponentMemberInfo { Component = GetComponent<dfControl>(), MemberName = "Click" };
+		if (DataSource == null || DataSource.Component == null) return;
 		EventInfo ev = DataSource.Component.GetType().GetEvent(DataSource.MemberName, Members);
 		if (ev == null) { Debug.LogError("dfEventBinding: " + DataSource + " is not an event"); return; }
 		ParameterInfo[] eventParams = ev.EventHandlerType.GetMethod("Invoke").GetParameters();
