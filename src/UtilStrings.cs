@@ -23,9 +23,9 @@ public static class UtilStrings
 	 */
 	public static string ReplaceUnsafeChars(string source)
 	{
+		source = source.Replace("&", "&amp;");
 		source = source.Replace("'", "&apos;");
 		source = source.Replace("\"", "&quot;");
-		source = source.Replace("&", "&amp;");
 		return source;
 	}
 }
