@@ -214,8 +214,8 @@ public class DialogueTests : GameTest
 		Assert.False(ui.QTEs.AreVisible);
 	}
 
-	[Fact]
-	public void ABarkShowsOverTheCharacterAndHidesAfterItsDuration()
+	// A main camera, a HUD with the bark root, and an "NPC" with the bark UI (2 s); the NPC's bark label after Start.
+	DaikonForgeBarkUI BuildBarker(out dfLabel label)
 	{
 		BuildDialogueManager();
 		DaikonForgeBarkUI bark = null;
@@ -231,7 +231,15 @@ public class DialogueTests : GameTest
 			bark.duration = 2f;
 		});
 		Host.Step();
-		dfLabel label = DaikonForgeBarkRoot.rootObject.transform.Find("Bark (NPC)").GetComponent<dfLabel>();
+		label = DaikonForgeBarkRoot.rootObject.transform.Find("Bark (NPC)").GetComponent<dfLabel>();
+		return bark;
+	}
+
+	[Fact]
+	public void ABarkShowsOverTheCharacterAndHidesAfterItsDuration()
+	{
+		dfLabel label;
+		DaikonForgeBarkUI bark = BuildBarker(out label);
 		Assert.False(label.gameObject.activeSelf);
 
 		DialogueManager.Bark("Barks", bark.transform, player.transform);
@@ -242,6 +250,22 @@ public class DialogueTests : GameTest
 		Host.Run(2.1f);
 		Assert.False(label.gameObject.activeSelf);
 		Assert.False(bark.IsPlaying);
+	}
+
+	[Fact]
+	public void ABarkIsHiddenWhileAWallStandsBetweenItAndTheCamera()
+	{
+		dfLabel label;
+		DaikonForgeBarkUI bark = BuildBarker(out label);
+		BoxCollider wall = new GameObject("Wall").AddComponent<BoxCollider>();
+		wall.transform.position = new Vector3(0, 1.5f, -5);
+		wall.size = new Vector3(10, 10, 1);
+		DialogueManager.Bark("Barks", bark.transform, player.transform);
+		Host.Run(0.1f);
+		Assert.False(label.IsVisible);
+		wall.gameObject.SetActive(false);
+		Host.Run(0.1f);
+		Assert.True(label.IsVisible);
 	}
 
 	[Fact]
