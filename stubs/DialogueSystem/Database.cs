@@ -19,9 +19,8 @@ namespace PixelCrushers.DialogueSystem
 
 	public class Emphasis
 	{
-		public int startIndex, length;
 		public Color color;
-		public Emphasis(int startIndex, int length, Color color) { this.startIndex = startIndex; this.length = length; this.color = color; }
+		public Emphasis(Color color) { this.color = color; }
 	}
 
 	// Text with its markup taken out: "[em1]..[/em1]" marks a span in emphasis setting 1's colour, "[position N]" puts a
@@ -46,7 +45,7 @@ namespace PixelCrushers.DialogueSystem
 			{
 				int n = int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) - 1;
 				Color color = emphasisSettings != null && 0 <= n && n < emphasisSettings.Length ? emphasisSettings[n].color : Color.white;
-				emphases.Add(new Emphasis(m.Index, m.Groups[2].Length, color));
+				emphases.Add(new Emphasis(color));
 				s = s.Substring(0, m.Index) + m.Groups[2].Value + s.Substring(m.Index + m.Length);
 			}
 			result.text = s;
@@ -101,7 +100,6 @@ namespace PixelCrushers.DialogueSystem
 
 	public class CharacterInfo
 	{
-		public int id;
 		public string Name, nameInDatabase;
 		public Transform transform;
 		public bool isPlayer;
@@ -110,18 +108,15 @@ namespace PixelCrushers.DialogueSystem
 
 	public class Subtitle
 	{
-		public CharacterInfo speakerInfo, listenerInfo;
+		public CharacterInfo speakerInfo;
 		public FormattedText formattedText;
 		public string sequence;
-		public DialogueEntry dialogueEntry;
 
-		public Subtitle(CharacterInfo speakerInfo, CharacterInfo listenerInfo, FormattedText formattedText, string sequence, DialogueEntry dialogueEntry)
+		public Subtitle(CharacterInfo speakerInfo, FormattedText formattedText, string sequence)
 		{
 			this.speakerInfo = speakerInfo;
-			this.listenerInfo = listenerInfo;
 			this.formattedText = formattedText;
 			this.sequence = sequence;
-			this.dialogueEntry = dialogueEntry;
 		}
 
 		public Texture2D GetSpeakerPortrait() { return speakerInfo != null ? speakerInfo.portrait : null; }

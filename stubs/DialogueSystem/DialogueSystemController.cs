@@ -35,8 +35,6 @@ namespace PixelCrushers.DialogueSystem
 	{
 		public static DialogueSystemController Instance { get; internal set; }
 		public static DialogueDatabase MasterDatabase { get { return Instance != null ? Instance.initialDatabase : null; } }
-		public static bool IsConversationActive { get { return Instance != null && Instance.IsConversationActive; } }
-		public static void StartConversation(string title, Transform actor, Transform conversant) { Instance.StartConversation(title, actor, conversant); }
 		public static void Bark(string conversationTitle, Transform speaker, Transform listener) { Instance.Bark(conversationTitle, speaker, listener); }
 		public static void ShowAlert(string message, float duration) { Instance.ShowAlert(message, duration); }
 	}
@@ -61,7 +59,6 @@ namespace PixelCrushers.DialogueSystem
 
 		public string LastConversationStarted { get; private set; }
 		public bool IsConversationActive { get; private set; }
-		public AbstractDialogueUI DialogueUI { get { return dialogueUI; } }
 		public Sequencer Sequencer { get { return sequencer; } }
 
 		void Awake()
@@ -155,16 +152,14 @@ namespace PixelCrushers.DialogueSystem
 		Subtitle MakeSubtitle(Conversation conversation, DialogueEntry entry, Transform actor, Transform conversant)
 		{
 			CharacterInfo speaker = MakeCharacter(conversation, entry.ActorID, actor, conversant);
-			int listenerId = entry.ActorID == conversation.ActorID ? conversation.ConversantID : conversation.ActorID;
-			CharacterInfo listener = MakeCharacter(conversation, listenerId, actor, conversant);
-			return new Subtitle(speaker, listener, FormattedText.Parse(LineText(entry), initialDatabase.emphasisSettings), entry.Sequence, entry);
+			return new Subtitle(speaker, FormattedText.Parse(LineText(entry), initialDatabase.emphasisSettings), entry.Sequence);
 		}
 
 		// The conversation's actor is the actor transform, its conversant the conversant transform.
 		CharacterInfo MakeCharacter(Conversation conversation, int actorId, Transform actor, Transform conversant)
 		{
 			Actor a = initialDatabase.GetActor(actorId);
-			var info = new CharacterInfo { id = actorId };
+			var info = new CharacterInfo();
 			info.transform = actorId == conversation.ActorID ? actor : actorId == conversation.ConversantID ? conversant : null;
 			if (a == null) return info;
 			info.Name = info.nameInDatabase = a.Name;

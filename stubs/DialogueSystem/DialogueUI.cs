@@ -40,8 +40,6 @@ namespace PixelCrushers.DialogueSystem
 	public abstract class AbstractUIControls
 	{
 		public abstract void SetActive(bool value);
-		public void Show() { SetActive(true); }
-		public void Hide() { SetActive(false); }
 	}
 
 	public abstract class AbstractUISubtitleControls : AbstractUIControls
