@@ -192,6 +192,22 @@ public class DialogueTests : GameTest
 	}
 
 	[Fact]
+	public void UnusedButtonsShowEmptyWhenAskedAndAClickOnOneDoesNothing()
+	{
+		BuildDialogueManager();
+		dialogue.responseMenu.showUnusedButtons = true;
+		manager.StartConversation("Menu", player.transform);
+		Host.Step();
+		Assert.Equal(new[] { "B", "A", "C", "" }, Buttons.Select(b => b.Text));
+		Assert.True(Buttons[3].dfButton.IsVisible);
+		Assert.False(Buttons[3].IsClickable);
+		Buttons[3].dfButton.DoClick();
+		Host.Step();
+		Assert.True(dialogue.responseMenu.panel.IsVisible);
+		Assert.True(manager.IsConversationActive);
+	}
+
+	[Fact]
 	public void AnAlertFadesInStaysItsTimeFadesOutAndTheQTEIndicatorShows()
 	{
 		BuildDialogueManager();
