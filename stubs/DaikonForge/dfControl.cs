@@ -53,10 +53,18 @@ public class dfControl : MonoBehaviour
 	public Vector2 Size { get { return size; } set { size = value; } }
 	public float Width { get { return size.x; } set { size = new Vector2(value, size.y); } }
 	public float Height { get { return size.y; } set { size = new Vector2(size.x, value); } }
-	public dfControl Parent { get { Transform p = transform.parent; return p == null ? null : p.GetComponent<dfControl>(); } }
-	public dfAnchorStyle Anchor { get; set; }
-	// The control's place among its siblings; BringToFront puts it above them.
+	public Color32 Color { get; set; } = new Color32(255, 255, 255, 255);
+	public dfAnchorStyle Anchor { get; set; } = dfAnchorStyle.Top | dfAnchorStyle.Left;
 	public int ZOrder { get; set; }
+	// The control with the keyboard focus.
+	public static dfControl ActiveControl { get; private set; }
+	public bool HasFocus { get { return ActiveControl == this; } }
+	public void Focus() { ActiveControl = this; }
+	// Layout and rendering are not rebuilt: these only stand in for the calls.
+	public void Invalidate() { }
+	public void ResetLayout(bool recursive, bool force) { }
+	public void PerformLayout() { }
+	public dfControl Parent { get { Transform p = transform.parent; return p == null ? null : p.GetComponent<dfControl>(); } }
 	// Top-left position within the parent control, in GUI pixels (y downwards).
 	public Vector3 RelativePosition { get; set; }
 	public dfGUIManager GetManager() { return GetComponentInParent<dfGUIManager>(); }
@@ -122,9 +130,6 @@ public class dfControl : MonoBehaviour
 		}
 	}
 }
-
-[Flags]
-public enum dfAnchorStyle { None = 0, Top = 1, Bottom = 2, Left = 4, Right = 8, All = 15, CenterHorizontal = 64, CenterVertical = 128, Proportional = 256 }
 
 public class dfGUIManager : MonoBehaviour
 {

@@ -1,7 +1,6 @@
-// Stand-in for the Pixel Crushers Dialogue System (the part the scene manager, the pause menu and the quest log
-// window use): the controller, DialogueManager, the quest table behind QuestLog and DialogueLua, the QuestLogWindow
-// base, FormattedText, DialogueTime, PersistentDataManager (quest states saved to and restored from a string) and the
-// Daikon Forge bark root.
+// Stand-in for the Pixel Crushers Dialogue System (the part the quest log window and the pause menu use): the quest
+// table behind QuestLog and DialogueLua, the QuestLogWindow base and PersistentDataManager (quest states saved to and
+// restored from a string).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -12,111 +11,6 @@ using UnityEngine;
 
 namespace PixelCrushers.DialogueSystem
 {
-	public static class DialogueDebug
-	{
-		public static bool LogErrors = true, LogWarnings = true, LogInfo = false;
-		public const string Prefix = "Dialogue System";
-	}
-
-	// The clock conversations and alerts run on: real time, game time (stops with Time.timeScale) or a custom clock.
-	public static class DialogueTime
-	{
-		public enum TimeMode { Realtime, Gameplay, Custom }
-
-		public static TimeMode Mode = TimeMode.Realtime;
-		public static float customTime;
-
-		public static float time
-		{
-			get { return Mode == TimeMode.Realtime ? Time.realtimeSinceStartup : Mode == TimeMode.Gameplay ? Time.time : customTime; }
-		}
-	}
-
-	public class DialogueSystemController : MonoBehaviour
-	{
-		public DialogueDatabase initialDatabase;
-
-		public string LastConversationStarted { get; protected set; }
-		public string CurrentLanguage { get; private set; }
-
-		protected virtual void Awake()
-		{
-			DialogueManager.Instance = this;
-			if (initialDatabase != null) DialogueManager.MasterDatabase = initialDatabase;
-		}
-
-		public void SetLanguage(string language) { CurrentLanguage = language; }
-	}
-
-	public static class DialogueManager
-	{
-		public static DialogueSystemController Instance;
-		public static DialogueDatabase MasterDatabase = new DialogueDatabase();
-	}
-
-	public class EmphasisSetting
-	{
-		public Color color = Color.white;
-		public bool bold, italic, underline;
-	}
-
-	public class Actor
-	{
-		public int id;
-		public string Name = "";
-		public Texture2D portrait;
-	}
-
-	public class DialogueDatabase : ScriptableObject
-	{
-		public List<Actor> actors = new List<Actor>();
-		public EmphasisSetting[] emphasisSettings = { new EmphasisSetting(), new EmphasisSetting(), new EmphasisSetting(), new EmphasisSetting() };
-
-		public Actor GetActor(int id) { return actors.FirstOrDefault(a => a.id == id); }
-	}
-
-	public class Emphasis
-	{
-		public int startIndex, length;
-		public Color color;
-	}
-
-	// A line of dialogue text with its markup tags taken out: [em1]..[/em4] emphasis tags become Emphasis spans.
-	public class FormattedText
-	{
-		public string text = "";
-		public Emphasis[] emphases = new Emphasis[0];
-		public int position = -1;
-
-		static readonly Regex emphasisTag = new Regex(@"\[(/?)em([1-4])\]");
-
-		public static FormattedText Parse(string rawText, EmphasisSetting[] emphasisSettings)
-		{
-			var result = new FormattedText();
-			if (string.IsNullOrEmpty(rawText)) return result;
-			var spans = new List<Emphasis>();
-			var sb = new StringBuilder();
-			Emphasis open = null;
-			int last = 0;
-			foreach (Match m in emphasisTag.Matches(rawText))
-			{
-				sb.Append(rawText, last, m.Index - last);
-				last = m.Index + m.Length;
-				int n = int.Parse(m.Groups[2].Value) - 1;
-				if (m.Groups[1].Value == "")
-				{
-					Color c = emphasisSettings != null && n < emphasisSettings.Length ? emphasisSettings[n].color : Color.white;
-					open = new Emphasis { startIndex = sb.Length, color = c };
-				}
-				else if (open != null) { open.length = sb.Length - open.startIndex; spans.Add(open); open = null; }
-			}
-			sb.Append(rawText, last, rawText.Length - last);
-			result.text = sb.ToString();
-			result.emphases = spans.ToArray();
-			return result;
-		}
-	}
-
 	[Flags]
 	public enum QuestState { Unassigned = 1, Active = 2, Success = 4, Failure = 8 }
 
@@ -298,23 +192,6 @@ namespace PixelCrushers.DialogueSystem
 				Trackable = QuestLog.IsQuestTrackingAvailable(title),
 				Abandonable = QuestLog.IsQuestAbandonable(title)
 			};
-		}
-	}
-}
-
-namespace PixelCrushers.DialogueSystem.DaikonForgeGUI
-{
-	// The Daikon Forge panel barks are drawn in: it registers itself and its GUI camera when it wakes.
-	public class DaikonForgeBarkRoot : MonoBehaviour
-	{
-		public static GameObject rootObject;
-		public static Camera uiCamera;
-
-		void Awake()
-		{
-			rootObject = gameObject;
-			dfGUIManager manager = GetComponentInParent<dfGUIManager>();
-			uiCamera = manager != null ? manager.RenderCamera : Camera.main;
 		}
 	}
 }

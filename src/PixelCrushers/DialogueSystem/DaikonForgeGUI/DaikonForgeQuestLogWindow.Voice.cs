@@ -11,7 +11,7 @@ namespace PixelCrushers.DialogueSystem.DaikonForgeGUI
 		private void playQuestVoice(string title)
 		{
 			stopVoice();
-			voiceSound = MasterAudio.PlaySound(title);
+			voiceSound = global::MasterAudio.PlaySound(title);
 		}
 	}
 }
