@@ -14,7 +14,7 @@ namespace PixelCrushers.DialogueSystem
 {
 	public static class DialogueDebug
 	{
-		public static bool LogErrors = true, LogWarnings = true, LogInfo = false;
+		public static bool LogWarnings = true;
 		public const string Prefix = "Dialogue System";
 	}
 
@@ -57,13 +57,11 @@ namespace PixelCrushers.DialogueSystem
 	public class EmphasisSetting
 	{
 		public Color color = Color.white;
-		public bool bold, italic, underline;
 	}
 
 	public class Actor
 	{
 		public int id;
-		public string Name = "";
 		public Texture2D portrait;
 	}
 
@@ -128,7 +126,6 @@ namespace PixelCrushers.DialogueSystem
 			readonly object value;
 			public Result(object value) { this.value = value; }
 
-			public bool HasReturnValue { get { return value != null; } }
 			public string AsString { get { return value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture); } }
 			public float AsFloat { get { float f; return value is IConvertible && float.TryParse(AsString, NumberStyles.Float, CultureInfo.InvariantCulture, out f) ? f : 0f; } }
 			public int AsInt { get { return (int)AsFloat; } }
