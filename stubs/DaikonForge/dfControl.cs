@@ -110,12 +110,32 @@ public class dfControl : MonoBehaviour
 		Click?.Invoke(this, args);
 		if (!this || !gameObject.activeInHierarchy) return;
 		gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		Send("OnClick", args);
+	}
+
+	// A user's drag from this control, released over target (null: outside the GUI) at the mouse position: OnDragStart
+	// to this control's scripts; when one of them starts dragging, OnDragDrop to the target's, then OnDragEnd here with
+	// the state the drop left: Dropped when the target took it, CancelledNoTarget with no target, else Cancelled.
+	public void DoDragDrop(dfControl target)
+	{
+		if (!this || !enabled || !gameObject.activeInHierarchy || !IsVisible || !IsEnabled) return;
+		var args = new dfDragEventArgs(this) { Position = new Vector2(Input.mousePosition.x, Input.mousePosition.y) };
+		Send("OnDragStart", args);
+		if (args.State != dfDragDropState.Dragging) return;
+		if (target != null) { args.Target = target; target.Send("OnDragDrop", args); }
+		if (args.State == dfDragDropState.Dragging) args.State = target == null ? dfDragDropState.CancelledNoTarget : dfDragDropState.Cancelled;
+		Send("OnDragEnd", args);
+	}
+
+	// Calls message(this control, args) on the scripts of the control's GameObject that take that form.
+	void Send(string message, dfMouseEventArgs args)
+	{
 		foreach (MonoBehaviour b in gameObject.GetComponents<MonoBehaviour>())
 		{
 			MethodInfo m = b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-				.FirstOrDefault(x => x.Name == "OnClick" && x.GetParameters().Length == 2
+				.FirstOrDefault(x => x.Name == message && x.GetParameters().Length == 2
 					&& x.GetParameters()[0].ParameterType.IsAssignableFrom(GetType())
-					&& x.GetParameters()[1].ParameterType.IsAssignableFrom(typeof(dfMouseEventArgs)));
+					&& x.GetParameters()[1].ParameterType.IsAssignableFrom(args.GetType()));
 			if (m == null) continue;
 			try { m.Invoke(b, new object[] { this, args }); }
 			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }

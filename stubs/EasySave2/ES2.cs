@@ -1,5 +1,5 @@
 // Stand-in for Moodkie's Easy Save 2: ES2, ES2Writer and ES2Reader keeping tagged values in a text file under
-// Application.persistentDataPath (a line per tag: tag, type, value).
+// Application.persistentDataPath (a "tag<TAB>value" line per tag).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
