@@ -22,7 +22,6 @@ namespace PixelCrushers.DialogueSystem
 			readonly object value;
 			public Result(object value) { this.value = value; }
 
-			public bool HasReturnValue { get { return value != null; } }
 			public string AsString { get { return value == null ? "" : Convert.ToString(value, CultureInfo.InvariantCulture); } }
 			public float AsFloat { get { float f; return value is IConvertible && float.TryParse(AsString, NumberStyles.Float, CultureInfo.InvariantCulture, out f) ? f : 0f; } }
 			public int AsInt { get { return (int)AsFloat; } }
