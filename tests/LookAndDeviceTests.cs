@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using LostPolygon.DynamicWaterSystem;
@@ -27,6 +28,23 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	static int Count(string logged) { return Host.Log.Count(l => l.StartsWith(logged)); }
+
+	// The level's "World" with its scene manager, the two Franklins and rooms known by name only.
+	static GLobalSceneManager World(GameObject franklin, params string[] rooms)
+	{
+		var gsm = new GameObject("World").AddComponent<GLobalSceneManager>();
+		gsm.Franklin_original = franklin;
+		gsm.Franklin_fisher = new GameObject("Franklin_fisher");
+		gsm.sceneItems = rooms.Select(r => new SceneItem { sceneName = r, visibleGeometry = new GameObject[0] }).ToList();
+		return gsm;
+	}
+
+	static void Press(KeyCode key)
+	{
+		Host.KeyDown(key);
+		Host.Step();
+		Host.KeyUp(key);
+	}
 
 	[Fact]
 	public void J51_RotatorSpinsLookatFacesTheCameraAndCompassTurnsToItsTarget()
@@ -145,6 +163,46 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
+	public void J52_SsrControlAppliesTheProfileQualityAndItsKeysCycleTheOverrides()
+	{
+		PlayerPrefs.SetInt("ACTIVE_PROFILE", 1);
+		PlayerPrefs.SetInt("PROFILE1_QUALITY", 4);
+		GLobalSceneManager gsm = null;
+		GameObject camera = null;
+		Host.Build(() =>
+		{
+			gsm = World(new GameObject("Franklin"), "Hall", "Garden");
+			camera = MainCamera(Vector3.zero);
+			camera.AddComponent<CandelaSSRR>();
+			camera.AddComponent<SSAOPro>();
+			camera.AddComponent<AntialiasingAsPostEffect>();
+			camera.AddComponent<SSRControl>().SSRSceneFilter = new[] { "Garden" };
+		});
+		Host.Step();
+		CandelaSSRR ssr = camera.GetComponent<CandelaSSRR>();
+		SSAOPro ssao = camera.GetComponent<SSAOPro>();
+		Assert.True(ssao.enabled);
+		Assert.False(ssr.enabled);
+		Assert.True(camera.GetComponent<AntialiasingAsPostEffect>().enabled);
+		Press(KeyCode.R);
+		Assert.True(ssr.enabled);
+		gsm.switchScene("Hall");
+		Assert.False(ssr.enabled);
+		gsm.switchScene("Garden");
+		Assert.True(ssr.enabled);
+		Press(KeyCode.O);
+		Press(KeyCode.O);
+		Assert.True(ssao.enabled);
+		Press(KeyCode.O);
+		Assert.False(ssao.enabled);
+		Assert.Equal(0, PlayerPrefs.GetInt("FX-SSAO-1"));
+		Press(KeyCode.H);
+		Press(KeyCode.F);
+		Assert.True(ssr.ResolutionOptimized);
+		Assert.Equal(1f, ssr.FlipReflectionsForMSAA);
+	}
+
+	[Fact]
 	public void J53_TheSKeyWritesA512SquarePng()
 	{
 		string data = Path.Combine(streamingAssets, "Data");
@@ -158,6 +216,40 @@ public class LookAndDeviceTests : GameTest
 		Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, png.Take(4));
 		Assert.Equal(new byte[] { 0, 0, 2, 0, 0, 0, 2, 0 }, png.Skip(16).Take(8));
 		Assert.Equal(1, Count("Screenshot "));
+	}
+
+	[Fact]
+	public void J54_TheFootTriggerFiresAStepOnlyAboveTheWalkSpeedThreshold()
+	{
+		Animator franklin = null;
+		Transform foot = null;
+		Host.Build(() =>
+		{
+			World(new GameObject("Franklin"));
+			franklin = GameObject.Find("Franklin").AddComponent<Animator>();
+			new GameObject("MasterAudio").AddComponent<MasterAudio>().customEvents.Add("Step");
+			var floor = new GameObject("Floor") { layer = 15 };
+			floor.AddComponent<BoxCollider>().size = new Vector3(10f, 0.1f, 10f);
+			foot = new GameObject("LeftFoot").transform;
+			foot.parent = franklin.transform;
+			foot.localPosition = new Vector3(0f, 1f, 0f);
+			foot.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+			foot.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+			foot.gameObject.AddComponent<FootStepSounds>().StepEvent = "Step";
+		});
+		var stepDown = new System.Action<float>(speed =>
+		{
+			franklin.SetFloat("InputSpeed", speed);
+			foot.localPosition = Vector3.zero;
+			Host.Run(0.1f);
+			foot.localPosition = new Vector3(0f, 1f, 0f);
+			Host.Run(0.1f);
+		});
+		Host.Step();
+		stepDown(0.05f);
+		Assert.Equal(0, Count("MasterAudio custom event: Step"));
+		stepDown(0.5f);
+		Assert.Equal(1, Count("MasterAudio custom event: Step"));
 	}
 
 	[Fact]
@@ -232,6 +324,46 @@ public class LookAndDeviceTests : GameTest
 		Assert.True(leapRig().activeSelf);
 		Application.platform = RuntimePlatform.Android;
 		Assert.False(leapRig().activeSelf);
+	}
+
+	[Fact]
+	public void J57_WithoutHandsTheLeapCursorAndTargetStay()
+	{
+		dfSprite cursor = null;
+		Transform target = null;
+		LeapMouse mouse = null;
+		Host.Build(() =>
+		{
+			World(new GameObject("Franklin"));
+			new GameObject("HandController").AddComponent<HandController>();
+			var ui = new GameObject("UI Root").AddComponent<dfGUIManager>();
+			cursor = new GameObject("LeapCursor").AddComponent<dfSprite>();
+			cursor.transform.parent = ui.transform;
+			cursor.Size = new Vector2(32f, 32f);
+			cursor.gameObject.AddComponent<Leap2DCursor>();
+			target = new GameObject("Target").transform;
+			target.position = new Vector3(1f, 0f, 1f);
+			new GameObject("FingerGestures").AddComponent<platformMouseInput>();
+			var player = new GameObject("Player") { tag = "Player" };
+			player.AddComponent<Rigidbody>();
+			player.AddComponent<CapsuleCollider>();
+			player.AddComponent<Animator>();
+			player.AddComponent<AStarAgent>().target = target;
+			var hand = new GameObject("RightHand");
+			hand.transform.position = new Vector3(0f, 2f, 5f);
+			hand.AddComponent<SphereCollider>().isTrigger = true;
+			hand.AddComponent<Rigidbody>().isKinematic = true;
+			mouse = hand.AddComponent<LeapMouse>();
+			mouse.handModel = hand.AddComponent<HandModel>();
+			var floor = new GameObject("Floor");
+			floor.AddComponent<BoxCollider>().size = new Vector3(20f, 0.1f, 20f);
+		});
+		Host.MouseMove(300f, 200f);
+		Host.Run(0.5f);
+		Assert.Equal(new Vector3(-16f, Screen.height - 16f, 0f), cursor.RelativePosition);
+		Assert.Equal("crosshairs-plain", cursor.SpriteName);
+		Assert.False(mouse.extended);
+		Assert.Equal(new Vector3(1f, 0f, 1f), target.position);
 	}
 
 	[Fact]
