@@ -225,6 +225,30 @@ public class RoomTests : GameTest
 	}
 
 	[Fact]
+	public void PinchingOutAtTheWidestViewLeavesThePushedRoomOnceItHasFocus()
+	{
+		var level = new Level();
+		Host.Step();
+		level.gsm.pushScene("B");
+		WaitFor(level, "B");
+		Scroll(-0.1f);
+		Host.Run(0.6f);
+		Assert.Equal(new[] { "B" }, level.Active);
+		Host.Run(0.5f);
+		Scroll(-0.1f);
+		WaitFor(level, "A");
+		Assert.Equal(new[] { "A" }, level.Active);
+	}
+
+	static void Scroll(float wheel)
+	{
+		Host.SetAxis("Mouse ScrollWheel", wheel);
+		Host.Step();
+		Host.SetAxis("Mouse ScrollWheel", 0f);
+		Host.Step();
+	}
+
+	[Fact]
 	public void ADoorWithoutCloseUpChangesTheRoomAndDropsTheZoom()
 	{
 		var level = new Level();
