@@ -86,17 +86,18 @@ public class PauseMenuTests : GameTest
 	public void EscapeOpensThePauseMenuAndClosesIt()
 	{
 		Press(KeyCode.Escape);
-		Assert.True(mainPanel.IsVisible);
-		Assert.False(menuButton.IsVisible);
-		Assert.Equal(0f, Time.timeScale);
-		Assert.True(level.gsm.InputCancel());
-		Assert.True(MasterAudio.IsPaused);
+		AssertPaused(true);
 		Press(KeyCode.Escape);
-		Assert.False(mainPanel.IsVisible);
-		Assert.True(menuButton.IsVisible);
-		Assert.Equal(1f, Time.timeScale);
-		Assert.False(level.gsm.InputCancel());
-		Assert.False(MasterAudio.IsPaused);
+		AssertPaused(false);
+	}
+
+	void AssertPaused(bool paused)
+	{
+		Assert.Equal(paused, mainPanel.IsVisible);
+		Assert.Equal(!paused, menuButton.IsVisible);
+		Assert.Equal(paused ? 0f : 1f, Time.timeScale);
+		Assert.Equal(paused, level.gsm.InputCancel());
+		Assert.Equal(paused, MasterAudio.IsPaused);
 	}
 
 	[Fact]
