@@ -91,6 +91,8 @@ namespace PixelCrushers.DialogueSystem
 		public EmphasisSetting[] emphasisSettings = new EmphasisSetting[0];
 		public List<Actor> actors = new List<Actor>();
 		public List<Conversation> conversations = new List<Conversation>();
+		// The quests: each one's fields ("State", "Description", "Entry Count", "Entry 1", ...) by quest name.
+		public Dictionary<string, Dictionary<string, object>> quests = new Dictionary<string, Dictionary<string, object>>();
 
 		public Actor GetActor(int id) { return actors.FirstOrDefault(a => a.id == id); }
 		public Actor GetActor(string actorName) { return actors.FirstOrDefault(a => a.Name == actorName); }

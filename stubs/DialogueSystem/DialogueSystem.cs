@@ -51,6 +51,15 @@ namespace PixelCrushers.DialogueSystem
 		}
 
 		public static void SetQuestField(string questName, string fieldName, object value) { Quest(questName)[fieldName] = value; }
+
+		// A fresh quest table holding the database's quests.
+		internal static void Load(DialogueDatabase database)
+		{
+			quests.Clear();
+			if (database == null) return;
+			foreach (var quest in database.quests)
+				foreach (var field in quest.Value) SetQuestField(quest.Key, field.Key, field.Value);
+		}
 	}
 
 	public static class QuestLog
@@ -86,6 +95,8 @@ namespace PixelCrushers.DialogueSystem
 		public static string GetQuestEntry(string questName, int entryNumber) { return DialogueLua.GetQuestField(questName, "Entry " + entryNumber).AsString; }
 		public static QuestState GetQuestEntryState(string questName, int entryNumber) { return StringToState(DialogueLua.GetQuestField(questName, "Entry " + entryNumber + " State").AsString); }
 		public static bool IsQuestTrackingAvailable(string questName) { return DialogueLua.GetQuestField(questName, "Trackable").AsBool; }
+		public static bool IsQuestTrackingEnabled(string questName) { return DialogueLua.GetQuestField(questName, "Track").AsBool; }
+		public static void SetQuestTracking(string questName, bool value) { DialogueLua.SetQuestField(questName, "Track", value); }
 		public static bool IsQuestAbandonable(string questName) { return DialogueLua.GetQuestField(questName, "Abandonable").AsBool; }
 	}
 
@@ -164,9 +175,16 @@ namespace PixelCrushers.DialogueSystem
 			UpdateQuestList();
 		}
 
-		public void ClickAbandonQuest(object data)
+		// The selected quest's Track and Abandon buttons.
+		public void ClickTrackQuestButton()
 		{
-			string title = data as string ?? SelectedQuest;
+			QuestLog.SetQuestTracking(SelectedQuest, !QuestLog.IsQuestTrackingEnabled(SelectedQuest));
+			UpdateQuestList();
+		}
+
+		public void ClickAbandonQuestButton()
+		{
+			string title = SelectedQuest;
 			ConfirmAbandonQuest(title, () => { QuestLog.SetQuestState(title, QuestState.Unassigned); UpdateQuestList(); });
 		}
 

@@ -64,6 +64,7 @@ namespace PixelCrushers.DialogueSystem
 		void Awake()
 		{
 			DialogueManager.Instance = this;
+			DialogueLua.Load(initialDatabase);
 			if (dialogueUI == null) dialogueUI = GetComponentInChildren<AbstractDialogueUI>(true);
 			if (dialogueUI != null)
 			{

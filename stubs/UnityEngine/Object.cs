@@ -57,7 +57,11 @@ namespace UnityEngine
 				foreach (Component c in go.components) if (type.IsInstanceOfType(c)) found.Add(c);
 			}
 			foreach (Object o in Host.Assets()) if (type.IsInstanceOfType(o)) found.Add(o);
-			return found.ToArray();
+			// An array of the type asked for, as Unity gives, so "as GameObject[]" holds.
+			if (!typeof(Object).IsAssignableFrom(type)) return found.ToArray();
+			var result = (Object[])Array.CreateInstance(type, found.Count);
+			found.CopyTo(result);
+			return result;
 		}
 	}
 
