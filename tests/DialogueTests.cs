@@ -371,4 +371,97 @@ public class DialogueTests : GameTest
 		Assert.Equal("", UtilStrings.TrimSpace(null));
 		Assert.Equal("&apos;a&amp;b&quot;", UtilStrings.ReplaceUnsafeChars("'a&b\""));
 	}
+
+	// A Dialoguer dialogue: a line, a message, a question with two choices, an answer.
+	static DialoguerData DialoguerData()
+	{
+		var data = ScriptableObject.CreateInstance<DialoguerData>();
+		var fisher = new DialoguerDialogue { name = "Fisher" };
+		fisher.phases.Add(new DialoguerPhase { type = DialoguerPhaseType.Text, text = "F: [Hello Franklin]", outs = new[] { 1 } });
+		fisher.phases.Add(new DialoguerPhase { type = DialoguerPhaseType.Message, text = "FISHER_TALKED", outs = new[] { 2 } });
+		fisher.phases.Add(new DialoguerPhase { type = DialoguerPhaseType.Text, text = "[Fishing?]", choices = new[] { "[Yes]", "[No]" }, outs = new[] { 3, 4 } });
+		fisher.phases.Add(new DialoguerPhase { type = DialoguerPhaseType.Text, text = "[Let's go]", outs = new[] { 4 } });
+		fisher.phases.Add(new DialoguerPhase { type = DialoguerPhaseType.End });
+		data.dialogues.Add(fisher);
+		return data;
+	}
+
+	GLobalSceneManager world;
+	DialoguerInterface dialoguer;
+	Sujet13DialogGUI dialogGUI;
+
+	// The level's "World", its menu panels, and the dialog panel whose label and choice buttons report their clicks to
+	// Sujet13DialogGUI, as the scene's event bindings do.
+	void BuildDialoguerLevel()
+	{
+		Host.Resources[global::Dialoguer.DataResource] = DialoguerData();
+		Host.Build(() =>
+		{
+			var franklin = new GameObject("Franklin");
+			world = new GameObject("World").AddComponent<GLobalSceneManager>();
+			world.Franklin_original = world.Franklin_fisher = franklin;
+			dialoguer = new GameObject("Dialoguer").AddComponent<DialoguerInterface>();
+			var root = new GameObject("UI Root").AddComponent<dfGUIManager>().transform;
+			Control<dfPanel>("MenuPanel", root).Hide();
+			Control<dfPanel>("MenuOptions", root).Hide();
+			var panel = Control<dfPanel>("PanelDialog", root);
+			panel.Hide();
+			dialogGUI = root.gameObject.AddComponent<Sujet13DialogGUI>();
+			var label = Control<dfLabel>("LabelDialog", panel.transform);
+			dialogGUI.textButtons = Enumerable.Range(0, 3).Select(i => Control<dfButton>("Choice " + i, panel.transform)).ToArray();
+			foreach (dfControl c in dialogGUI.textButtons.Cast<dfControl>().Concat(new[] { label }))
+				c.gameObject.AddComponent<dfEventBinding>().DataTarget = new dfComponentMemberInfo { Component = dialogGUI, MemberName = c == label ? "OnClickLabel" : "OnClick" };
+		});
+		Host.Step();
+	}
+
+	string DialogText { get { return dialogGUI.textLabel.Text; } }
+
+	[Fact]
+	public void ADialoguerDialogueTypesItsTextAndItsChoiceButtonsContinueIt()
+	{
+		BuildDialoguerLevel();
+		string message = null;
+		dialoguer.onTrigger += e => message = e;
+		dialoguer.startDialogue(0);
+
+		Assert.True(dialogGUI.textPanel.IsVisible);
+		Assert.Equal(1, world.UserInputEnabled);
+		Host.Run(1.5f);
+		Assert.Equal("Hello F", DialogText);
+		Host.Run(1.6f);
+		Assert.Equal("Hello Franklin", DialogText);
+
+		Click("LabelDialog");
+		Assert.Equal("FISHER_TALKED", message);
+		Host.Run(3.1f);
+		Assert.Equal("Fishing?", DialogText);
+		Assert.Equal(new[] { "Yes", "No" }, dialogGUI.textButtons.Where(b => b.IsVisible).Select(b => b.Text));
+
+		Click("Choice 1");
+		Assert.False(dialogGUI.textPanel.IsVisible);
+		Assert.Equal(0, world.UserInputEnabled);
+	}
+
+	[Fact]
+	public void AClickWhileTypingShowsTheWholeTextAndADialogueStartedUnderTheMenuWaitsForIt()
+	{
+		BuildDialoguerLevel();
+		dialogGUI.mainPanel.Show();
+		dialoguer.startDialogueWithName("Fisher");
+		Host.Step();
+		Assert.False(dialogGUI.textPanel.IsVisible);
+
+		dialogGUI.mainPanel.Hide();
+		Host.Step();
+		Assert.True(dialogGUI.textPanel.IsVisible);
+		Click("LabelDialog");
+		Assert.Equal("Hello Franklin", DialogText);
+		Click("LabelDialog");
+		Click("LabelDialog");
+		Assert.Equal("Fishing?", DialogText);
+		Assert.True(dialogGUI.textButtons[0].IsVisible);
+		Click("LabelDialog");
+		Assert.Equal("Fishing?", DialogText);
+	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Dialogue System's dialogue database in its plainest form: actors (portraits, player flag),
-// conversations of entries linked by id (entry 0 is START), emphasis settings; and the text, subtitle and response types.
+// conversations of entries linked by id (entry 0 is START), emphasis settings, quests (their fields); and the text,
+// subtitle and response types.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

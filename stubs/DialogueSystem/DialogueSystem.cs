@@ -136,7 +136,8 @@ namespace PixelCrushers.DialogueSystem
 	public enum QuestHeadingSource { Name, Description }
 
 	// The quest log window: Open gathers the quests of the shown kind (active, or done) and hands the list to the
-	// window; a click on a quest selects or unselects it; abandoning asks the window to confirm first.
+	// window; a click on a quest selects or unselects it; the selected quest's Track button turns its tracking on or off,
+	// its Abandon button asks the window to confirm first.
 	public abstract class QuestLogWindow : MonoBehaviour
 	{
 		public class QuestInfo
