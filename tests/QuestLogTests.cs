@@ -64,7 +64,7 @@ public class QuestLogTests : GameTest
 			keyVoice.length = 20f;
 
 			var franklin = new GameObject("Franklin");
-			franklin.AddComponent<AStarAgent>().enabled = false;
+			franklin.AddComponent<AStarAgent>().enabled = false; // the walk is not this job: only its input lock is seen
 			gsm = new GameObject("World").AddComponent<GLobalSceneManager>();
 			gsm.Franklin_original = gsm.Franklin_fisher = franklin;
 
@@ -91,6 +91,8 @@ public class QuestLogTests : GameTest
 			log.scrollPanel = Control<dfScrollPanel>("QuestList", log.mainPanel.transform);
 			log.questHeadingTemplate = Control<dfButton>("HeadingAmelie", log.scrollPanel.transform);
 			log.questHeadingTemplate2 = Control<dfButton>("HeadingFisher", log.scrollPanel.transform);
+			log.questHeadingTemplate.BackgroundSprite = "tab-amelie";
+			log.questHeadingTemplate2.BackgroundSprite = "tab-fisher";
 			log.questDescriptionTemplate = Control<dfLabel>("Description", log.scrollPanel.transform);
 			log.questEntryTemplate = Control<dfLabel>("Entry", log.scrollPanel.transform);
 			log.trackButtonTemplate = Button("Track", log.scrollPanel.transform, log, "ClickTrackQuestButton");
@@ -130,6 +132,8 @@ public class QuestLogTests : GameTest
 		Assert.True(gsm.InputCancel());
 		Assert.False(menu.questButton.IsEnabled);
 		Assert.Equal(new[] { "Map", "Key" }, List());
+		Assert.Equal("tab-fisher", log.scrollPanel.Find<dfButton>("Map").BackgroundSprite);
+		Assert.Equal("tab-amelie", log.scrollPanel.Find<dfButton>("Key").BackgroundSprite);
 		Assert.Equal("66 %", log.questStatChapter.Text);
 		Assert.Equal("50 %", log.questStatFull.Text);
 
