@@ -1,5 +1,6 @@
 // Stand-in for the Dialogue System's dialogue database in its plainest form: actors (portraits, player flag),
-// conversations of entries linked by id (entry 0 is START), emphasis settings; and the text, subtitle and response types.
+// conversations of entries linked by id (entry 0 is START), emphasis settings, quests (their fields); and the text,
+// subtitle and response types.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -91,6 +92,8 @@ namespace PixelCrushers.DialogueSystem
 		public EmphasisSetting[] emphasisSettings = new EmphasisSetting[0];
 		public List<Actor> actors = new List<Actor>();
 		public List<Conversation> conversations = new List<Conversation>();
+		// The quests: each one's fields ("State", "Description", "Entry Count", "Entry 1", ...) by quest name.
+		public Dictionary<string, Dictionary<string, object>> quests = new Dictionary<string, Dictionary<string, object>>();
 
 		public Actor GetActor(int id) { return actors.FirstOrDefault(a => a.id == id); }
 		public Actor GetActor(string actorName) { return actors.FirstOrDefault(a => a.Name == actorName); }
