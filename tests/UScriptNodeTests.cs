@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CinemaDirector;
 using UnityEngine;
 using WellFired;
@@ -19,6 +20,90 @@ public class UScriptNodeTests : GameTest
 		sequence.Play();
 		Host.Run(0.4f);
 		return sequence;
+	}
+
+	// "World" with the scene manager and the player whose input it blocks, as a level scene holds them.
+	static GLobalSceneManager World()
+	{
+		GLobalSceneManager gsm = null;
+		Host.Build(() =>
+		{
+			new GameObject("FingerGestures").AddComponent<platformMouseInput>();
+			gsm = new GameObject("World").AddComponent<GLobalSceneManager>();
+			gsm.sceneItems = new List<SceneItem>();
+			gsm.Franklin_original = new GameObject("Franklin");
+			gsm.Franklin_original.AddComponent<Rigidbody>();
+			gsm.Franklin_original.AddComponent<CapsuleCollider>();
+			gsm.Franklin_original.AddComponent<Animator>();
+			gsm.Franklin_original.AddComponent<AStarAgent>();
+			gsm.Franklin_fisher = new GameObject("Franklin Fisher");
+			new GameObject("SEQ-Intro").AddComponent<USSequencer>().Duration = 1f;
+			new GameObject("CS-Intro").AddComponent<Cutscene>().Duration = 1f;
+		});
+		Host.Step();
+		return gsm;
+	}
+
+	int after;
+
+	// The play-sequence node on the sequence found by name, as the graphs play it.
+	uScriptPlaySequence PlayIntro(float runningTime, bool disableInput)
+	{
+		var node = new uScriptPlaySequence();
+		node.SetParent(graph);
+		node.AfterPlayback += (s, e) => after++;
+		node.In(GameObject.Find("SEQ-Intro").GetComponent<USSequencer>(), runningTime, disableInput);
+		return node;
+	}
+
+	[Fact]
+	public void PlaySequenceBlocksInputUntilItEndsThenRaisesAfterPlaybackOnce()
+	{
+		GLobalSceneManager gsm = World();
+		uScriptPlaySequence node = PlayIntro(0f, true);
+		Assert.True(node.Immediate);
+		Host.Run(0.5f);
+		node.Update();
+		Assert.True(gsm.InputCancel());
+		Assert.Equal(0, after);
+		Host.Run(0.6f);
+		node.Update();
+		node.Update();
+		Assert.Equal(1, after);
+		Assert.False(gsm.InputCancel());
+	}
+
+	[Fact]
+	public void PlaySequenceFromARunningTimeLeavesInputAloneWhenNotAsked()
+	{
+		GLobalSceneManager gsm = World();
+		uScriptPlaySequence node = PlayIntro(0.8f, false);
+		Assert.False(gsm.InputCancel());
+		Host.Run(0.25f);
+		node.Update();
+		Assert.Equal(1, after);
+		Assert.Equal(0, gsm.UserInputEnabled);
+	}
+
+	[Fact]
+	public void CutsceneBlocksInputUntilItFinishesThenRaisesAfterPlaybackOnce()
+	{
+		GLobalSceneManager gsm = World();
+		var node = new uScriptCinemaCutScene();
+		node.SetParent(graph);
+		node.AfterPlayback += (s, e) => after++;
+		Cutscene cutscene = GameObject.Find("CS-Intro").GetComponent<Cutscene>();
+		node.In(cutscene, true);
+		Assert.True(node.Immediate);
+		Host.Run(0.5f);
+		Assert.True(gsm.InputCancel());
+		Assert.Equal(0, after);
+		Host.Run(0.6f);
+		Assert.Equal(1, after);
+		Assert.False(gsm.InputCancel());
+		cutscene.Play();
+		Host.Run(1.1f);
+		Assert.Equal(1, after);
 	}
 
 	[Fact]

@@ -31,6 +31,7 @@ public class dfControl : MonoBehaviour
 	internal string localeKey;
 
 	[field: NonSerialized] public event MouseEventHandler Click;
+	[field: NonSerialized] public event MouseEventHandler MouseDown, MouseUp;
 
 	public bool IsVisible
 	{
@@ -101,8 +102,8 @@ public class dfControl : MonoBehaviour
 		return new[] { new Plane(right, tl), new Plane(-right, tr), new Plane(down, tl), new Plane(-down, bl) };
 	}
 
-	// A user's click: it only lands on an active, enabled, visible control outside no modal control. It raises Click,
-	// then the OnClick message to the scripts on the control's GameObject (in the parameterless form or the
+	// A user's click: it only lands on an active, enabled, visible control outside no modal control. It raises MouseDown,
+	// MouseUp and Click, then the OnClick message to the scripts on the control's GameObject (in the parameterless form or the
 	// (dfControl, dfMouseEventArgs) form).
 	public void DoClick()
 	{
@@ -110,6 +111,8 @@ public class dfControl : MonoBehaviour
 		dfControl modal = dfGUIManager.GetModalControl();
 		if (modal != null && !transform.IsChildOf(modal.transform)) return;
 		var args = new dfMouseEventArgs(this, new Vector2(Input.mousePosition.x, Input.mousePosition.y));
+		MouseDown?.Invoke(this, args);
+		MouseUp?.Invoke(this, args);
 		RaiseClick(args);
 	}
 
