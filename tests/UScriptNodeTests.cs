@@ -107,6 +107,21 @@ public class UScriptNodeTests : GameTest
 	}
 
 	[Fact]
+	public void ButtonActionFiresDownThenUpWhenTheButtonIsClicked()
+	{
+		Host.Build(() => new GameObject("ButtonMenuDebug").AddComponent<dfButton>());
+		var node = new DFGUIButtonAction();
+		node.SetParent(graph);
+		string fired = "";
+		node.OnScriptGuiEventDown += (s, e) => fired += "down ";
+		node.OnScriptGuiEventUp += (s, e) => fired += "up";
+		node.In(GameObject.Find("ButtonMenuDebug"));
+		Assert.True(node.Immediate);
+		Click("ButtonMenuDebug");
+		Assert.Equal("down up", fired);
+	}
+
+	[Fact]
 	public void PauseHoldsTheSequenceWhereItIs()
 	{
 		USSequencer sequence = PlayingSequence(1f);
