@@ -27,9 +27,7 @@ public class HilightManager : MonoBehaviour {
 	/// </summary>
 	public bool showHilight(){
 		// check for magnifier key (space)
-		if(Input.GetKey(KeyCode.Space) && timeActive == 0 && displayTime > 0){
-			return true;
-		}
+		bool show = Input.GetKey(KeyCode.Space) && timeActive == 0 && displayTime > 0;
 		
 		if(timeActive > 0){
 			timeActive -= Time.deltaTime;
@@ -39,7 +37,7 @@ public class HilightManager : MonoBehaviour {
 			}
 		}
 		
-		if(displayTime > 0){
+		if(show){
 			displayTime -= Time.deltaTime;
 			if(displayTime < 0){
 				displayTime = 0;
@@ -47,6 +45,6 @@ public class HilightManager : MonoBehaviour {
 			}
 		}
 		
-		return false;
+		return show;
 	}
 }

@@ -114,4 +114,188 @@ public class GestureTests : GameTest
 		Assert.Equal(0, gsm.UserInputEnabled);
 		Assert.Equal(1f, anim["Slide"].normalizedTime, 3);
 	}
+
+	// A quarter turn dragged around the knob's centre, from its right edge to its top.
+	static void Turn(int steps)
+	{
+		InputScene.MoveTo(new Vector3(0.45f, 0f, -0.5f));
+		Host.MouseDown();
+		Host.Step();
+		for (int i = 1; i <= steps; i++)
+		{
+			float a = Mathf.PI / 2f * i / steps;
+			InputScene.MoveTo(new Vector3(0.45f * Mathf.Cos(a), 0.45f * Mathf.Sin(a), -0.5f));
+			Host.Step();
+		}
+		Host.MouseUp();
+		Host.Step();
+	}
+
+	[Fact]
+	public void KnobTurnsFiresAtItsAngleAndDrivesItsFollowers()
+	{
+		RotationGesture knob = null;
+		RotationFollower follower = null;
+		RotationTransmitter transmitter = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			GameObject go = InputScene.Cube("Knob", Vector3.zero, 8);
+			knob = go.AddComponent<RotationGesture>();
+			knob.myLayer = 1 << 8;
+			knob.axisDirection = new Vector3(0f, 0f, 1f);
+			knob.bStopOnTriggered = true;
+			knob.TriggerOnValue = 80f;
+			knob.uScriptEvent = "KNOB";
+			follower = new GameObject("Gear").AddComponent<RotationFollower>();
+			follower.rotationGesture = knob;
+			follower.axisDirection = new Vector3(0f, 0f, 1f);
+			follower.factor = 2f;
+			transmitter = go.AddComponent<RotationTransmitter>();
+			transmitter.rotationGesture = knob;
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(knob.gameObject);
+
+		Turn(30);
+
+		Assert.InRange(knob.currentrotation, 80f, 90f);
+		Assert.Equal(knob.currentrotation, knob.transform.eulerAngles.z, 1);
+		Assert.Equal(2f * knob.currentrotation, follower.transform.eulerAngles.z, 1);
+		Assert.True(transmitter.getSpeed() > 0f);
+		Assert.Equal(new[] { "KNOB" }, heard);
+		Assert.False(knob.bActive);
+	}
+
+	[Fact]
+	public void SurfaceDragTurnsItsTargetUntilTheAngleIsPassed()
+	{
+		surfaceGesture surface = null;
+		GameObject lid = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			GameObject pad = InputScene.Cube("Pad", Vector3.zero, 8);
+			surface = pad.AddComponent<surfaceGesture>();
+			surface.myLayer = 1 << 8;
+			surface.collisionObjet = pad;
+			lid = new GameObject("Lid");
+			surface.manipulateObjet = lid;
+			surface.SceneFilter = "";
+			surface.uScriptEvent = "LID_OPEN";
+			surface.surfaceAxe = surfaceGesture.SurfaceAxe.axeX;
+			surface.manipulationRotateAxe = surfaceGesture.ManipulationAxe.axeY;
+			surface.translationScale = 90f;
+			surface.TriggerOnAngle = -90f;
+			surface.bStopOnTriggered = true;
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(surface.gameObject);
+
+		InputScene.Drag(new Vector3(0f, 0f, -0.5f), new Vector3(0.5f, 0f, -0.5f), 10, false);
+		Assert.InRange(surface.currentDeltaAngle, -50f, -40f);
+		Assert.Equal(360f + surface.currentDeltaAngle, lid.transform.eulerAngles.y, 1);
+		Assert.Empty(heard);
+		InputScene.Drag(new Vector3(0.5f, 0f, -0.5f), new Vector3(1.5f, 0f, -0.5f), 10);
+
+		Assert.True(surface.currentDeltaAngle < -90f);
+		Assert.Equal(new[] { "LID_OPEN" }, heard);
+		Assert.False(surface.bActive);
+	}
+
+	[Fact]
+	public void SplineTraceFollowsTheCurveToCompletion()
+	{
+		SplineGesture trace = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			var spline = new GameObject("Spline").AddComponent<CurvySpline>();
+			new GameObject("CP0").transform.parent = spline.transform;
+			spline.transform.GetChild(0).position = new Vector3(-2f, 0f, 0f);
+			new GameObject("CP1").transform.parent = spline.transform;
+			spline.transform.GetChild(1).position = new Vector3(2f, 0f, 0f);
+			GameObject shape = InputScene.Cube("Groove", Vector3.zero, 8);
+			shape.GetComponent<BoxCollider>().size = new Vector3(4f, 0.5f, 0.5f);
+			trace = new GameObject("Bead").AddComponent<SplineGesture>();
+			trace.Spline = spline;
+			trace.collisionShape = shape;
+			trace.layerMask = 1 << 8;
+			trace.transformSelf = true;
+			trace.bWantValidation = true;
+			trace.completionFactor = 0.95f;
+			trace.distTreshold = 0.2f;
+			trace.startTreshold = 0.2f;
+			trace.uScriptEvent = "TRACED";
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(trace.gameObject);
+		Assert.Equal(new Vector3(-2f, 0f, 0f), trace.transform.position);
+
+		InputScene.Drag(new Vector3(-2f, 0f, -0.25f), new Vector3(0f, 0f, -0.25f), 20, false);
+		Host.Run(0.5f);
+		Assert.InRange(trace.transform.position.x, -0.2f, 0f);
+		InputScene.Drag(new Vector3(0f, 0f, -0.25f), new Vector3(2f, 0f, -0.25f), 20);
+		Host.Run(1f);
+
+		Assert.Equal(new[] { "TRACED" }, heard);
+		Assert.False(trace.bActive);
+		Assert.Equal(2f, trace.transform.position.x, 1);
+	}
+
+	[Fact]
+	public void PushButtonPlaysItsTweenFiresAndEnablesTheNext()
+	{
+		RoomPushButton button = null;
+		LinearGesture next = null;
+		Holoville.HOTween.Tweener press = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			button = InputScene.Cube("Button", Vector3.zero, 8).AddComponent<RoomPushButton>();
+			button.myLayer = 1 << 8;
+			button.tweenID = "PRESS";
+			button.uScriptEvent = "PUSHED";
+			next = InputScene.Cube("Drawer", new Vector3(3f, 0f, 0f), 8).AddComponent<LinearGesture>();
+			next.bActive = false;
+			button.nextActive = next.gameObject;
+		});
+		press = Holoville.HOTween.HOTween.To(button.transform, 0.2f, new Holoville.HOTween.TweenParms().Prop("localPosition", new Vector3(0f, 0f, 0.2f)).Id("PRESS"));
+		press.Pause();
+		Host.Step();
+		List<string> heard = InputScene.Listen(button.gameObject);
+
+		InputScene.MoveTo(Vector3.zero);
+		Host.MouseDown();
+		Host.Step();
+		Assert.Empty(heard);
+		Host.MouseUp();
+		Host.Run(0.5f);
+
+		Assert.Equal(new[] { "PUSHED" }, heard);
+		Assert.Equal(0.2f, button.transform.position.z, 3);
+		Assert.False(button.bActive);
+		Assert.True(next.bActive);
+	}
+
+	[Fact]
+	public void SpaceLightsTheHotspotsWhenThePlayerAsksForHints()
+	{
+		HotSpotHilighter hotspot = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			hotspot = new GameObject("Hotspot").AddComponent<HotSpotHilighter>();
+		});
+		Host.Run(10f);
+		var light = hotspot.GetComponent<HighlightingSystem.Highlighter>();
+		Assert.False(light.IsHighlighted);
+
+		Host.KeyDown(KeyCode.Space);
+		Host.Step();
+		Assert.True(light.IsHighlighted);
+		Assert.Equal(HilightManager.mainColor, light.color);
+		Host.Run(4f);
+		Assert.False(light.IsHighlighted);
+	}
 }
