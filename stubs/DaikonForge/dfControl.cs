@@ -1,4 +1,4 @@
-// Stand-in for Daikon Forge GUI's dfControl, its mouse event types and dfGUIManager (modal stack, render camera,
+// Stand-in for Daikon Forge GUI's dfControl, its mouse and drag-and-drop events and dfGUIManager (modal stack, render camera,
 // screen to GUI points).
 using System;
 using System.Collections.Generic;
@@ -118,16 +118,49 @@ public class dfControl : MonoBehaviour
 		Click?.Invoke(this, args);
 		if (!this || !gameObject.activeInHierarchy) return;
 		gameObject.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		Signal("OnClick", this, args);
+	}
+
+	// Sends a GUI event to the scripts on this control's GameObject in the (dfControl, event args) form.
+	void Signal(string message, dfControl source, dfMouseEventArgs args)
+	{
 		foreach (MonoBehaviour b in gameObject.GetComponents<MonoBehaviour>())
 		{
 			MethodInfo m = b.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-				.FirstOrDefault(x => x.Name == "OnClick" && x.GetParameters().Length == 2
-					&& x.GetParameters()[0].ParameterType.IsAssignableFrom(GetType())
-					&& x.GetParameters()[1].ParameterType.IsAssignableFrom(typeof(dfMouseEventArgs)));
+				.FirstOrDefault(x => x.Name == message && x.GetParameters().Length == 2
+					&& x.GetParameters()[0].ParameterType.IsAssignableFrom(source.GetType())
+					&& x.GetParameters()[1].ParameterType.IsAssignableFrom(args.GetType()));
 			if (m == null) continue;
-			try { m.Invoke(b, new object[] { this, args }); }
+			try { m.Invoke(b, new object[] { source, args }); }
 			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
 		}
+	}
+
+	static dfDragEventArgs drag;
+
+	// A user's drag from this control at the mouse position: OnDragStart to its scripts; the drag goes on only when one
+	// of them sets the state to Dragging.
+	public void DoDragStart()
+	{
+		if (!this || !gameObject.activeInHierarchy || !IsVisible || !IsEnabled) return;
+		var args = new dfDragEventArgs(this) { Position = Input.mousePosition };
+		Signal("OnDragStart", this, args);
+		drag = args.State == dfDragDropState.Dragging ? args : null;
+	}
+
+	// The user's release of the drag at the mouse position over a control (null: over no control, e.g. the 3D world):
+	// OnDragDrop to the target's scripts, then OnDragEnd to the source's, with CancelledNoTarget when there was no
+	// target and Denied when the target left the drop untaken.
+	public static void DoDrop(dfControl target)
+	{
+		dfDragEventArgs args = drag;
+		drag = null;
+		if (args == null) return;
+		args.Position = Input.mousePosition;
+		args.Target = target;
+		if (target != null) target.Signal("OnDragDrop", args.Source, args);
+		if (args.State == dfDragDropState.Dragging) args.State = target != null ? dfDragDropState.Denied : dfDragDropState.CancelledNoTarget;
+		if (args.Source) args.Source.Signal("OnDragEnd", args.Source, args);
 	}
 }
 
