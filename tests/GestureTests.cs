@@ -298,4 +298,227 @@ public class GestureTests : GameTest
 		Host.Run(4f);
 		Assert.False(light.IsHighlighted);
 	}
+
+	static MouseCursorHandler CursorHandler(int layers)
+	{
+		MouseCursorHandler cursors = new GameObject("Cursors").AddComponent<MouseCursorHandler>();
+		for (int i = 0; i < 5; i++) cursors.cursorDefinition.Add(new CursorDefinition { texture = new Texture2D(32, 32) { name = "cursor" + i } });
+		cursors.raycastMask = layers;
+		return cursors;
+	}
+
+	[Fact]
+	public void HotspotMenuLooksTakesAndZoomsAndTheCursorShowsWhatIsUnderTheMouse()
+	{
+		GLobalSceneManager gsm = null;
+		ActionMenu menu = null;
+		InventoryPickup pickup = null;
+		InventoryManager inventory = null;
+		Host.Build(() =>
+		{
+			gsm = InputScene.Build();
+			CursorHandler(1 << 8);
+			InputScene.Cube("Slider", new Vector3(-3f, 0f, 0f), 8).AddComponent<LinearGesture>().myLayer = 1 << 8;
+			GameObject shell = InputScene.Cube("Shell", Vector3.zero, 8);
+			pickup = shell.AddComponent<InventoryPickup>();
+			pickup.myLayer = 1 << 8;
+			pickup.itemName = "Shell";
+			pickup.isItem = true;
+			pickup.uScriptEvent = "";
+			menu = shell.AddComponent<ActionMenu>();
+			menu.enableLook = true;
+			menu.lookMessage = "LOOK_SHELL";
+			menu.enableTake = true;
+			var slot = new GameObject("Slot").AddComponent<dfPanel>();
+			new GameObject("Icon").AddComponent<dfSprite>().transform.parent = slot.transform;
+			new GameObject("Count").AddComponent<dfLabel>().transform.parent = slot.transform;
+			inventory = new GameObject("Inventory").AddComponent<InventoryManager>();
+			inventory.slots = new[] { slot.gameObject.AddComponent<InventoryItemSlot>() };
+			inventory.InventoryNamePanel = new GameObject("InventoryName").AddComponent<dfPanel>();
+			inventory.InventoryLabel = new GameObject("Label_InventoryName").AddComponent<dfLabel>();
+			inventory.FoundItemPanel = new GameObject("FoundItemPanel").AddComponent<dfPanel>();
+			inventory.FoundItemName = new GameObject("LabelFoundItemName").AddComponent<dfLabel>();
+			pickup.inventoryManager = inventory;
+		});
+		Host.Step();
+		var closeups = new List<GameObject>();
+		gsm.gameObject.AddComponent<CloseupListener>().entered = closeups;
+		var shown = new List<string>();
+		menu.gameObject.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => shown.Add(e.EventData);
+
+		InputScene.MoveTo(new Vector3(-3f, 0f, 0f));
+		Host.Step();
+		Assert.Equal("cursor1", Cursor.texture.name);
+		InputScene.Click(Vector3.zero);
+		Assert.Equal("cursor4", Cursor.texture.name);
+		Assert.False(inventory.itemExist("Shell"));
+		gsm.disableInput();
+		Host.Step();
+		Assert.Equal("cursor0", Cursor.texture.name);
+
+		menu.SendMessage("DoLook");
+		menu.SendMessage("DoZoom");
+		menu.SendMessage("DoTake");
+
+		Assert.Equal(new[] { "LOOK_SHELL" }, shown);
+		Assert.Equal(new[] { menu.gameObject }, closeups);
+		Assert.True(inventory.itemExist("Shell"));
+		Assert.False(menu.gameObject.activeSelf);
+	}
+
+	// The room camera's part in a zoom: it hears the close-up asked for.
+	class CloseupListener : MonoBehaviour
+	{
+		public List<GameObject> entered;
+		void SignalEnterCloseup(GameObject target) { entered.Add(target); }
+	}
+
+	[Fact]
+	public void MouseInputReportsButtonsAndMovesButNotOverTheGui()
+	{
+		platformMouseInput mouse = null;
+		InventoryPickup shell = null;
+		dfPanel panel = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			mouse = GameObject.Find("FingerGestures").GetComponent<platformMouseInput>();
+			var ui = new GameObject("UI Root");
+			mouse.uiRoot = ui.AddComponent<dfGUIManager>();
+			var uiCamera = new GameObject("UI Camera");
+			uiCamera.AddComponent<Camera>().transform.parent = ui.transform;
+			uiCamera.transform.position = new Vector3(0f, 100f, -10f);
+			panel = new GameObject("Panel").AddComponent<dfPanel>();
+			panel.transform.parent = ui.transform;
+			panel.transform.position = new Vector3(0f, 100f, 0f);
+			panel.gameObject.AddComponent<BoxCollider>();
+			shell = InputScene.Cube("Shell", Vector3.zero, 8).AddComponent<InventoryPickup>();
+			shell.myLayer = 1 << 8;
+			shell.isItem = false;
+			shell.uScriptEvent = "";
+		});
+		Host.Step();
+
+		InputScene.Click(Vector3.zero);
+		Assert.True(mouse.mouseOverUI);
+		Assert.True(shell.gameObject.activeSelf);
+
+		panel.Hide();
+		InputScene.MoveTo(Vector3.zero);
+		Host.MouseDown();
+		Host.Step();
+		Assert.True(mouse.getVButton());
+		Vector2 at = mouse.getVPosition();
+		Host.MouseMove(at.x + 5f, at.y + 2f);
+		Host.Step();
+		Assert.Equal(new Vector2(5f, 2f), mouse.getVDeltaPosition());
+		Assert.False(shell.gameObject.activeSelf);
+	}
+
+	// What a touched sprite's children hear.
+	class TouchLog : MonoBehaviour
+	{
+		public List<string> heard = new List<string>();
+		void TouchStarted(RaycastHit hit) { heard.Add("started"); }
+		void TouchDetected(RaycastHit hit) { if (heard[heard.Count - 1] != "held") heard.Add("held"); }
+		void LongTouchStopped(RaycastHit hit) { heard.Add("long"); }
+		void TouchStopped(RaycastHit hit) { heard.Add("stopped"); }
+	}
+
+	[Fact]
+	public void TouchedSpriteHearsPressHoldLongPressAndRelease()
+	{
+		TouchLog log = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			CursorHandler(0);
+			GameObject board = InputScene.Cube("Board", Vector3.zero, 8);
+			SpriteTouchDetector touch = board.AddComponent<SpriteTouchDetector>();
+			touch.angleLimitMin = -1f;
+			touch.angleLimitMax = 45f;
+			var tile = new GameObject("Tile");
+			tile.transform.parent = board.transform;
+			log = tile.AddComponent<TouchLog>();
+		});
+		Host.Step();
+
+		InputScene.Click(Vector3.zero);
+		Assert.Equal(new[] { "started", "held", "stopped" }, log.heard);
+		Assert.Equal("cursor1", Cursor.texture.name);
+		log.heard.Clear();
+		Host.MouseDown();
+		Host.Run(2.5f);
+		Host.MouseUp();
+		Host.Step();
+		Assert.Equal(new[] { "started", "held", "long", "stopped" }, log.heard);
+	}
+
+	[Fact]
+	public void MultiTriggerFiresOnReleaseWhenEveryPieceIsInRange()
+	{
+		RotationGesture knob = null;
+		MultiObjectTrigger trigger = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			knob = InputScene.Cube("Knob", Vector3.zero, 8).AddComponent<RotationGesture>();
+			knob.myLayer = 1 << 8;
+			knob.axisDirection = new Vector3(0f, 0f, 1f);
+			LinearGesture slider = InputScene.Cube("Slider", new Vector3(3f, 0f, 0f), 8).AddComponent<LinearGesture>();
+			slider.myLayer = 1 << 8;
+			trigger = new GameObject("Lock").AddComponent<MultiObjectTrigger>();
+			trigger.uScriptEvent = "LOCK_OPEN";
+			trigger.uScriptFailEvent = "";
+			trigger.objectList = new[]
+			{
+				new ObjectDetector { gameObject = knob.gameObject, type = ObjectDetector.CheckAction.RotationGesture, minValue = 80f, maxValue = 100f },
+				new ObjectDetector { gameObject = slider.gameObject, type = ObjectDetector.CheckAction.LinearGesture, minValue = 0.4f, maxValue = 0.6f },
+			};
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(trigger.gameObject);
+
+		Turn(30);
+		Assert.Empty(heard);
+		InputScene.Drag(new Vector3(3f, 0f, -0.5f), new Vector3(3.5f, 0f, -0.5f), 5, false);
+		Assert.Empty(heard);
+		Host.MouseUp();
+		Host.Step();
+
+		Assert.Equal(new[] { "LOCK_OPEN" }, heard);
+		Assert.False(trigger.bActive);
+	}
+
+	[Fact]
+	public void SteppedAnimationStopsAtEachStepAndFiresOnItsStep()
+	{
+		SequencialAnimationController steps = null;
+		Host.Build(() =>
+		{
+			var go = new GameObject("Mines");
+			var clip = new AnimationClip { length = 3f };
+			for (int i = 1; i <= 2; i++) clip.AddEvent(new AnimationEvent { functionName = "StepEvent", time = i, intParameter = i });
+			go.AddComponent<Animation>().AddClip(clip, "MineSweeperAnimation");
+			steps = go.AddComponent<SequencialAnimationController>();
+			steps.sendEventOnStep = 2;
+			steps.uScriptEvent = "BOARD_OPEN";
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(steps.gameObject);
+
+		steps.advance();
+		Host.Run(3f);
+		Assert.Equal(1, steps.currentStep);
+		Assert.Equal(1f, steps.animationTime, 1);
+		Assert.Empty(heard);
+		steps.advance();
+		Host.Run(3f);
+		Assert.Equal(2, steps.currentStep);
+		Assert.Equal(new[] { "BOARD_OPEN" }, heard);
+		steps.reset();
+		Host.Run(3f);
+		Assert.Equal(0, steps.currentStep);
+		Assert.True(steps.animationTime <= 0.01f);
+	}
 }
