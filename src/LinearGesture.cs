@@ -339,8 +339,8 @@ public bool initRandom = false;
             }
 
             // soft solving 
-            if ((bTriggered && FinishIfSmaller && TriggerOnValue > 0 && currentTranslation < (translationLimitMax)) ||
-                (TriggerOnValue < 0 && currentTranslation > (translationLimitMin)))
+            if (bTriggered && FinishIfSmaller && ((TriggerOnValue > 0 && currentTranslation < (translationLimitMax)) ||
+                (TriggerOnValue < 0 && currentTranslation > (translationLimitMin))))
             {
                 // This local hides the field of the same name; only the offset applied this frame
                 // is computed from it.

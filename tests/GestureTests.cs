@@ -521,4 +521,151 @@ public class GestureTests : GameTest
 		Assert.Equal(0, steps.currentStep);
 		Assert.True(steps.animationTime <= 0.01f);
 	}
+
+	static LinearGesture Slider(Vector3 at)
+	{
+		LinearGesture slider = InputScene.Cube("Slider", at, 8).AddComponent<LinearGesture>();
+		slider.myLayer = 1 << 8;
+		slider.limitTranslation = true;
+		return slider;
+	}
+
+	[Fact]
+	public void SliderEasesToTheNearestStepAfterRelease()
+	{
+		LinearGesture slider = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			slider = Slider(Vector3.zero);
+			slider.snapStepCount = 5;
+			slider.snapSpeed = 0.1f;
+		});
+		Host.Step();
+
+		InputScene.Drag(Vector3.zero, new Vector3(0.33f, 0f, 0f), 5);
+		Assert.InRange(slider.currentTranslation, 0.26f, 0.32f);
+		Host.Run(1f);
+
+		Assert.Equal(0.25f, slider.currentTranslation, 4);
+		Assert.Equal(0.25f, slider.transform.position.x, 4);
+	}
+
+	[Fact]
+	public void KnobStopsAtItsLimit()
+	{
+		RotationGesture knob = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			knob = InputScene.Cube("Knob", Vector3.zero, 8).AddComponent<RotationGesture>();
+			knob.myLayer = 1 << 8;
+			knob.axisDirection = new Vector3(0f, 0f, 1f);
+			knob.limitrotation = true;
+			knob.rotationLimitMax = 45f;
+		});
+		Host.Step();
+
+		Turn(30);
+
+		Assert.Equal(45f, knob.currentrotation, 3);
+		Assert.Equal(45f, knob.transform.eulerAngles.z, 1);
+	}
+
+	[Fact]
+	public void PushButtonFiresOnlyOnce()
+	{
+		RoomPushButton button = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			button = InputScene.Cube("Button", Vector3.zero, 8).AddComponent<RoomPushButton>();
+			button.myLayer = 1 << 8;
+			button.tweenID = "";
+			button.uScriptEvent = "PUSHED";
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(button.gameObject);
+
+		InputScene.Click(Vector3.zero);
+		InputScene.Click(Vector3.zero);
+
+		Assert.Equal(new[] { "PUSHED" }, heard);
+	}
+
+	[Fact]
+	public void LockedSliderSaysWhyAtMostOncePerDelay()
+	{
+		LinearGesture slider = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			slider = Slider(Vector3.zero);
+			slider.bActive = false;
+			slider.OnNotActiveMessage = "LOCKED";
+		});
+		Host.Step();
+		var shown = new List<string>();
+		slider.gameObject.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => shown.Add(e.EventData);
+
+		InputScene.Click(Vector3.zero);
+		InputScene.Click(Vector3.zero);
+		Host.Run(3f);
+		InputScene.Click(Vector3.zero);
+
+		Assert.Equal(new[] { "LOCKED", "LOCKED" }, shown);
+		Assert.Equal(0f, slider.transform.position.x);
+	}
+
+	[Fact]
+	public void LockedSliderWithANegativeTriggerWaitsToBeUnlocked()
+	{
+		LinearGesture slider = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			slider = Slider(Vector3.zero);
+			slider.translationLimitMin = -1f;
+			slider.bActive = false;
+			slider.bStopOnTriggered = true;
+			slider.TriggerOnValue = -0.9f;
+		});
+		Host.Run(1f);
+		Assert.Equal(0f, slider.transform.position.x);
+
+		slider.setManipulatorActive(true);
+		InputScene.Drag(Vector3.zero, new Vector3(-2f, 0f, 0f), 10);
+
+		Assert.InRange(slider.transform.position.x, -1f, -0.9f);
+		Assert.False(slider.bActive);
+	}
+
+	[Fact]
+	public void SliderStateSavesAndLoadsBeforeItsStart()
+	{
+		string file = System.IO.Path.Combine(streamingAssets, "save.txt");
+		LinearGesture slider = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			slider = Slider(Vector3.zero);
+			slider.bStopOnTriggered = true;
+			slider.TriggerOnValue = 0.5f;
+		});
+		Host.Step();
+		InputScene.Drag(Vector3.zero, new Vector3(1f, 0f, 0f), 10);
+		float solvedAt = slider.currentTranslation;
+		ES2Writer writer = ES2Writer.Create(file);
+		((ISave)slider).SaveData(writer, 2);
+		writer.Save();
+
+		Host.Reset();
+		Host.Build(() => { InputScene.Build(); slider = Slider(Vector3.zero); });
+		((ISave)slider).LoadData(ES2Reader.Create(file), 2);
+		Host.Step();
+
+		Assert.Equal(solvedAt, slider.currentTranslation);
+		Assert.False(slider.bActive);
+		Assert.False(slider.GetComponent<Collider>().enabled);
+	}
 }
