@@ -20,14 +20,18 @@ public class HilightManager : MonoBehaviour {
 	}
 	private float timeActive = 0;
 	private float displayTime = 3;
+	private int tickFrame = -1;
 	
 	/// <summary>
-	/// Timers tick once per call, so calling this from many objects per frame makes the timing
-	/// shorter.
+	/// Timers tick once per frame, however many objects ask.
 	/// </summary>
 	public bool showHilight(){
 		// check for magnifier key (space)
 		bool show = Input.GetKey(KeyCode.Space) && timeActive == 0 && displayTime > 0;
+		if(tickFrame == Time.frameCount){
+			return show;
+		}
+		tickFrame = Time.frameCount;
 		
 		if(timeActive > 0){
 			timeActive -= Time.deltaTime;

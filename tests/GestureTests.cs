@@ -285,7 +285,7 @@ public class GestureTests : GameTest
 		Host.Build(() =>
 		{
 			InputScene.Build();
-			hotspot = new GameObject("Hotspot").AddComponent<HotSpotHilighter>();
+			for (int i = 0; i < 3; i++) hotspot = new GameObject("Hotspot" + i).AddComponent<HotSpotHilighter>();
 		});
 		Host.Run(10f);
 		var light = hotspot.GetComponent<HighlightingSystem.Highlighter>();
@@ -295,7 +295,9 @@ public class GestureTests : GameTest
 		Host.Step();
 		Assert.True(light.IsHighlighted);
 		Assert.Equal(HilightManager.mainColor, light.color);
-		Host.Run(4f);
+		Host.Run(2f);
+		Assert.True(light.IsHighlighted);
+		Host.Run(2f);
 		Assert.False(light.IsHighlighted);
 	}
 
