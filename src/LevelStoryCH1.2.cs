@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 
-[System.Serializable]
 public partial class LevelStoryCH1 : uScriptLogic
 {
    /// <summary>

@@ -561,8 +561,7 @@ public partial class LevelStoryCH1 : uScriptLogic
     }
 
     /// <summary>
-    /// This saves Story_VAR01 under tag_11. The same variable is saved again under tag_28 further
-    /// down the chain.
+    /// This saves Story_VAR01 under tag_11.
     /// </summary>
     private void Relay_saveDataInt_11()
     {
@@ -607,8 +606,6 @@ public partial class LevelStoryCH1 : uScriptLogic
         {
             method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_15 = manager.loadDataInt(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_file_15, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tag_15);
         }
-        // Load node 27 overwrites this value. After a full load, Story_VAR01 holds what is stored
-        // under tag_27, not tag_15.
         Story_VAR01 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_15;
         Relay_loadDataInt_16();
     }
@@ -632,8 +629,7 @@ public partial class LevelStoryCH1 : uScriptLogic
     }
 
     /// <summary>
-    /// This is the second read into Story_VAR01. Reordering it before node 15 would change which
-    /// stored value survives.
+    /// This reads Story_VAR02 back from tag_27.
     /// </summary>
     private void Relay_loadDataInt_27()
     {
@@ -643,20 +639,19 @@ public partial class LevelStoryCH1 : uScriptLogic
         {
             method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_27 = manager.loadDataInt(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_file_27, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tag_27);
         }
-        Story_VAR01 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_27;
+        Story_VAR02 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_27;
         // From here the load continues with the bool flag VAR03, then the int VAR04. This mirrors
         // save nodes 30 and 40.
         Relay_loadDataBool_33();
     }
 
     /// <summary>
-    /// This is the second write of Story_VAR01, now under tag_28. It is paired with load node 27,
-    /// which is the read that wins.
+    /// This writes Story_VAR02 under tag_28. It is paired with load node 27.
     /// </summary>
     private void Relay_saveDataInt_28()
     {
         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_file_28 = local_FileName_System_String;
-        method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_28 = Story_VAR01;
+        method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_28 = Story_VAR02;
         saveUniqueObjectManager manager = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_28.GetComponent<saveUniqueObjectManager>();
         if (manager != null)
         {

@@ -25,7 +25,7 @@ Relay_loadDataInt_32();
 }
 
 /// <summary>
-/// Second load step. It reads into Story_VAR01 the same integer that Relay_saveDataInt_33 writes,
+/// Second load step. It reads into Story_VAR02 the same integer that Relay_saveDataInt_33 writes,
 /// so save and load must keep using the same file and tag pair for the value to round-trip.
 /// </summary>
 private void Relay_loadDataInt_32()
@@ -37,8 +37,8 @@ if (null != method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tempComp_32)
 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_32 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tempComp_32.loadDataInt(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_file_32, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tag_32);
 }
 // Like step 21, a missing component leaves the previous Return_32 in place, and that value
-// overwrites Story_VAR01.
-Story_VAR01 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_32;
+// overwrites Story_VAR02.
+Story_VAR02 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_32;
 Relay_loadDataBool_38();
 }
 
@@ -49,9 +49,9 @@ Relay_loadDataBool_38();
 private void Relay_saveDataInt_33()
 {
 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_file_33 = local_FileName_System_String;
-// Snapshot of Story_VAR01 taken before the component lookup. Later changes to Story_VAR01 are not
+// Snapshot of Story_VAR02 taken before the component lookup. Later changes to Story_VAR02 are not
 // seen by this save.
-method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_33 = Story_VAR01;
+method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_data_33 = Story_VAR02;
 saveUniqueObjectManager method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tempComp_33 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_33.GetComponent<saveUniqueObjectManager>();
 if (null != method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_tempComp_33)
 {

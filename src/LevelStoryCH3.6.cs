@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyNameAttribute("Cuivre sur tube", "CH3-VANITY-CODE-SUCCESS")]
-[NodePath("Graphs")]
 public partial class LevelStoryCH3 : uScriptLogic
 {
     /// <summary>
