@@ -173,12 +173,11 @@ public partial class LevelStoryCH4 : uScriptLogic
    bool logic_uScriptPlaySequence_disableInput_161 = (bool)false;
    bool logic_uScriptAct_Toggle_IgnoreChildren_166 = false;
    /// <summary>
-   /// The compare nodes hold the A constants 0 (node 173), 1 (175), 2 (178) and 3 (180), and node
-   /// 173 has B set to 4. Because the A values are all different, no two of these nodes are set up
-   /// to test the same number.
+   /// The compare nodes hold the A constants 0 (node 173), 1 (175), 2 (178) and 3 (180), the
+   /// positions in the button sequence Start, Purple, Yellow, Green that each node tests for.
    /// </summary>
    int logic_uScriptCon_CompareInt_A_173 = (int)0;
-   int logic_uScriptCon_CompareInt_B_173 = (int)4;
+   int logic_uScriptCon_CompareInt_B_173 = (int)0;
    /// <summary>
    /// Counter 174 starts from A = 0. Its current value has no initializer, so it is 0 until first
    /// written.

@@ -4,7 +4,7 @@ using UnityEngine;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class Music_CH1 : uScriptLogic
+public class Music_CH1 : uScriptLogic, IuScriptGraph
 {
 	private GameObject parentGameObject;
 	private uScript_GUI thisScriptsOnGuiListener;

@@ -6,7 +6,7 @@ using UnityEngine;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class Music_CH2 : uScriptLogic
+public class Music_CH2 : uScriptLogic, IuScriptGraph
 {
    /// <summary>
    /// The owner passed to SetParent. It is forwarded to the three logic nodes, which each receive

@@ -7,7 +7,7 @@ using UnityEngine;
 
 [FriendlyName("Untitled","")]
 [System.Serializable]
-public class Music_CH3 : uScriptLogic
+public class Music_CH3 : uScriptLogic, IuScriptGraph
 {
 
 

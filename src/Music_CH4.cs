@@ -13,7 +13,7 @@ using UnityEngine;
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
 [System.Serializable]
-public class Music_CH4 : uScriptLogic
+public class Music_CH4 : uScriptLogic, IuScriptGraph
 {
    /// <summary>
    /// Set by SetParent and passed on to each logic node below.

@@ -5,7 +5,7 @@ using System;
 
 [FriendlyNameAttribute("Untitled", "")]
 [System.Serializable]
-public class itemCheat : uScriptLogic
+public class itemCheat : uScriptLogic, IuScriptGraph
 {
 
 

@@ -11,7 +11,7 @@ using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 /// node's outputs to the next node.
 /// </summary>
 [FriendlyName("Untitled", ""), System.Serializable, NodePath("Graphs")]
-public class itemCheatCH1 : uScriptLogic
+public class itemCheatCH1 : uScriptLogic, IuScriptGraph
 {
     
     private GameObject parentGameObject;

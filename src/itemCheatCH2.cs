@@ -10,7 +10,7 @@ using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 
 [FriendlyName("Untitled", "")]
 [System.SerializableAttribute()]
-public class itemCheatCH2 : uScriptLogic
+public class itemCheatCH2 : uScriptLogic, IuScriptGraph
 {
    /// <summary>
    /// Set by SetParent and passed on to every logic node, so all nodes share one owner object.

@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class itemCheatCH3 : uScriptLogic
+public class itemCheatCH3 : uScriptLogic, IuScriptGraph
 {
     private bool m_RegisteredForEvents = false;
     private GameObject parentGameObject;

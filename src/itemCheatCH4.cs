@@ -11,7 +11,7 @@ using UnityEngine;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [Serializable]
-public class itemCheatCH4 : uScriptLogic
+public class itemCheatCH4 : uScriptLogic, IuScriptGraph
 {
 	public itemCheatCH4()
 	{

@@ -6,7 +6,7 @@ using System;
 [System.Serializable]
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
-public class itemCheatEmpty : uScriptLogic
+public class itemCheatEmpty : uScriptLogic, IuScriptGraph
 {
    //This game object is set to the ScriptRef GO on SetParent
    private GameObject parentGameObject;

@@ -14,6 +14,8 @@ public class MasterAudio : MonoBehaviour
 	{
 		public string playlistName = "";
 		public List<string> songs = new List<string>();
+		// How long each song plays before it ends (0: until it is stopped or another is played).
+		public float songLength;
 	}
 
 	public List<string> customEvents = new List<string>();

@@ -1,5 +1,6 @@
 // Stand-in for Master Audio's PlaylistController: plays the songs of one of the MasterAudio's playlists in turn (shuffled or
-// not; written to the log) and fades its volume over game time.
+// not; written to the log), each for its playlist's song length, raising song start and end, and fades its volume over
+// game time.
 using System;
 using UnityEngine;
 
@@ -13,6 +14,11 @@ public class PlaylistController : MonoBehaviour
 	[NonSerialized] float fadeFrom, fadeTo, fadeTime, fadeElapsed;
 	[NonSerialized] bool fading;
 	[NonSerialized] Action fadeDone;
+	[NonSerialized] float songEndsAt;
+
+	// A song has started or played to its end (the song's name).
+	public event Action<string> SongStarted;
+	public event Action<string> SongEnded;
 
 	public float PlaylistVolume { get { return playlistVolume; } set { playlistVolume = Mathf.Clamp01(value); } }
 	public string CurrentPlaylistName { get { return playlist == null ? null : playlist.playlistName; } }
@@ -47,7 +53,9 @@ public class PlaylistController : MonoBehaviour
 	{
 		songIndex = index;
 		CurrentSongName = playlist.songs[index];
+		songEndsAt = Time.time + playlist.songLength;
 		Debug.Log("PlaylistController " + name + " play: " + CurrentSongName);
+		SongStarted?.Invoke(CurrentSongName);
 	}
 
 	public void StopPlaylist(bool onlyFadingClip = false)
@@ -69,7 +77,15 @@ public class PlaylistController : MonoBehaviour
 		if (fadeTime <= 0f) Fade(0f);
 	}
 
-	void Update() { if (fading) Fade(Time.deltaTime); }
+	void Update()
+	{
+		if (fading) Fade(Time.deltaTime);
+		if (CurrentSongName == null || playlist.songLength <= 0f || Time.time < songEndsAt) return;
+		string ended = CurrentSongName;
+		CurrentSongName = null;
+		Debug.Log("PlaylistController " + name + " song ended: " + ended);
+		SongEnded?.Invoke(ended);
+	}
 
 	void Fade(float dt)
 	{
