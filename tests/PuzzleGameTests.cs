@@ -1,0 +1,172 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The puzzles played through the host (J21-J32): the player's clicks and drags on the cells, seen through the main
+// camera, as the level's scene holds them ("World", "FingerGestures", the board under its uiRoot).
+public class PuzzleGameTests : GameTest
+{
+	readonly List<string> fired = new List<string>();
+
+	// The scene's common objects: the scene manager (not started), the mouse input and an orthographic main camera
+	// looking at the board from z = -10; a board's uiRoot catches the clicks on a thin collider at z = 0.
+	static GameObject Scene()
+	{
+		new GameObject("World").AddComponent<GLobalSceneManager>().enabled = false;
+		new GameObject("FingerGestures").AddComponent<platformMouseInput>();
+		var cam = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+		cam.orthographic = true;
+		cam.orthographicSize = 3f;
+		cam.transform.position = new Vector3(0f, 0f, -10f);
+		var root = new GameObject("Board");
+		root.AddComponent<BoxCollider>().size = new Vector3(10f, 10f, 0.01f);
+		return root;
+	}
+
+	static T Prefab<T>(string name) where T : Component
+	{
+		var go = new GameObject(name);
+		go.AddComponent<MeshRenderer>();
+		return go.AddComponent<T>();
+	}
+
+	static GameObject Child(GameObject parent, string name)
+	{
+		var go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go;
+	}
+
+	static Vector3 Screen(Vector3 world) { return Camera.main.WorldToScreenPoint(world); }
+
+	// A press and a release of the left button over a world point, a frame each.
+	static void Click(Vector3 world)
+	{
+		Vector3 p = Screen(world);
+		Host.MouseMove(p.x, p.y);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseUp();
+		Host.Step();
+	}
+
+	[Fact]
+	public void SlidingBlockDraggedOntoTheGoalWins()
+	{
+		BlockGridGame game = null;
+		Host.Build(() =>
+		{
+			GameObject root = Scene();
+			game = new GameObject("Blocks").AddComponent<BlockGridGame>();
+			game.gameObject.AddComponent<DragRecognizer>();
+			game.preset = 0;
+			game.uiRoot = root;
+			game.cellPrefab = Prefab<BlockGridCell>("Cell");
+			game.goalPrefab = Prefab<BlockGridCell>("Goal");
+			game.markerPrefab = new GameObject("Marker");
+			game.uScriptEvent = "WIN";
+			game.swapSound = "";
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		// Block 0 covers cells x = -1 and 0; the goal is at x = 1. A drag to the right slides it one cell.
+		Vector3 from = Screen(new Vector3(-1f, 0f, 0f));
+		Host.MouseMove(from.x, from.y);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseMove(from.x + 10f, from.y);
+		Host.Step();
+		Host.MouseMove(from.x + 50f, from.y);
+		Host.Step();
+		Host.MouseUp();
+		Host.Step();
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+	}
+
+	[Fact]
+	public void LightsOutClicksLightTheNeighboursUntilAllDark()
+	{
+		BlockGridLightOut game = null;
+		Host.Build(() =>
+		{
+			GameObject root = Scene();
+			game = new GameObject("LightOut").AddComponent<BlockGridLightOut>();
+			game.gameSizeX = 2;
+			game.gameSizeY = 1;
+			game.uiRoot = root;
+			game.cellPrefab = Prefab<BlockGridCell>("Cell");
+			game.uScriptEvent = "WIN";
+			game.swapSound = "";
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		BlockGridCell left = Cell(-0.5f), right = Cell(0.5f);
+		Assert.True(left.HighlightOn || right.HighlightOn);
+		// A click flips the other cell, never the clicked one.
+		bool wasLeft = left.HighlightOn, wasRight = right.HighlightOn;
+		Click(new Vector3(0.5f, 0f, 0f));
+		Assert.Equal(wasRight, right.HighlightOn);
+		Assert.Equal(!wasLeft, left.HighlightOn);
+		if (left.HighlightOn) Click(new Vector3(0.5f, 0f, 0f));
+		if (right.HighlightOn) Click(new Vector3(-0.5f, 0f, 0f));
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+		Assert.True(game.bSolved);
+	}
+
+	static BlockGridCell Cell(float x)
+	{
+		return Object.FindObjectsOfType<BlockGridCell>().Single(c => c.name != "Cell" && Mathf.Abs(c.transform.localPosition.x - x) < 0.01f);
+	}
+
+	MorpInvCell[] NoLine(out BlockGridNoLine game)
+	{
+		BlockGridNoLine built = null;
+		Host.Build(() =>
+		{
+			GameObject root = Scene();
+			built = new GameObject("NoLine").AddComponent<BlockGridNoLine>();
+			built.uiRoot = root;
+			MorpInvCell cell = Prefab<MorpInvCell>("Cell");
+			cell.mainBlock = cell.gameObject;
+			cell.blockOn = Child(cell.gameObject, "On");
+			cell.blockOff = Child(cell.gameObject, "Off");
+			built.cellPrefab = cell;
+			built.uScriptEvent = "WIN";
+			built.audioPush = "";
+			built.audioFail = "";
+		});
+		game = built;
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		return Object.FindObjectsOfType<MorpInvCell>().Where(c => c.name != "Cell").ToArray();
+	}
+
+	[Fact]
+	public void NoLineSixCellsWithoutALineWin()
+	{
+		BlockGridNoLine game;
+		MorpInvCell[] cells = NoLine(out game);
+		foreach (var p in new[] { new Vector2(0, 0), new Vector2(1, 0), new Vector2(3, 0), new Vector2(4, 0), new Vector2(0, 4), new Vector2(1, 4) })
+			Click(new Vector3(p.x - 2f, p.y - 2f, 0f));
+		Assert.Equal(6, cells.Count(c => c.HighlightOn));
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+	}
+
+	[Fact]
+	public void NoLineThreeInALineClearsTheBoard()
+	{
+		BlockGridNoLine game;
+		MorpInvCell[] cells = NoLine(out game);
+		Click(new Vector3(-2f, -2f, 0f));
+		Click(new Vector3(-1f, -2f, 0f));
+		Assert.Equal(2, cells.Count(c => c.HighlightOn));
+		Click(new Vector3(0f, -2f, 0f));
+		Assert.DoesNotContain(cells, c => c.HighlightOn);
+		Assert.Empty(fired);
+		Assert.True(game.bActive);
+	}
+}
