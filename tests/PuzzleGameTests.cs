@@ -169,4 +169,104 @@ public class PuzzleGameTests : GameTest
 		Assert.Empty(fired);
 		Assert.True(game.bActive);
 	}
+
+	// The minesweeper board: rows x columns pieces under the LogicMines object, a piece per cell at (col, row) on layer 8,
+	// with the marker prefabs; the mine's cell is the first draw of the seeded Random.
+	LogicMines Mines(int rows, int columns, out BoardPiece mine)
+	{
+		LogicMines game = null;
+		Random.InitState(7);
+		int mineCell = Random.Range(0, rows * columns);
+		Random.InitState(7);
+		Host.Build(() =>
+		{
+			Scene();
+			new GameObject("Achievements").AddComponent<AchievementManager>();
+			game = new GameObject("Mines").AddComponent<LogicMines>();
+			game.rows = rows;
+			game.columns = columns;
+			game.numberOfMines = 1;
+			game.uScriptEvent = "WIN";
+			game.gameObject.AddComponent<AnimateRotate>().rotateBy = new Vector3(0f, 10f, 0f);
+			game.GetComponent<AnimateRotate>().enabled = false;
+			for (int r = 0; r < rows; r++)
+				for (int c = 0; c < columns; c++)
+				{
+					GameObject piece = Child(game.gameObject, "Piece" + r + c);
+					piece.layer = 8;
+					piece.transform.position = new Vector3(c - 1f, r - 1f, -0.5f);
+					piece.AddComponent<BoxCollider>();
+					piece.AddComponent<MeshRenderer>();
+					BoardPiece bp = piece.AddComponent<BoardPiece>();
+					bp.row = r;
+					bp.col = c;
+				}
+			GenerateBoard board = game.gameObject.AddComponent<GenerateBoard>();
+			board.addFlag = new GameObject("Flag").transform;
+			board.addMine = new GameObject("Mine").transform;
+			board.addProxOne = new GameObject("One").transform;
+			board.addProxTwo = new GameObject("Two").transform;
+			board.addProxThree = new GameObject("Three").transform;
+			game.boardGenerator = board;
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		mine = game.boardGenerator.getPieceAt(mineCell % columns, mineCell / columns);
+		return game;
+	}
+
+	// The touch detector's part: the piece under the mouse, pressed and released (long: held past the long press).
+	static void Touch(LogicMines game, BoardPiece piece, bool longPress = false)
+	{
+		Vector3 p = Screen(piece.transform.position);
+		Host.MouseMove(p.x, p.y);
+		RaycastHit hit;
+		Assert.True(Physics.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, 500f, 1 << 8));
+		game.SendMessage("TouchStarted", hit);
+		Host.Step();
+		game.SendMessage(longPress ? "LongTouchStopped" : "TouchStopped", hit);
+		Host.Step();
+	}
+
+	[Fact]
+	public void MinesweeperUncoversFloodsFlagsAndWins()
+	{
+		BoardPiece mine;
+		LogicMines game = Mines(3, 5, out mine);
+		BoardPiece[] safe = game.GetComponentsInChildren<BoardPiece>().Where(p => p != mine)
+			.OrderByDescending(p => Mathf.Abs(p.col - mine.col) + Mathf.Abs(p.row - mine.row)).ToArray();
+		Touch(game, mine, true);
+		Assert.Equal("Flag(Clone)", mine.transform.GetChild(0).name);
+		Assert.False(mine.renderer.enabled);
+		Touch(game, mine, true);
+		Assert.Equal(0, mine.transform.childCount);
+		// The farthest piece has no mine around it: its neighbours open with it, the numbered ones showing their count.
+		Touch(game, safe[0]);
+		Assert.True(game.progress > 0);
+		Assert.Equal(0, safe[0].transform.childCount);
+		foreach (BoardPiece p in safe) Touch(game, p);
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+		Assert.Equal(1, PlayerPrefs.GetInt("ACHIEVEMENT_ACH_MINESWEEPER"));
+		Host.Run(4f);
+		Assert.True(game.GetComponent<AnimateRotate>().enabled);
+		Assert.True(safe[0].transform.position.y < -3f);
+	}
+
+	[Fact]
+	public void MinesweeperMineLosesAndRestartPlaysAgain()
+	{
+		BoardPiece mine;
+		LogicMines game = Mines(3, 3, out mine);
+		Touch(game, mine);
+		Assert.Equal("Mine(Clone)", mine.transform.GetChild(0).name);
+		Assert.False(game.bActive);
+		Assert.Empty(fired);
+		Host.Run(1f);
+		Assert.True(mine.transform.position.y < -2f);
+		game.restartGame();
+		Assert.True(game.bActive);
+		Assert.Equal(0, mine.transform.childCount);
+		Assert.Equal(-0.5f, mine.transform.localPosition.z, 3);
+	}
 }
