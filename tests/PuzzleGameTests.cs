@@ -269,4 +269,138 @@ public class PuzzleGameTests : GameTest
 		Assert.Equal(0, mine.transform.childCount);
 		Assert.Equal(-0.5f, mine.transform.localPosition.z, 3);
 	}
+
+	// A clickable prop at (x, 0) on layer 8, as the puzzles' ray on myLayer sees them.
+	static GameObject Prop(string name, float x)
+	{
+		var go = new GameObject(name) { layer = 8 };
+		go.transform.position = new Vector3(x, 0f, 0f);
+		go.AddComponent<BoxCollider>().size = new Vector3(0.8f, 0.8f, 0.2f);
+		return go;
+	}
+
+	NepenthesGame Flowers(out RoomPushButton next)
+	{
+		NepenthesGame game = null;
+		RoomPushButton button = null;
+		Host.Build(() =>
+		{
+			Scene();
+			game = new GameObject("Nepenthes").AddComponent<NepenthesGame>();
+			game.flowers = new[] { Prop("Flower0", -1f), Prop("Flower1", 0f), Prop("Flower2", 1f) };
+			game.flowerMain = new GameObject("FlowerMain");
+			game.code = new[] { 0, 1, 2 };
+			game.myLayer = 1 << 8;
+			game.uScriptEvent = "WIN";
+			button = new GameObject("Next").AddComponent<RoomPushButton>();
+			button.bActive = false;
+			button.uScriptEvent = "";
+			game.nextActive = button.gameObject;
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		next = button;
+		return game;
+	}
+
+	[Fact]
+	public void FlowersInTheCodeOrderOpenAndWin()
+	{
+		RoomPushButton next;
+		NepenthesGame game = Flowers(out next);
+		foreach (int id in game.code.ToArray()) Click(game.flowers[id].transform.position);
+		Host.Run(0.7f);
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+		Assert.True(next.bActive);
+		Assert.Equal(280f, game.flowerMain.transform.localEulerAngles.z, 1);
+		Assert.All(game.flowers, f => Assert.Equal(280f, f.transform.localEulerAngles.z, 1));
+	}
+
+	[Fact]
+	public void AWrongFlowerClosesThemAllAfterASecond()
+	{
+		RoomPushButton next;
+		NepenthesGame game = Flowers(out next);
+		Click(game.flowers[game.code[0]].transform.position);
+		Click(game.flowers[game.code[2]].transform.position);
+		Host.Run(0.7f);
+		Assert.Equal(280f, game.flowers[game.code[2]].transform.localEulerAngles.z, 1);
+		Host.Run(0.5f);
+		Assert.Equal(0, game.codeProgress);
+		Assert.All(game.flowers, f => Assert.Equal(0f, f.transform.localEulerAngles.z, 1));
+		Assert.Empty(fired);
+	}
+
+	[Fact]
+	public void EachSwitchTogglesItsLightsAndAllLitWins()
+	{
+		CH02RM03MiniGame game = null;
+		GameObject[] buttons = null;
+		Host.Build(() =>
+		{
+			Scene();
+			game = new GameObject("MiniGame").AddComponent<CH02RM03MiniGame>();
+			buttons = Enumerable.Range(0, 5).Select(i => Prop("Button" + i, i - 2f)).ToArray();
+			game.button1 = buttons[0]; game.button2 = buttons[1]; game.button3 = buttons[2]; game.button4 = buttons[3]; game.button5 = buttons[4];
+			game.switches = Enumerable.Range(0, 5).Select(i => new GameObject("Switch" + i)).ToArray();
+			game.aiguilles = Enumerable.Range(0, 5).Select(i => new GameObject("Aiguille" + i).AddComponent<AiguilleAnim>()).ToArray();
+			game.myLayer = 1 << 8;
+			game.uScriptEvent = "WIN";
+			game.pushSoundEvent = "";
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		// The first switch lights 0, 2 and 3.
+		Click(buttons[0].transform.position);
+		Assert.Equal(new[] { true, false, true, true, false }, game.aiguilles.Select(a => a.aiguilleOn));
+		foreach (GameObject b in buttons.Skip(1)) Click(b.transform.position);
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+		Assert.All(game.aiguilles, a => Assert.True(a.aiguilleOn));
+		Host.Run(0.7f);
+		Assert.Equal(80f, game.aiguilles[4].transform.localEulerAngles.x, 1);
+	}
+
+	CodeLock Keypad(int[] code2)
+	{
+		CodeLock lockPad = null;
+		Host.Build(() =>
+		{
+			Scene();
+			lockPad = new GameObject("CodeLock").AddComponent<CodeLock>();
+			lockPad.padList = new[] { Prop("Pad0", -1f), Prop("Pad1", 0f), Prop("Pad2", 1f) };
+			foreach (GameObject pad in lockPad.padList) pad.AddComponent<HotSpotHilighter>();
+			lockPad.codeToCheck = new[] { 2, 0, 1 };
+			lockPad.codeToCheck2 = code2;
+			lockPad.myLayer = 1 << 8;
+			lockPad.uScriptEvent = "WIN";
+			lockPad.uScriptEventCode2 = "WIN2";
+			lockPad.audioPushEvent = "";
+		});
+		lockPad.onTrigger += s => fired.Add(s);
+		Host.Step();
+		return lockPad;
+	}
+
+	[Fact]
+	public void KeypadOpensOnItsCode()
+	{
+		CodeLock lockPad = Keypad(new int[0]);
+		foreach (int pad in new[] { 2, 1 }) Click(lockPad.padList[pad].transform.position);
+		Assert.Equal(0, lockPad.validCode);
+		foreach (int pad in new[] { 2, 0, 1 }) Click(lockPad.padList[pad].transform.position);
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(lockPad.bActive);
+		Assert.All(lockPad.padList, p => Assert.False(p.GetComponent<HotSpotHilighter>().bActive));
+	}
+
+	[Fact]
+	public void KeypadSecondCodeFiresItsOwnEvent()
+	{
+		CodeLock lockPad = Keypad(new[] { 1, 1 });
+		foreach (int pad in new[] { 1, 1 }) Click(lockPad.padList[pad].transform.position);
+		Assert.Equal(new[] { "WIN2" }, fired);
+		Assert.False(lockPad.bActive);
+	}
 }
