@@ -403,4 +403,86 @@ public class PuzzleGameTests : GameTest
 		Assert.Equal(new[] { "WIN2" }, fired);
 		Assert.False(lockPad.bActive);
 	}
+
+	[Fact]
+	public void OrganFluteMovesToTheEmptySlotAndTheRightLayoutWins()
+	{
+		OrgueBarbarie organ = null;
+		Host.Build(() =>
+		{
+			Scene();
+			organ = new GameObject("Orgue").AddComponent<OrgueBarbarie>();
+			organ.Flutes = new[]
+			{
+				new OrgueBarbarie.Flute { modele = Prop("Flute0", 0f), size = 1, slot = 0 },
+				new OrgueBarbarie.Flute { modele = Prop("Flute1", 0f), size = 2, slot = 1 }
+			};
+			organ.slotSize = new[] { 1, 2, 0 };
+			organ.slotSize2 = new[] { 9, 9, 9 };
+			organ.xstart = -1f; organ.xoffset = 1f; organ.ystart = 0f; organ.yoffset = 0f;
+			organ.myLayer = 1 << 8;
+			organ.uScriptEvent = "WIN";
+			organ.moveSoundEvent = "";
+		});
+		organ.onTrigger += s => fired.Add(s);
+		Host.Step();
+		Assert.Equal(2, organ.emptySlot);
+		GameObject flute0 = organ.Flutes[0].modele, flute1 = organ.Flutes[1].modele;
+		GameObject[] clicks = organ.Flutes[0].slot == 0 ? new[] { flute0, flute0 } : new[] { flute0, flute1, flute0 };
+		foreach (GameObject flute in clicks)
+		{
+			Assert.Empty(fired);
+			Click(flute.transform.position);
+			Host.Run(1f);
+		}
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(organ.bActive);
+		Assert.Equal(-1f, flute0.transform.localPosition.x, 2);
+		Assert.Equal(0f, flute1.transform.localPosition.x, 2);
+	}
+
+	[Fact]
+	public void CrankSpeedDrivesTheSongPitchAndTheSecondSongHeldFires()
+	{
+		AudioWheelControl wheel = null;
+		RotationGesture crank = null;
+		MasterAudio audio = null;
+		Host.Build(() =>
+		{
+			Scene();
+			audio = new GameObject("MasterAudio").AddComponent<MasterAudio>();
+			foreach (string group in new[] { "S1", "S2", "L" })
+			{
+				GameObject variation = Child(Child(audio.gameObject, group), group + "1");
+				variation.AddComponent<AudioSource>();
+				variation.AddComponent<SoundGroupVariation>().length = 100f;
+			}
+			crank = new GameObject("Crank").AddComponent<RotationGesture>();
+			crank.enabled = false;
+			wheel = new GameObject("Wheel").AddComponent<AudioWheelControl>();
+			wheel.rotationGesture = crank;
+			wheel.mecaTransform = new GameObject("Meca").transform;
+			wheel.soundToPlay = "S1"; wheel.nextSongToPlay = "S2"; wheel.loopSound = "L";
+			wheel.soundThreshold = 10f; wheel.catchSpeed = 30f;
+			wheel.uScriptEvent = "WIN";
+		});
+		wheel.onTrigger += s => fired.Add(s);
+		System.Func<string, SoundGroupVariation> song = g => audio.transform.Find(g).GetComponentInChildren<SoundGroupVariation>();
+		System.Action<float, float> turn = (speed, seconds) =>
+		{
+			for (float t = 0f; t < seconds; t += Host.FrameTime) { crank.currentrotation += speed * Host.FrameTime; Host.Step(); }
+		};
+		Host.Step();
+		turn(125f, 1f);
+		Assert.True(song("S1").IsPlaying);
+		Assert.Equal(0.5f, song("S1").audio.pitch, 1);
+		turn(0f, 1f);
+		Assert.Equal(0f, wheel.getSpeed(), 0);
+		wheel.playNextSOng();
+		turn(300f, 4f);
+		Assert.True(song("S2").IsPlaying);
+		Assert.Equal(wheel.mecaTransform, song("L").SourceTransform);
+		Assert.Equal(1f, song("S2").audio.pitch);
+		Assert.Equal(new[] { "WIN" }, fired);
+	}
 }
