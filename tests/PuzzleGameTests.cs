@@ -485,4 +485,70 @@ public class PuzzleGameTests : GameTest
 		Assert.Equal(1f, song("S2").audio.pitch);
 		Assert.Equal(new[] { "WIN" }, fired);
 	}
+
+	[Fact]
+	public void RayEnteringThenMatchingProjectorAnglesFireOnce()
+	{
+		RayDetect detect = null;
+		RotationGesture[] turns = null;
+		Host.Build(() =>
+		{
+			Scene();
+			detect = new GameObject("RayDetect").AddComponent<RayDetect>();
+			detect.rayMult = new GameObject("Multiplicator").AddComponent<RayMultiplicator>();
+			detect.rayMult.rayTouching = true;
+			turns = Enumerable.Range(1, 3).Select(i =>
+			{
+				RotationGesture turn = new GameObject("Support0" + i).AddComponent<RotationGesture>();
+				turn.enabled = false;
+				return turn;
+			}).ToArray();
+			GameObject[] projectors = turns.Select(t => Child(t.gameObject, "projector")).ToArray();
+			foreach (GameObject p in projectors) p.SetActive(false);
+			detect.projector01 = projectors[0]; detect.projector02 = projectors[1]; detect.projector03 = projectors[2];
+			detect.deactivateOnRay = new GameObject[0];
+			detect.activateOnRay = new GameObject[0];
+			detect.delta1 = 90f; detect.delta2 = 90f; detect.deltaError = 5f;
+			detect.uScriptEvent = "WIN";
+			detect.uScriptEvent_Deactivate = "RAY";
+		});
+		detect.onTrigger += s => fired.Add(s);
+		Host.Step();
+		turns[0].currentrotation = 180f; turns[1].currentrotation = 90f; turns[2].currentrotation = 0f;
+		Host.Step();
+		Assert.Empty(fired);
+		detect.SendMessage("OnRayEnter", new RayInfo { emitter = detect.rayMult.gameObject });
+		Assert.True(detect.projector03.activeSelf);
+		Host.Run(0.5f);
+		Assert.Equal(new[] { "RAY", "WIN" }, fired);
+		Assert.True(detect.bPushed);
+	}
+
+	[Fact]
+	public void ProjectorHeldOnTheTargetBurnsIt()
+	{
+		ProjectorBurn burn = null;
+		Host.Build(() =>
+		{
+			burn = new GameObject("Projector").AddComponent<ProjectorBurn>();
+			burn.gameObject.AddComponent<Projector>();
+			burn.transform.position = new Vector3(0f, 0f, -5f);
+			burn.checkObject = Prop("Target", 0f);
+			burn.checkObject.GetComponent<BoxCollider>().size = new Vector3(4f, 4f, 0.2f);
+			burn.fire = new GameObject("Fire");
+			burn.fire.SetActive(false);
+			burn.myLayer = 1 << 8;
+			burn.uScriptEvent = "WIN";
+		});
+		burn.onTrigger += s => fired.Add(s);
+		Host.Run(2f);
+		burn.transform.position = new Vector3(0.5f, 0f, -5f);
+		Host.Run(2f);
+		Assert.False(burn.fire.activeSelf);
+		Host.Run(1.5f);
+		Assert.True(burn.fire.activeSelf);
+		Assert.True((burn.fire.transform.position - new Vector3(0.5f, 0.02f, -0.1f)).magnitude < 0.001f);
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(burn.bActive);
+	}
 }
