@@ -551,4 +551,111 @@ public class PuzzleGameTests : GameTest
 		Assert.Equal(new[] { "WIN" }, fired);
 		Assert.False(burn.bActive);
 	}
+
+	// A save of the component's state under id 7, read back by another component (the next session's) after its Start.
+	void SaveThenLoad(ISave saved, System.Func<ISave> next)
+	{
+		Host.PersistentDataPath = streamingAssets;
+		using (ES2Writer writer = ES2Writer.Create("puzzles.txt"))
+		{
+			saved.SaveData(writer, 7);
+			writer.Save();
+		}
+		Host.Reset();
+		Host.PersistentDataPath = streamingAssets;
+		ISave loaded = next();
+		Host.Step();
+		using (ES2Reader reader = ES2Reader.Create("puzzles.txt")) loaded.LoadData(reader, 7);
+		Host.Step();
+	}
+
+	[Fact]
+	public void RopeRegeneratesAfterStartAndAfterALoad()
+	{
+		RopeReset reset = null;
+		Host.Build(() =>
+		{
+			reset = new GameObject("Rope").AddComponent<RopeReset>();
+			reset.rope = reset.gameObject.AddComponent<UltimateRope>();
+			reset.rope.m_fCurrentExtension = 0.5f;
+		});
+		Host.Step();
+		Assert.Equal(0f, reset.rope.m_fCurrentExtension);
+		reset.rope.m_fCurrentExtension = 0.5f;
+		Host.Step();
+		Assert.Equal(0.5f, reset.rope.m_fCurrentExtension);
+		RopeReset next = null;
+		SaveThenLoad(reset, () =>
+		{
+			Host.Build(() =>
+			{
+				next = new GameObject("Rope").AddComponent<RopeReset>();
+				next.rope = next.gameObject.AddComponent<UltimateRope>();
+			});
+			return next;
+		});
+		next.rope.m_fCurrentExtension = 0.5f;
+		using (ES2Reader reader = ES2Reader.Create("puzzles.txt")) next.LoadData(reader, 7);
+		Host.Step();
+		Assert.Equal(0f, next.rope.m_fCurrentExtension);
+	}
+
+	[Fact]
+	public void FishingRopeExtendsThenFollowsTheReel()
+	{
+		FishRodRope rod = null;
+		Host.Build(() =>
+		{
+			Scene();
+			rod = new GameObject("FishRod").AddComponent<FishRodRope>();
+			rod.Rope = rod.gameObject.AddComponent<UltimateRope>();
+			rod.Rope.ExtensibleLength = 2f;
+			rod.rotationGesture = rod.gameObject.AddComponent<RotationGesture>();
+			rod.rotationGesture.enabled = false;
+			rod.rotationGesture.currentrotation = 360f;
+		});
+		Host.Run(1f);
+		Assert.InRange(rod.Rope.m_fCurrentExtension, 0.1f, 1f);
+		Host.Run(2f);
+		Assert.Equal(2f, rod.Rope.m_fCurrentExtension);
+		rod.rotationGesture.currentrotation = 90f;
+		Host.Step();
+		Assert.Equal(0.5f, rod.Rope.m_fCurrentExtension, 3);
+	}
+
+	[Fact]
+	public void HologramFadesInThenOutWithItsParticles()
+	{
+		SophieParticles sophie = null;
+		ParticlePlayground.PlaygroundParticlesC particles = null;
+		Host.Build(() =>
+		{
+			sophie = new GameObject("Sophie").AddComponent<SophieParticles>();
+			sophie.mainObject = Child(sophie.gameObject, "Main");
+			GameObject holo = Child(sophie.mainObject, "Holo");
+			holo.AddComponent<MeshRenderer>().sharedMaterials = new[] { new Material(Shader.Find("Holo")) };
+			sophie.holos = new[] { holo.AddComponent<HologramColor>() };
+			holo.SetActive(false);
+			particles = Child(sophie.gameObject, "Particles").AddComponent<ParticlePlayground.PlaygroundParticlesC>();
+			particles.enabled = false;
+			ParticleStarter starter = particles.gameObject.AddComponent<ParticleStarter>();
+			starter.particleMask = 500;
+			sophie.pSystem = new[] { starter };
+		});
+		Host.Step();
+		sophie.startFadeIn();
+		Host.Run(1.1f);
+		Assert.True(sophie.holos[0].gameObject.activeInHierarchy);
+		Assert.Equal(1f, sophie.holos[0].renderer.sharedMaterials[0].GetColor("_Color").a);
+		sophie.startFade();
+		Assert.True(particles.enabled);
+		Host.Run(1.1f);
+		Assert.Equal(0f, sophie.holos[0].renderer.sharedMaterials[0].GetColor("_Color").a);
+		Host.Run(1.1f);
+		Assert.Equal(500, particles.particleMask);
+		Host.Run(1.1f);
+		Assert.False(particles.enabled);
+		Assert.False(sophie.mainObject.activeSelf);
+		Assert.False(sophie.objectActivated);
+	}
 }
