@@ -658,4 +658,51 @@ public class PuzzleGameTests : GameTest
 		Assert.False(sophie.mainObject.activeSelf);
 		Assert.False(sophie.objectActivated);
 	}
+
+	static BlockGridCellMatch MatchPrefab(string name)
+	{
+		BlockGridCellMatch cell = Prefab<BlockGridCellMatch>(name);
+		cell.blockObject = Enumerable.Range(0, 7).Select(i => Child(cell.gameObject, "Block" + i)).ToArray();
+		cell.HilightObject = Enumerable.Range(0, 7).Select(i => Child(cell.gameObject, "Hilight" + i)).ToArray();
+		return cell;
+	}
+
+	static Transform At(string name, Vector2 xy, bool active)
+	{
+		Transform board = GameObject.Find("Board").transform;
+		return Enumerable.Range(0, board.childCount).Select(board.GetChild).Single(t => t.name == name && t.gameObject.activeSelf == active
+			&& ((Vector2)t.localPosition - xy).magnitude < 0.01f);
+	}
+
+	[Fact]
+	public void MatchTileNextToTheGapSlidesIn()
+	{
+		BlockGridMatch game = null;
+		Host.Build(() =>
+		{
+			GameObject root = Scene();
+			game = new GameObject("Match").AddComponent<BlockGridMatch>();
+			game.preset = 0;
+			game.uiRoot = root;
+			game.tilePrefab = MatchPrefab("Tile");
+			game.cellPrefab = MatchPrefab("Cell");
+			game.uScriptEvent = "WIN";
+			game.swapSound = "";
+			game.fillSound = "";
+		});
+		game.onTrigger += s => fired.Add(s);
+		Host.Step();
+		Assert.True(game.bActive);
+		// The gap is the one board cell no tile hides; the tile beside it slides in when clicked.
+		Vector2 gap = Object.FindObjectsOfType<BlockGridCellMatch>().Single(c => c.name == "Cell(Clone)").transform.localPosition;
+		Vector2 beside = gap + (gap.x < 0f ? Vector2.right : Vector2.left);
+		Transform tile = At("Tile(Clone)", beside, true);
+		Click(beside);
+		Assert.True(((Vector2)tile.localPosition - gap).magnitude < 0.01f);
+		At("Cell(Clone)", beside, true);
+		At("Cell(Clone)", gap, false);
+		game.Solve();
+		Assert.Equal(new[] { "WIN" }, fired);
+		Assert.False(game.bActive);
+	}
 }
