@@ -56,7 +56,10 @@ public class CH02RM03MiniGame : MonoBehaviour, ISave {
 		// we need to call setManipulatorActive method to update collider info
 		setManipulatorActive(baseActive);
 		bSolved = reader.Read<bool>("CH02RM03MiniGame.bSolved" + id); 
-		updateLightDisplay();
+		if (bSolved)
+			for (int i = 0; i < 5; i++) { LightState[i] = true; setupSwitch(i, true); }
+		else
+			updateLightDisplay();
 	}
 	#endregion
 

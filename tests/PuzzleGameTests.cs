@@ -85,8 +85,7 @@ public class PuzzleGameTests : GameTest
 		Assert.False(game.bActive);
 	}
 
-	[Fact]
-	public void LightsOutClicksLightTheNeighboursUntilAllDark()
+	BlockGridLightOut LightsOut()
 	{
 		BlockGridLightOut game = null;
 		Host.Build(() =>
@@ -101,6 +100,13 @@ public class PuzzleGameTests : GameTest
 			game.swapSound = "";
 		});
 		game.onTrigger += s => fired.Add(s);
+		return game;
+	}
+
+	[Fact]
+	public void LightsOutClicksLightTheNeighboursUntilAllDark()
+	{
+		BlockGridLightOut game = LightsOut();
 		Host.Step();
 		BlockGridCell left = Cell(-0.5f), right = Cell(0.5f);
 		Assert.True(left.HighlightOn || right.HighlightOn);
@@ -332,17 +338,16 @@ public class PuzzleGameTests : GameTest
 		Assert.Empty(fired);
 	}
 
-	[Fact]
-	public void EachSwitchTogglesItsLightsAndAllLitWins()
+	CH02RM03MiniGame Switches(out GameObject[] buttons)
 	{
 		CH02RM03MiniGame game = null;
-		GameObject[] buttons = null;
+		GameObject[] built = null;
 		Host.Build(() =>
 		{
 			Scene();
 			game = new GameObject("MiniGame").AddComponent<CH02RM03MiniGame>();
-			buttons = Enumerable.Range(0, 5).Select(i => Prop("Button" + i, i - 2f)).ToArray();
-			game.button1 = buttons[0]; game.button2 = buttons[1]; game.button3 = buttons[2]; game.button4 = buttons[3]; game.button5 = buttons[4];
+			built = Enumerable.Range(0, 5).Select(i => Prop("Button" + i, i - 2f)).ToArray();
+			game.button1 = built[0]; game.button2 = built[1]; game.button3 = built[2]; game.button4 = built[3]; game.button5 = built[4];
 			game.switches = Enumerable.Range(0, 5).Select(i => new GameObject("Switch" + i)).ToArray();
 			game.aiguilles = Enumerable.Range(0, 5).Select(i => new GameObject("Aiguille" + i).AddComponent<AiguilleAnim>()).ToArray();
 			game.myLayer = 1 << 8;
@@ -350,6 +355,15 @@ public class PuzzleGameTests : GameTest
 			game.pushSoundEvent = "";
 		});
 		game.onTrigger += s => fired.Add(s);
+		buttons = built;
+		return game;
+	}
+
+	[Fact]
+	public void EachSwitchTogglesItsLightsAndAllLitWins()
+	{
+		GameObject[] buttons;
+		CH02RM03MiniGame game = Switches(out buttons);
 		Host.Step();
 		// The first switch lights 0, 2 and 3.
 		Click(buttons[0].transform.position);
@@ -704,5 +718,52 @@ public class PuzzleGameTests : GameTest
 		game.Solve();
 		Assert.Equal(new[] { "WIN" }, fired);
 		Assert.False(game.bActive);
+	}
+
+	// Save and load: a solved puzzle comes back solved, showing it, and takes no more input.
+	[Fact]
+	public void SolvedLightsOutLoadsSolved()
+	{
+		BlockGridLightOut game = LightsOut();
+		Host.Step();
+		game.Solve();
+		fired.Clear();
+		BlockGridLightOut next = null;
+		SaveThenLoad(game, () => next = LightsOut());
+		Assert.True(next.bSolved);
+		Assert.DoesNotContain(Object.FindObjectsOfType<BlockGridCell>(), c => c.HighlightOn);
+		Click(new Vector3(0.5f, 0f, 0f));
+		Assert.DoesNotContain(Object.FindObjectsOfType<BlockGridCell>(), c => c.HighlightOn);
+		Assert.Empty(fired);
+	}
+
+	[Fact]
+	public void SolvedFlowersLoadOpen()
+	{
+		RoomPushButton next;
+		NepenthesGame game = Flowers(out next);
+		game.cheat();
+		fired.Clear();
+		NepenthesGame loaded = null;
+		SaveThenLoad(game, () => loaded = Flowers(out next));
+		Assert.False(loaded.bActive);
+		Assert.All(loaded.flowers, f => Assert.Equal(280f, f.transform.localEulerAngles.z, 1));
+		Assert.Equal(280f, loaded.flowerMain.transform.localEulerAngles.z, 1);
+	}
+
+	[Fact]
+	public void SolvedSwitchesLoadSolved()
+	{
+		GameObject[] buttons;
+		CH02RM03MiniGame game = Switches(out buttons);
+		Host.Step();
+		game.Solve();
+		fired.Clear();
+		CH02RM03MiniGame loaded = null;
+		SaveThenLoad(game, () => loaded = Switches(out buttons));
+		Assert.False(loaded.bActive);
+		Assert.False(buttons[0].GetComponent<Collider>().enabled);
+		Assert.All(loaded.aiguilles, a => Assert.True(a.aiguilleOn));
+		Assert.Empty(fired);
 	}
 }
