@@ -320,7 +320,8 @@ public class BlockGridMatch : BaseManipulator, ISave
     private void ProcessMouse() {
         Vector3 cPos;
 
-        getClickedPosition(pMouse.getVPosition(), out cPos);
+        if (!getClickedPosition(pMouse.getVPosition(), out cPos))
+            return;
         Point point = map[cPos];
 
         // A click acts only when the clicked cell is a direct neighbour of the empty slot.

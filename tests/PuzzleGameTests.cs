@@ -688,8 +688,7 @@ public class PuzzleGameTests : GameTest
 			&& ((Vector2)t.localPosition - xy).magnitude < 0.01f);
 	}
 
-	[Fact]
-	public void MatchTileNextToTheGapSlidesIn()
+	BlockGridMatch Match()
 	{
 		BlockGridMatch game = null;
 		Host.Build(() =>
@@ -706,9 +705,22 @@ public class PuzzleGameTests : GameTest
 		});
 		game.onTrigger += s => fired.Add(s);
 		Host.Step();
+		return game;
+	}
+
+	// The gap is the one board cell no tile hides.
+	static Vector2 Gap()
+	{
+		return Object.FindObjectsOfType<BlockGridCellMatch>().Single(c => c.name == "Cell(Clone)").transform.localPosition;
+	}
+
+	[Fact]
+	public void MatchTileNextToTheGapSlidesIn()
+	{
+		BlockGridMatch game = Match();
 		Assert.True(game.bActive);
-		// The gap is the one board cell no tile hides; the tile beside it slides in when clicked.
-		Vector2 gap = Object.FindObjectsOfType<BlockGridCellMatch>().Single(c => c.name == "Cell(Clone)").transform.localPosition;
+		// The tile beside the gap slides in when clicked.
+		Vector2 gap = Gap();
 		Vector2 beside = gap + (gap.x < 0f ? Vector2.right : Vector2.left);
 		Transform tile = At("Tile(Clone)", beside, true);
 		Click(beside);
@@ -764,6 +776,20 @@ public class PuzzleGameTests : GameTest
 		Assert.False(loaded.bActive);
 		Assert.False(buttons[0].GetComponent<Collider>().enabled);
 		Assert.All(loaded.aiguilles, a => Assert.True(a.aiguilleOn));
+		Assert.Empty(fired);
+	}
+
+	[Fact]
+	public void MatchClickOffTheBoardMovesNoTile()
+	{
+		Match();
+		// The gap is brought under the board's middle, then the player clicks beside the board, where nothing is hit.
+		Vector2 target = new Vector2(0.5f, -0.5f);
+		while (Gap().x != target.x) Click(Gap() + new Vector2(Mathf.Sign(target.x - Gap().x), 0f));
+		while (Gap().y != target.y) Click(Gap() + new Vector2(0f, Mathf.Sign(target.y - Gap().y)));
+		GameObject.Find("Board").GetComponent<BoxCollider>().size = new Vector3(4f, 4f, 0.01f);
+		Click(new Vector3(-3.5f, 2.5f, 0f));
+		Assert.Equal(target, Gap());
 		Assert.Empty(fired);
 	}
 }
