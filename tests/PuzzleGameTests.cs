@@ -739,6 +739,7 @@ public class PuzzleGameTests : GameTest
 		BlockGridLightOut game = LightsOut();
 		Host.Step();
 		game.Solve();
+		Assert.Equal(new[] { "WIN" }, fired);
 		fired.Clear();
 		BlockGridLightOut next = null;
 		SaveThenLoad(game, () => next = LightsOut());
@@ -755,6 +756,7 @@ public class PuzzleGameTests : GameTest
 		RoomPushButton next;
 		NepenthesGame game = Flowers(out next);
 		game.cheat();
+		Assert.Equal(new[] { "WIN" }, fired);
 		fired.Clear();
 		NepenthesGame loaded = null;
 		SaveThenLoad(game, () => loaded = Flowers(out next));
@@ -770,6 +772,7 @@ public class PuzzleGameTests : GameTest
 		CH02RM03MiniGame game = Switches(out buttons);
 		Host.Step();
 		game.Solve();
+		Assert.Equal(new[] { "WIN" }, fired);
 		fired.Clear();
 		CH02RM03MiniGame loaded = null;
 		SaveThenLoad(game, () => loaded = Switches(out buttons));
