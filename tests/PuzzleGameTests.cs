@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The puzzles played through the host (J21-J32): the player's clicks and drags on the cells, seen through the main
+// The puzzles played through the host (J21-J33) and their saves: the player's clicks and drags on the cells, seen through the main
 // camera, as the level's scene holds them ("World", "FingerGestures", the board under its uiRoot).
 public class PuzzleGameTests : GameTest
 {
@@ -38,12 +38,12 @@ public class PuzzleGameTests : GameTest
 		return go;
 	}
 
-	static Vector3 Screen(Vector3 world) { return Camera.main.WorldToScreenPoint(world); }
+	static Vector3 ScreenAt(Vector3 world) { return Camera.main.WorldToScreenPoint(world); }
 
 	// A press and a release of the left button over a world point, a frame each.
 	static void Click(Vector3 world)
 	{
-		Vector3 p = Screen(world);
+		Vector3 p = ScreenAt(world);
 		Host.MouseMove(p.x, p.y);
 		Host.MouseDown();
 		Host.Step();
@@ -71,7 +71,7 @@ public class PuzzleGameTests : GameTest
 		game.onTrigger += s => fired.Add(s);
 		Host.Step();
 		// Block 0 covers cells x = -1 and 0; the goal is at x = 1. A drag to the right slides it one cell.
-		Vector3 from = Screen(new Vector3(-1f, 0f, 0f));
+		Vector3 from = ScreenAt(new Vector3(-1f, 0f, 0f));
 		Host.MouseMove(from.x, from.y);
 		Host.MouseDown();
 		Host.Step();
@@ -224,7 +224,7 @@ public class PuzzleGameTests : GameTest
 	// The touch detector's part: the piece under the mouse, pressed and released (long: held past the long press).
 	static void Touch(LogicMines game, BoardPiece piece, bool longPress = false)
 	{
-		Vector3 p = Screen(piece.transform.position);
+		Vector3 p = ScreenAt(piece.transform.position);
 		Host.MouseMove(p.x, p.y);
 		RaycastHit hit;
 		Assert.True(Physics.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out hit, 500f, 1 << 8));
