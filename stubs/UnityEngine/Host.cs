@@ -116,6 +116,8 @@ namespace UnityEngine
 		public static void SetAxis(string axis, float value) { Input.axes[axis] = value; }
 		public static void SetTouches(params Touch[] touches) { Input.touches = touches; }
 		public static void SetAcceleration(Vector3 value) { Input.acceleration = value; }
+		// The player is suspended (true) or resumed (false): OnApplicationPause(paused) to every running script.
+		public static void ApplicationPause(bool paused) { foreach (MonoBehaviour b in Behaviours().Where(b => b.isOn)) if (Find(b.GetType(), "OnApplicationPause", true) != null) Invoke(b, "OnApplicationPause", paused); }
 		public static string StreamingAssetsPath { get { return Application.streamingAssetsPath; } set { Application.streamingAssetsPath = value; } }
 		public static string PersistentDataPath { get { return Application.persistentDataPath; } set { Application.persistentDataPath = value; } }
 		public static string DataPath { get { return Application.dataPath; } set { Application.dataPath = value; } }

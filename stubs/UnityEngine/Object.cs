@@ -57,7 +57,10 @@ namespace UnityEngine
 				foreach (Component c in go.components) if (type.IsInstanceOfType(c)) found.Add(c);
 			}
 			foreach (Object o in Host.Assets()) if (type.IsInstanceOfType(o)) found.Add(o);
-			return found.ToArray();
+			// An array of the asked type, as Unity gives: callers cast it (FindObjectsOfType(typeof(GameObject)) as GameObject[]).
+			var result = typeof(Object).IsAssignableFrom(type) ? (Object[])Array.CreateInstance(type, found.Count) : new Object[found.Count];
+			found.CopyTo(result);
+			return result;
 		}
 	}
 
