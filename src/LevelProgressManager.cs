@@ -558,8 +558,7 @@ public class LevelProgressManager : BaseManipulator, ISave
                             }
                             else
                             {
-                                // The label receives the message key rather than the fetched text.
-                                hintLabel.Text = msgKey;
+                                hintLabel.Text = msgTxt;
                                 hintPanel.Show();
                                 StartCoroutine(hideHintPanel());
                             }
