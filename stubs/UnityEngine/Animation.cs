@@ -293,13 +293,22 @@ namespace UnityEngine
 		public void Play(string stateName, int layer) { Play(stateName, layer, float.NegativeInfinity); }
 		public void Play(string stateName, int layer, float normalizedTime) { }
 
+		// The root motion the controller's clips would give (Host.SetRootMotion): none unless set.
+		internal string rootMotionParameter;
+		internal float rootMotionSpeed;
+
 		// Called by the host once a frame: sends OnAnimatorMove to the scripts of every running Animator's object, as
-		// Unity does after it evaluates the animation. No root motion is computed, so deltaPosition stays zero.
+		// Unity does after it evaluates the animation. deltaPosition is the frame's root motion: along the object's
+		// forward, the root motion parameter times its speed.
 		internal static void Tick()
 		{
 			all.RemoveAll(a => a.destroyed || a.attachedTo != null && a.attachedTo.destroyed);
 			foreach (Animator a in all.ToList())
-				if (a.attachedTo != null && !a.destroyed && a.isActiveAndEnabled) Host.Deliver(a.gameObject, "OnAnimatorMove", null);
+				if (a.attachedTo != null && !a.destroyed && a.isActiveAndEnabled)
+				{
+					a.deltaPosition = a.rootMotionParameter == null ? Vector3.zero : a.transform.forward * (a.GetFloat(a.rootMotionParameter) * a.rootMotionSpeed * Time.deltaTime);
+					Host.Deliver(a.gameObject, "OnAnimatorMove", null);
+				}
 		}
 	}
 }

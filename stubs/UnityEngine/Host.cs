@@ -116,6 +116,9 @@ namespace UnityEngine
 		public static void SetAxis(string axis, float value) { Input.axes[axis] = value; }
 		public static void SetTouches(params Touch[] touches) { Input.touches = touches; }
 		public static void SetAcceleration(Vector3 value) { Input.acceleration = value; }
+		// Stands in for the clips of an Animator's controller: each frame they move the root along its forward by the
+		// float parameter's value times speed (metres a second).
+		public static void SetRootMotion(Animator animator, string parameter, float speed) { animator.rootMotionParameter = parameter; animator.rootMotionSpeed = speed; }
 		// The player is suspended (true) or resumed (false): OnApplicationPause(paused) to every running script.
 		public static void ApplicationPause(bool paused) { foreach (MonoBehaviour b in Behaviours().Where(b => b.isOn)) if (Find(b.GetType(), "OnApplicationPause", true) != null) Invoke(b, "OnApplicationPause", paused); }
 		public static string StreamingAssetsPath { get { return Application.streamingAssetsPath; } set { Application.streamingAssetsPath = value; } }

@@ -144,11 +144,14 @@ namespace UnityEngine
 
 		class Entry { public Collider collider; public Bounds box; public Rigidbody body; }
 
-		// One fixed step: OnTriggerEnter for pairs that start to overlap, OnTriggerStay for pairs that still do and
+		// One fixed step: bodies move, then OnTriggerEnter for pairs that start to overlap, OnTriggerStay for pairs that still do and
 		// OnTriggerExit for pairs that stopped (or whose collider went away). A pair counts when one of the two is a
 		// trigger and one of the two has a Rigidbody; each side is told about the other collider.
 		internal static void Simulate(float dt)
 		{
+			// A body that is not kinematic moves by its velocity; gravity and contacts are not simulated.
+			foreach (Rigidbody body in Host.Objects().Where(go => go.activeInHierarchy).SelectMany(go => go.components.OfType<Rigidbody>()).ToList())
+				if (!body.isKinematic) body.position += body.velocity * dt;
 			var live = new List<Entry>();
 			foreach (GameObject go in Host.Objects())
 				if (go.activeInHierarchy)

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+// J09: a click on the ground sends the player there along the path found by its Seeker.
+public class PlayerWalkTests : GameTest
+{
+	GLobalSceneManager gsm;
+	AStarAgent agent;
+	Transform marker;
+	Camera camera;
+
+	public PlayerWalkTests()
+	{
+		Host.Build(() =>
+		{
+			camera = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+			camera.transform.position = new Vector3(0f, 20f, 0f);
+			camera.transform.rotation = Quaternion.Euler(90f, 0f, 0f);
+			new GameObject("FingerGestures").AddComponent<platformMouseInput>();
+			var world = new GameObject("World");
+			gsm = world.AddComponent<GLobalSceneManager>();
+			var room = Child("A", world);
+			gsm.sceneItems = new List<SceneItem> { new SceneItem { sceneName = "A", scene = room, visibleGeometry = new GameObject[0] } };
+			var ground = Child("Ground", room);
+			ground.layer = 9;
+			ground.AddComponent<BoxCollider>().size = new Vector3(40f, 1f, 40f);
+			ground.transform.position = new Vector3(0f, -0.5f, 0f);
+			marker = Child("Marker", world).transform;
+			marker.gameObject.SetActive(false);
+			var player = Child("Franklin_original", world);
+			gsm.Franklin_original = player;
+			gsm.Franklin_fisher = Child("Franklin_fisher", world);
+			player.AddComponent<Rigidbody>();
+			var body = player.AddComponent<BoxCollider>();
+			body.center = new Vector3(0f, 1f, 0f);
+			body.size = new Vector3(0.5f, 1.6f, 0.5f);
+			Host.SetRootMotion(player.AddComponent<Animator>(), "Forward", 2f);
+			agent = player.AddComponent<AStarAgent>();
+			agent.target = marker;
+			agent.layerMask = 1 << 9;
+			agent.stationaryTurnSpeed = 180f;
+			agent.SpeedFactor = 5f;
+		});
+		Host.Step();
+	}
+
+	// A click (press and release within dragTime) at the screen point over the world point.
+	void ClickAt(Vector3 point)
+	{
+		Vector3 screen = camera.WorldToScreenPoint(point);
+		Host.MouseMove(screen.x, screen.y);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseUp();
+		Host.Step();
+	}
+
+	float Flat(Vector3 a, Vector3 b) { a.y = b.y = 0f; return (a - b).magnitude; }
+
+	[Fact]
+	public void AClickOnTheGroundWalksThePlayerThereAndStops()
+	{
+		var goal = new Vector3(3f, 0f, 4f);
+		ClickAt(goal);
+		Assert.True(marker.gameObject.activeSelf);
+		Assert.True(Flat(marker.position, goal) < 0.01f);
+		Host.Run(1f);
+		Assert.True(agent.animator.GetFloat("Forward") > 0f);
+		Assert.True(Flat(agent.transform.position, goal) < 4.9f);
+		Host.Run(10f);
+		Assert.False(marker.gameObject.activeSelf);
+		Assert.True(Flat(agent.transform.position, goal) <= agent.endReachedDistance + 0.1f);
+		Vector3 stopped = agent.transform.position;
+		Host.Run(2f);
+		Assert.True(Flat(agent.transform.position, stopped) < 0.05f);
+	}
+
+	[Fact]
+	public void AFrozenPlayerIgnoresClicksButIsStillMovedByScript()
+	{
+		agent.freeze();
+		ClickAt(new Vector3(3f, 0f, 4f));
+		Assert.False(marker.gameObject.activeSelf);
+		Host.Run(2f);
+		Assert.True(Flat(agent.transform.position, Vector3.zero) < 0.01f);
+
+		var spot = new GameObject("Spot").transform;
+		spot.position = new Vector3(-3f, 0f, 0f);
+		agent.moveTo(spot);
+		Assert.True(marker.gameObject.activeSelf);
+		agent.unFreeze();
+		Host.Run(10f);
+		Assert.True(Flat(agent.transform.position, spot.position) <= agent.endReachedDistance + 0.1f);
+	}
+
+	[Fact]
+	public void StopPathHaltsTheWalk()
+	{
+		ClickAt(new Vector3(0f, 0f, 8f));
+		Host.Run(1.5f);
+		agent.stopPath();
+		Assert.False(marker.gameObject.activeSelf);
+		Host.Run(1f);
+		Vector3 stopped = agent.transform.position;
+		Host.Run(2f);
+		Assert.True(Flat(agent.transform.position, stopped) < 0.05f);
+		Assert.True(Flat(agent.transform.position, new Vector3(0f, 0f, 8f)) > 2f);
+	}
+
+	[Fact]
+	public void ClicksAreIgnoredWhileInputIsLocked()
+	{
+		gsm.disableInput();
+		ClickAt(new Vector3(3f, 0f, 4f));
+		Assert.False(marker.gameObject.activeSelf);
+		gsm.enableInput();
+		ClickAt(new Vector3(3f, 0f, 4f));
+		Assert.True(marker.gameObject.activeSelf);
+	}
+
+	static GameObject Child(string name, GameObject parent)
+	{
+		var child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		return child;
+	}
+}
