@@ -92,6 +92,23 @@ public class ProgressTests : GameTest, System.IDisposable
 	}
 
 	[Fact]
+	public void ALoadedGameRestoresTheSolvedAndStartedNodes()
+	{
+		progress.gameObject.AddComponent<saveUniqueID>().id = "progress";
+		saver.sceneObjects.Add(progress.gameObject);
+		progress.recordProgress("S");
+		Host.Step();
+		progress.recordProgress("A");
+		Assert.Contains(progress.startedEvents, p => p.key == "B");
+
+		saver.loadGame("SAVE00");
+		Assert.Equal(new[] { "S" }, progress.solvedEvents.ConvertAll(p => p.key));
+		Assert.Equal(new[] { "A" }, progress.startedEvents.ConvertAll(p => p.key));
+		Host.Run(60.1f);
+		Assert.True(hintButton.IsEnabled);
+	}
+
+	[Fact]
 	public void NodesRecordedInOneFrameAreSavedOnce()
 	{
 		progress.recordProgress("S");

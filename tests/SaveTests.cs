@@ -70,6 +70,7 @@ public class SaveTests : GameTest
 		Assert.Equal(1, PlayerPrefs.GetInt("GAME_LOAD"));
 
 		cube.transform.localPosition = new Vector3(9f, 9f, 9f);
+		cube.layer = 5;
 		cube.GetComponent<MeshRenderer>().enabled = false;
 		cube.SetActive(false);
 		rcm.enableJumPoint(0, false);
@@ -81,6 +82,7 @@ public class SaveTests : GameTest
 		Host.Step();
 		Assert.Equal(new Vector3(1f, 2f, 3f), cube.transform.localPosition);
 		Assert.True(cube.activeSelf);
+		Assert.Equal(0, cube.layer);
 		Assert.True(cube.GetComponent<MeshRenderer>().enabled);
 		Assert.True(rcm.jumpPointList[0].bEnabled);
 		Assert.Equal("A", gsm.getCurrentSceneName());
@@ -113,6 +115,20 @@ public class SaveTests : GameTest
 		Assert.False(loadRaised);
 		Assert.Equal(new Vector3(4f, 0f, 0f), cube.transform.localPosition);
 		Assert.Equal("A", gsm.getCurrentSceneName());
+	}
+
+	[Fact]
+	public void APostLoadCommandLoadsOnTheNextUpdateThenGoes()
+	{
+		cube.transform.localPosition = new Vector3(1f, 2f, 3f);
+		saver.DoSave();
+		cube.transform.localPosition = new Vector3(9f, 9f, 9f);
+		var handler = new GameObject("PostLoad").AddComponent<PostLoadHandler>();
+		handler.setCommand("LOAD");
+		Assert.Equal(new Vector3(9f, 9f, 9f), cube.transform.localPosition);
+		Host.Step();
+		Assert.Equal(new Vector3(1f, 2f, 3f), cube.transform.localPosition);
+		Assert.Null(handler.gameObject.GetComponent<PostLoadHandler>());
 	}
 
 	// Each profile, chapter and version has its own file: another profile's save is not loaded.
