@@ -77,6 +77,28 @@ public class PlayerWalkTests : GameTest
 	}
 
 	[Fact]
+	public void AClickOnASelectorWalksToItsNearestPoint()
+	{
+		GameObject near = null;
+		Host.Build(() =>
+		{
+			var selector = new GameObject("Door") { tag = "Selector", layer = 9 };
+			selector.transform.position = new Vector3(0f, 1f, 6f);
+			selector.AddComponent<BoxCollider>();
+			near = Child("Near", selector);
+			near.tag = "Point";
+			near.transform.position = new Vector3(0f, 0f, 4f);
+			var far = Child("Far", selector);
+			far.tag = "Point";
+			far.transform.position = new Vector3(0f, 0f, 8f);
+		});
+		ClickAt(new Vector3(0f, 1.5f, 6f));
+		Assert.True(Flat(marker.position, near.transform.position) < 0.01f);
+		Host.Run(10f);
+		Assert.True(Flat(agent.transform.position, near.transform.position) <= agent.endReachedDistance + 0.1f);
+	}
+
+	[Fact]
 	public void AFrozenPlayerIgnoresClicksButIsStillMovedByScript()
 	{
 		agent.freeze();

@@ -92,6 +92,23 @@ public class SaveTests : GameTest
 		Assert.Equal(7, loaded);
 	}
 
+	// A save stops the sequences while it writes: the one that was playing plays on, an idle one stays idle.
+	[Fact]
+	public void ASaveStartsNoSequenceThatWasNotPlaying()
+	{
+		WellFired.USSequencer idle = null, playing = null;
+		Host.Build(() =>
+		{
+			idle = new GameObject("Idle").AddComponent<WellFired.USSequencer>();
+			playing = new GameObject("Playing").AddComponent<WellFired.USSequencer>();
+			idle.Duration = playing.Duration = 10f;
+		});
+		playing.Play();
+		saver.DoSave();
+		Assert.False(idle.IsPlaying);
+		Assert.True(playing.IsPlaying);
+	}
+
 	[Fact]
 	public void TheGameIsSavedWhenTheApplicationIsSuspendedIfAutosaveIsSet()
 	{
