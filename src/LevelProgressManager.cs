@@ -487,10 +487,9 @@ public class LevelProgressManager : BaseManipulator, ISave
 						}
 						else
 						{
-							// This is called every frame through Update, so subtracting the fixed
-							// step counts down the scene delay. That is only an approximation of
-							// real time when the frame rate differs from the fixed rate.
-							pi.filterSceneDelay -= Time.fixedDeltaTime;
+							// This is called every frame through Update, so subtracting the frame
+							// time counts down the scene delay.
+							pi.filterSceneDelay -= Time.deltaTime;
 							if (pi.filterSceneDelay < 0.0f)
 							pi.filterSceneDelay = 0.0f;
 						}
@@ -502,8 +501,7 @@ public class LevelProgressManager : BaseManipulator, ISave
         for (Int32 i = 0; i < startedEvents.Count; i++)
         {
             ProgressInstance pi = startedEvents[i];
-            // A node already counted down in the first pass can be decremented a second time here
-            // in the same call.
+            // A node already counted down in the first pass is not counted down again here.
             if (String.IsNullOrEmpty(pi.sceneFilter) || (currentSceneName.Contains(pi.sceneFilter)))
             {
                 if (pi.hintLevel >= 0)                                                           // hint dispo
@@ -513,9 +511,9 @@ public class LevelProgressManager : BaseManipulator, ISave
 						result = i;
 						break;
 					}
-                    else
+                    else if (currentSceneName != pi.sceneFilter)
 					{
-						pi.filterSceneDelay -= Time.fixedDeltaTime;
+						pi.filterSceneDelay -= Time.deltaTime;
 						if (pi.filterSceneDelay < 0.0f)
 							pi.filterSceneDelay = 0.0f;
 					}

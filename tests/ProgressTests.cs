@@ -34,6 +34,7 @@ public class ProgressTests : GameTest, System.IDisposable
 			new ProgressHint { Key = "S", previous = "" },
 			new ProgressHint { Key = "A", previous = "S", hintCount = 2 },
 			new ProgressHint { Key = "B", previous = "A", hintCount = 2 },
+			new ProgressHint { Key = "C", previous = "A", hintCount = 1, sceneFilter = "A" },
 		};
 		Host.Build(() =>
 		{
@@ -152,6 +153,21 @@ public class ProgressTests : GameTest, System.IDisposable
 		Host.Run(1.1f);
 		Assert.Equal(1, node.getHintLevel());
 		Assert.True(node.isNew);
+	}
+
+	// A node filtered on a room offers its hint after 30 s spent in that room.
+	[Fact]
+	public void AFilteredHintWaitsHalfAMinuteInItsRoom()
+	{
+		progress.recordProgress("S");
+		progress.recordProgress("A");
+		progress.recordProgress("B");
+		Host.Run(60.1f);
+		Assert.Equal(0, progress.startedEvents.Find(p => p.key == "C").getHintLevel());
+		Host.Run(29f);
+		Assert.False(hintButton.IsEnabled);
+		Host.Run(1.5f);
+		Assert.True(hintButton.IsEnabled);
 	}
 
 	[Fact]
