@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using PixelCrushers.DialogueSystem;
+using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 using UnityEngine;
 using Xunit;
 
@@ -91,5 +94,153 @@ public class StoryCH1Tests : GameTest
 		Assert.False(nut.activeSelf);
 		Assert.False(key.enabled);
 		Assert.True(inventory.itemExist("ITEM_TUBEKEY"));
+	}
+
+	// The scene's dialogue events on "Dialogue Manager" (wired in the scene, not in code): a conversation's start and end
+	// go to World's scene manager, which blocks input meanwhile and sends the ended conversation's title to the graphs.
+	public class DialogueEvents : MonoBehaviour
+	{
+		void OnConversationStarted() { GameObject.Find("World").GetComponent<GLobalSceneManager>().OnConversationStarted(); }
+		void OnConversationEnded() { GameObject.Find("World").GetComponent<GLobalSceneManager>().OnConversationEnded(); }
+	}
+
+	// Chapter 1's level: "_uScript" with the graph's host (the MESSAGE_BOX texts it sends are kept), "World" with rooms
+	// RM00-Main and RM01-Gen and the player, "ProgressManager", "SaveManager", "Dialogue Manager" with the contact
+	// conversation and its subtitle (continued with "NPC Continue"), the DOF-Disable sequence, the screen's holograms.
+	sealed class Chapter1
+	{
+		public LevelStoryCH1_Component story;
+		public LevelProgressManager progress;
+		public DialogueSystemController dialogue;
+		public dfLabel npcLine;
+		public readonly List<string> messages = new List<string>();
+		public GLobalSceneManager gsm;
+		public GameObject holo, page2;
+
+		public Chapter1()
+		{
+			Host.Build(() =>
+			{
+				gsm = InputScene.Build();
+				foreach (string room in new[] { "RM00-Main", "RM01-Gen" })
+					gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = Child(room, gsm.gameObject), visibleGeometry = new GameObject[0] });
+				gsm.startSceneName = "RM00-Main";
+				foreach (System.Type t in new[] { typeof(Rigidbody), typeof(CapsuleCollider), typeof(Animator), typeof(AStarAgent) })
+					gsm.Franklin_original.AddComponent(t);
+				var master = new GameObject("_uScript");
+				master.AddComponent<uScript_MasterComponent>();
+				story = master.AddComponent<LevelStoryCH1_Component>();
+				master.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => { if (e.EventName == "MESSAGE_BOX") messages.Add(e.EventData); };
+
+				var data = ScriptableObject.CreateInstance<ProgressManager>();
+				data.LevelName = "CH1";
+				data.progressHintList = new[] { "RM01-START", "RM01-CODE-FOUND", "RM01-ENVELOPPE-FOUND" }.Select(k => new ProgressHint { Key = k, previous = "" }).ToList();
+				progress = new GameObject("ProgressManager").AddComponent<LevelProgressManager>();
+				progress.progressManager = data;
+				var saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
+				saver.sceneSaveName = "CH1";
+
+				var db = ScriptableObject.CreateInstance<DialogueDatabase>();
+				db.actors.Add(new Actor { id = 1, Name = "Player", IsPlayer = true });
+				db.actors.Add(new Actor { id = 2, Name = "Franklin" });
+				var contact = new Conversation { Title = "CH1-RM00-contact", ActorID = 1, ConversantID = 2 };
+				contact.dialogueEntries.Add(new DialogueEntry { id = 0, ActorID = 1, DialogueText = "", outgoingLinks = new[] { 1 } });
+				contact.dialogueEntries.Add(new DialogueEntry { id = 1, ActorID = 2, DialogueText = "Can you hear me?", outgoingLinks = new int[0] });
+				db.conversations.Add(contact);
+				var manager = new GameObject("Dialogue Manager");
+				dialogue = manager.AddComponent<DialogueSystemController>();
+				dialogue.initialDatabase = db;
+				manager.AddComponent<DialogueEvents>();
+				var ui = Child("DialogueUI", manager);
+				ui.AddComponent<dfGUIManager>();
+				npcLine = Child("NPC Line", ui).AddComponent<dfLabel>();
+				var controls = ui.AddComponent<DaikonForgeDialogueUI>();
+				controls.alert = new DaikonForgeAlertControls();
+				controls.dialogue = new DaikonForgeDialogueControls
+				{
+					npcSubtitle = new DaikonForgeSubtitleControls { line = npcLine, continueButton = Child("NPC Continue", ui).AddComponent<dfButton>() },
+					pcSubtitle = new DaikonForgeSubtitleControls(),
+					responseMenu = new DaikonForgeResponseMenuControls { subtitleReminder = new DaikonForgeSubtitleControls(), buttons = new DaikonForgeResponseButton[0] },
+				};
+
+				new GameObject("DOF-Disable").AddComponent<WellFired.USSequencer>().Duration = 1f;
+				holo = new GameObject("AN-EcranHolo");
+				page2 = new GameObject("AN-EcranHolo-Page2");
+				page2.SetActive(false);
+				story.AN_EcranHolo_Page2 = page2;
+			});
+		}
+	}
+
+	static bool Reached(LevelProgressManager progress, string code) { return progress.solvedEvents.Any(e => e.key == code); }
+
+	// J43: a new game (GAME_LOAD 0) starts with Franklin's call; its end shows the move tutorial and, after the
+	// DOF-Disable sequence, records RM01-START, which saves the game with the story's variables. Continuing (GAME_LOAD 1,
+	// set by that save) loads them back: no call again, and the variables are the saved ones. A new game over that save
+	// starts afresh.
+	[Fact]
+	public void ANewGameStartsWithTheCallAndAContinuedOneLoadsTheStory()
+	{
+		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
+		PlayerPrefs.SetInt("GAME_LOAD", 0);
+		Chapter1 level = null;
+		Host.Scenes["CH1"] = () => level = new Chapter1();
+		Host.LoadScene("CH1");
+		level.story.Story_VAR01 = 3;
+		level.story.Story_VAR02 = 5;
+		Host.Run(0.9f);
+		Assert.False(level.dialogue.IsConversationActive);
+		Host.Run(0.2f);
+		Assert.Equal("Can you hear me?", level.npcLine.Text);
+
+		Click("NPC Continue");
+		Assert.False(level.dialogue.IsConversationActive);
+		Assert.Equal(new[] { "CH1_TUT_Move" }, level.messages);
+		Assert.False(Reached(level.progress, "RM01-START"));
+		Host.Run(1.1f);
+		Assert.True(Reached(level.progress, "RM01-START"));
+		Assert.Equal(1, PlayerPrefs.GetInt("GAME_LOAD"));
+
+		Host.LoadScene("CH1");
+		Host.Run(2f);
+		Assert.False(level.dialogue.IsConversationActive);
+		Assert.Equal("", level.npcLine.Text);
+		Assert.Equal(3, level.story.Story_VAR01);
+		Assert.Equal(5, level.story.Story_VAR02);
+
+		PlayerPrefs.SetInt("GAME_LOAD", 0);
+		Host.LoadScene("CH1");
+		Host.Run(1.1f);
+		Assert.True(level.dialogue.IsConversationActive);
+		Assert.Equal(0, level.story.Story_VAR02);
+	}
+
+	// J43: the screen slider dragged to its end turns the hologram's first page off and its second on, and records
+	// RM01-CODE-FOUND; walking into the generator room records RM01-ENVELOPPE-FOUND.
+	[Fact]
+	public void TheScreenSliderTurnsTheHologramPageAndEnteringARoomRecordsItsProgress()
+	{
+		var level = new Chapter1();
+		Host.Build(() =>
+		{
+			LinearGesture slider = InputScene.Cube("AN-SliderEcran", Vector3.zero, 8).AddComponent<LinearGesture>();
+			slider.myLayer = 1 << 8;
+			slider.limitTranslation = true;
+			slider.bStopOnTriggered = true;
+			slider.TriggerOnValue = 1f;
+			slider.uScriptEvent = "EVT-SLIDER-ECRAN";
+		});
+		Host.Step();
+
+		InputScene.Drag(Vector3.zero, new Vector3(0.5f, 0f, 0f));
+		Assert.True(level.holo.activeSelf);
+		InputScene.Drag(new Vector3(0.5f, 0f, 0f), new Vector3(3f, 0f, 0f));
+		Assert.False(level.holo.activeSelf);
+		Assert.True(level.page2.activeSelf);
+		Assert.True(Reached(level.progress, "RM01-CODE-FOUND"));
+
+		Assert.False(Reached(level.progress, "RM01-ENVELOPPE-FOUND"));
+		level.gsm.switchScene("RM01-Gen");
+		Assert.True(Reached(level.progress, "RM01-ENVELOPPE-FOUND"));
 	}
 }
