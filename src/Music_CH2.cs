@@ -100,7 +100,7 @@ public class Music_CH2 : uScriptLogic, IuScriptGraph
    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_fadeTime_20 = (float)1f;
    System.Action method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_callback_20 = null;
    GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_28 = null;
-   float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_targetVolume_28 = (float)1f;
+   float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_targetVolume_28 = (float)0f;
    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_fadeTime_28 = (float)1f;
    System.Action method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_callback_28 = null;
    GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_29 = null;

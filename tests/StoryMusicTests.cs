@@ -75,7 +75,7 @@ public class StoryMusicTests : GameTest
 	}
 
 	[Fact]
-	public void ChapterFoursCloseUpsPlayThePuzzleMusicAndSophiesSongDucksIt()
+	public void ChapterFoursCloseUpsPlayThePuzzleMusic()
 	{
 		Level(typeof(Music_CH4_Component), "PlaylistController", "PlaylistController_jingle", "PlaylistController_sophie", "RM00", "RM00-Door", "RM01");
 		gsm.switchScene("RM00");
@@ -85,7 +85,15 @@ public class StoryMusicTests : GameTest
 		Assert.True(main.isShuffle);
 		gsm.switchScene("RM01");
 		Assert.Equal("Room01", main.CurrentPlaylistName);
+	}
 
+	[Theory]
+	[InlineData(typeof(Music_CH2_Component), "PlaylistController_sophie")]
+	[InlineData(typeof(Music_CH3_Component), "PlaylistController_Sophie")]
+	[InlineData(typeof(Music_CH4_Component), "PlaylistController_sophie")]
+	public void SophiesSongDucksTheMusic(Type host, string sophieName)
+	{
+		Level(host, "PlaylistController", "PlaylistController_jingle", sophieName);
 		sophie.ChangePlaylist("Sophie", true);
 		DucksWhilePlaying(sophie, 60f);
 	}
