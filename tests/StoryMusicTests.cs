@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -8,7 +9,9 @@ using Xunit;
 // plays a jingle on a prop's event, and lowers the main music while a jingle or Sophie's song plays.
 public class StoryMusicTests : GameTest
 {
+	const string Chapter = "Sujet13_CH1";
 	GLobalSceneManager gsm;
+	saveUniqueObjectManager saver;
 	PlaylistController main, jingle, sophie;
 	InventoryPickup map;
 
@@ -24,7 +27,7 @@ public class StoryMusicTests : GameTest
 	// controllers under the names the graph finds them by, and a map on the floor whose pickup sends "MAP".
 	void Level(Type host, string mainName, string jingleName, string sophieName, params string[] rooms)
 	{
-		Host.Build(() =>
+		Host.Scenes[Chapter] = () =>
 		{
 			gsm = InputScene.Build();
 			gsm.startSceneName = "Hall";
@@ -34,7 +37,7 @@ public class StoryMusicTests : GameTest
 			master.AddComponent<uScript_MasterComponent>();
 			master.AddComponent<uScript_Global>();
 			master.AddComponent(host);
-			new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
+			saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
 			var audio = new GameObject("MasterAudio").AddComponent<MasterAudio>();
 			foreach (string name in new[] { "CH1_Musique_RM00", "CH1_Musique_RM01", "CH1_Musique_RM01NoExit", "CH1_Puzzles", "Room00", "Room01", "Puzzles", "Sophie" })
 				audio.musicPlaylists.Add(Playlist(name, 60f));
@@ -46,7 +49,13 @@ public class StoryMusicTests : GameTest
 			map.myLayer = 1 << 9;
 			map.isItem = false;
 			map.uScriptEvent = "MAP";
-		});
+		};
+		Load();
+	}
+
+	void Load()
+	{
+		Host.LoadScene(Chapter);
 		// The jingle controller holds its playlist, silent until a jingle is asked for.
 		jingle.ChangePlaylist("Jingles", false);
 		Host.Step();
@@ -72,6 +81,21 @@ public class StoryMusicTests : GameTest
 		Assert.False(map.gameObject.activeSelf);
 		Assert.StartsWith("Jingles", jingle.CurrentSongName);
 		DucksWhilePlaying(jingle, 2f);
+	}
+
+	// Room 1's first visit is kept in the save: in the level loaded again, the room plays its second playlist at once.
+	[Fact]
+	public void RoomOnesVisitIsSavedAndLoadedWithTheGame()
+	{
+		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
+		Level(typeof(Music_CH1_Component), "PlayListControl", "PlaylistController_Jingle", null, "RM01");
+		gsm.switchScene("RM01");
+		Assert.Equal("CH1_Musique_RM01", main.CurrentPlaylistName);
+		saver.saveGame();
+		Load();
+		saver.loadGame("");
+		gsm.switchScene("RM01");
+		Assert.Equal("CH1_Musique_RM01NoExit", main.CurrentPlaylistName);
 	}
 
 	[Fact]
