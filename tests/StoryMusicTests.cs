@@ -39,7 +39,7 @@ public class StoryMusicTests : GameTest
 			master.AddComponent(host);
 			saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
 			var audio = new GameObject("MasterAudio").AddComponent<MasterAudio>();
-			foreach (string name in new[] { "CH1_Musique_RM00", "CH1_Musique_RM01", "CH1_Musique_RM01NoExit", "CH1_Puzzles", "Room00", "Room01", "Puzzles", "Sophie" })
+			foreach (string name in new[] { "CH1_Musique_RM00", "CH1_Musique_RM01", "CH1_Musique_RM01NoExit", "CH1_Puzzles", "CH2_Music_RM00", "Rooms", "Room00", "Puzzles", "Sophie" })
 				audio.musicPlaylists.Add(Playlist(name, 60f));
 			audio.musicPlaylists.Add(Playlist("Jingles", 2f));
 			main = Controller(mainName);
@@ -98,17 +98,22 @@ public class StoryMusicTests : GameTest
 		Assert.Equal("CH1_Musique_RM01NoExit", main.CurrentPlaylistName);
 	}
 
-	[Fact]
-	public void ChapterFoursCloseUpsPlayThePuzzleMusic()
+	// In chapters 2 to 4 a close-up plays the puzzle music and the room around it its own.
+	[Theory]
+	[InlineData(typeof(Music_CH2_Component), "RM00-Main", "CH2_Music_RM00", "RM00-Armoire")]
+	[InlineData(typeof(Music_CH3_Component), "RM00", "Rooms", "RM00-Boat")]
+	[InlineData(typeof(Music_CH4_Component), "RM00", "Room00", "RM00-Door")]
+	public void CloseUpsPlayThePuzzleMusicAndRoomsTheirOwn(Type host, string room, string roomPlaylist, string closeUp)
 	{
-		Level(typeof(Music_CH4_Component), "PlaylistController", "PlaylistController_jingle", "PlaylistController_sophie", "RM00", "RM00-Door", "RM01");
-		gsm.switchScene("RM00");
-		Assert.Equal("Room00", main.CurrentPlaylistName);
-		gsm.switchScene("RM00-Door");
+		Level(host, "PlaylistController", "PlaylistController_jingle", null, room, closeUp);
+		gsm.switchScene(room);
+		Assert.Equal(roomPlaylist, main.CurrentPlaylistName);
+		gsm.switchScene(closeUp);
 		Assert.Equal("Puzzles", main.CurrentPlaylistName);
-		Assert.True(main.isShuffle);
-		gsm.switchScene("RM01");
-		Assert.Equal("Room01", main.CurrentPlaylistName);
+		Assert.NotNull(main.CurrentSongName);
+		gsm.switchScene(room);
+		Assert.Equal(roomPlaylist, main.CurrentPlaylistName);
+		Assert.NotNull(main.CurrentSongName);
 	}
 
 	[Theory]
