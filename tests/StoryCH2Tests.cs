@@ -130,4 +130,89 @@ public class StoryCH2Tests : GameTest
 		Assert.False(Solved("RM00-START"));
 		Assert.Null(dialogue.LastConversationStarted);
 	}
+
+	LevelStoryCh2Part2_Component rooms;
+	RoomCameraManager rm03;
+	GameObject water;
+	USSequencer robot, flow, door;
+
+	static RoomCameraManager Camera(string name, params string[] jumpPoints)
+	{
+		RoomCameraManager camera = new GameObject(name).AddComponent<RoomCameraManager>();
+		camera.jumpPointList = System.Array.ConvertAll(jumpPoints, n => new JumpPoint { Name = n, objectToActivate = new GameObject[0], objectToDeActivate = new GameObject[0] });
+		return camera;
+	}
+
+	// Rooms 01-03: the sink's lever and tap (push buttons) with the robot's and the water's sequences and the water's
+	// drop target; the room 03 camera (a button firing its door event), its door sequence, the room's camera manager.
+	void Rooms()
+	{
+		Level<LevelStoryCh2Part2_Component>(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR" }, new[] { "CH2-RM02-fin" });
+		rooms = GameObject.Find("_uScript").GetComponent<LevelStoryCh2Part2_Component>();
+		Button("AN-pb-Cube[Mover]-1720400", new Vector3(-2f, 0f, 0f), "EVT-LEVER");
+		Button("AN-pb-Cube[Mover]-1427866", new Vector3(0f, 0f, 0f), "EVT-TAP");
+		robot = Sequence("ROBWATER00-sequence", 1f);
+		flow = Sequence("RM01-EVIER-WATER", 2f);
+		water = new GameObject("DT-pb-Water");
+		water.AddComponent<InventoryDropTarget>();
+		rooms.DT_pb_Water = water;
+		Button("AN-RM03-Camera", new Vector3(2f, 0f, 0f), "EVT-OPENDOOR-R03");
+		door = Sequence("DOOR-R03-OPEN", 1f);
+		Camera("CM-RM03-Camera");
+		rm03 = Camera("CM-RM03", "RM03-Console", "RM03-END");
+		rm03.jumpPointList[1].bEnabled = false;
+	}
+
+	// The sink's lever pushed saves the game with it (the recorded code saves); in the level loaded again from that save
+	// the tap lets the water flow: the robot's and the water's sequences play, the water shows while it flows, then the
+	// tap can be pushed again. The room 03 camera's door event plays the door, then its conversation, whose end
+	// (through "World") opens the final door's jump point.
+	[Fact]
+	public void Rooms01To03RunTheSinkFromTheSaveAndOpenTheFinalDoor()
+	{
+		Host.Scenes["CH2-Part2"] = Rooms;
+		Host.LoadScene("CH2-Part2");
+		Host.Step();
+		Assert.False(water.activeSelf);
+		InputScene.Click(new Vector3(-2f, 0f, 0f));
+		Assert.True(Solved("RM02-EVIER-MANETTE"));
+		Host.Step();
+
+		Host.LoadScene("CH2-Part2");
+		Host.Step();
+		saver.loadGame("");
+		InputScene.Click(Vector3.zero);
+		Assert.True(robot.IsPlaying);
+		Assert.True(flow.IsPlaying);
+		Assert.True(water.activeSelf);
+		Host.Run(2.1f);
+		Assert.True(Solved("RM02-EVIER-EAU"));
+		Assert.False(water.activeSelf);
+		Assert.True(GameObject.Find("AN-pb-Cube[Mover]-1427866").GetComponent<RoomPushButton>().bActive);
+
+		InputScene.Click(new Vector3(2f, 0f, 0f));
+		Assert.True(door.IsPlaying);
+		Host.Run(1.1f);
+		Assert.Null(dialogue.LastConversationStarted);
+		Host.Run(2f);
+		Assert.Equal("CH2-RM02-fin", dialogue.LastConversationStarted);
+		Assert.True(rm03.jumpPointList[1].bEnabled);
+		Assert.True(Solved("RM03-OPEN-FINALDOOR"));
+	}
+
+	// Without the lever, the tap gives no water: only the robot plays, and the tap comes back after 2 s.
+	[Fact]
+	public void TheTapWithoutTheLeverGivesNoWater()
+	{
+		Host.Build(Rooms);
+		Host.Step();
+		RoomPushButton tap = GameObject.Find("AN-pb-Cube[Mover]-1427866").GetComponent<RoomPushButton>();
+		InputScene.Click(Vector3.zero);
+		Assert.True(robot.IsPlaying);
+		Assert.False(flow.IsPlaying);
+		Assert.False(tap.bActive);
+		Host.Run(2.1f);
+		Assert.True(tap.bActive);
+		Assert.False(Solved("RM02-EVIER-EAU"));
+	}
 }
