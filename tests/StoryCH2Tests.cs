@@ -85,7 +85,7 @@ public class StoryCH2Tests : GameTest
 	// in its inspector fields are set on the host.
 	void Room00()
 	{
-		Level<LelvelStory_Component>(new[] { "RM00-START", "RM00-COFFRE-BARRES" }, new[] { "CH2-RM00-debut" });
+		Level<LelvelStory_Component>(new[] { "RM00-START", "RM00-COFFRE-BARRES" }, new[] { "CH2-RM00-debut", "CH2-RM01-apparition" });
 		room00 = GameObject.Find("_uScript").GetComponent<LelvelStory_Component>();
 		room00.CM_R00_Main = new GameObject("CM-R00-Main");
 		room00.CM_R00_DoorLock = new GameObject("CM-R00-DoorLock");
@@ -129,6 +129,62 @@ public class StoryCH2Tests : GameTest
 		Assert.Equal(2, room00.Story_VAR00);
 		Assert.False(Solved("RM00-START"));
 		Assert.Null(dialogue.LastConversationStarted);
+	}
+
+	// The first time the player enters room 01, Sophie's intro cutscene plays with input off and her song, her
+	// conversation starts a second later, and the player, held still, then walks in to the room's marker; later
+	// entries play nothing.
+	[Fact]
+	public void TheFirstEntryIntoRoom01PlaysSophiesIntroAndWalksThePlayerIn()
+	{
+		CinemaDirector.Cutscene intro = null;
+		PlaylistController songs = null;
+		AStarAgent player = null;
+		Host.Build(() =>
+		{
+			Room00();
+			var scenes = new GameObject("Scenes");
+			foreach (string room in new[] { "RM00-Main", "RM01-Main" })
+			{
+				var scene = new GameObject(room);
+				scene.transform.parent = scenes.transform;
+				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = scene, visibleGeometry = new GameObject[0] });
+			}
+			gsm.startSceneName = "RM00-Main";
+			player = gsm.Franklin_original.GetComponent<AStarAgent>();
+			player.target = new GameObject("Marker").transform;
+			new GameObject("MS-RM00-RM01").transform.position = new Vector3(5f, 0f, 1f);
+			intro = new GameObject("RM01-Sophie-Intro").AddComponent<CinemaDirector.Cutscene>();
+			intro.Duration = 4f;
+			new GameObject("MasterAudio").AddComponent<MasterAudio>().musicPlaylists.Add(new MasterAudio.Playlist { playlistName = "Sophie", songs = { "Calm", "Sophie" } });
+			songs = new GameObject("PlaylistController_sophie").AddComponent<PlaylistController>();
+			songs.startPlaylistName = "Sophie";
+		});
+		int ended = 0;
+		intro.CutsceneFinished += (o, e) => ended++;
+		Host.Step();
+		Assert.Equal("Calm", songs.CurrentSongName);
+
+		gsm.switchScene("RM01-Main");
+		Host.Step();
+		Assert.Equal("Sophie", songs.CurrentSongName);
+		Assert.True(gsm.UserInputEnabled > 0);
+		Assert.True(player.bFreezed);
+		Host.Run(1.1f);
+		Assert.Equal("CH2-RM01-apparition", dialogue.LastConversationStarted);
+		Host.Run(2f);
+		Assert.False(player.bFreezed);
+		Assert.Equal(new Vector3(5f, 0f, 1f), player.target.position);
+		Host.Run(1f);
+		Assert.Equal(1, ended);
+		Assert.Equal(0, gsm.UserInputEnabled);
+
+		gsm.switchScene("RM00-Main");
+		Host.Step();
+		gsm.switchScene("RM01-Main");
+		Host.Run(5f);
+		Assert.Equal(1, ended);
+		Assert.Equal("Sophie", songs.CurrentSongName);
 	}
 
 	LevelStoryCh2Part2_Component rooms;
