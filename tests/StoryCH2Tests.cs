@@ -203,7 +203,7 @@ public class StoryCH2Tests : GameTest
 	// drop target; the room 03 camera (a button firing its door event), its door sequence, the room's camera manager.
 	void Rooms()
 	{
-		Level<LevelStoryCh2Part2_Component>(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR" }, new[] { "CH2-RM02-fin" });
+		Level<LevelStoryCh2Part2_Component>(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR", "INV-ECHELLE-ECHELLE2" }, new[] { "CH2-RM02-fin" });
 		rooms = GameObject.Find("_uScript").GetComponent<LevelStoryCh2Part2_Component>();
 		Button("AN-pb-Cube[Mover]-1720400", new Vector3(-2f, 0f, 0f), "EVT-LEVER");
 		Button("AN-pb-Cube[Mover]-1427866", new Vector3(0f, 0f, 0f), "EVT-TAP");
@@ -270,5 +270,53 @@ public class StoryCH2Tests : GameTest
 		Host.Run(2.1f);
 		Assert.True(tap.bActive);
 		Assert.False(Solved("RM02-EVIER-EAU"));
+	}
+
+	static T Control<T>(string name, Transform parent) where T : dfControl
+	{
+		var go = new GameObject(name);
+		go.transform.parent = parent;
+		return go.AddComponent<T>();
+	}
+
+	// "InventoryManager" with one slot holding the item, and the panels it names the items in.
+	static InventoryItemSlot Inventory(string item)
+	{
+		Transform ui = new GameObject("UI Root").AddComponent<dfGUIManager>().transform;
+		dfPanel panel = Control<dfPanel>("Slot0", ui);
+		Control<dfSprite>("Icon", panel.transform);
+		Control<dfLabel>("Count", panel.transform);
+		InventoryItemSlot slot = panel.gameObject.AddComponent<InventoryItemSlot>();
+		slot.ItemName = item;
+		slot.Count = 1;
+		InventoryManager inventory = new GameObject("InventoryManager").AddComponent<InventoryManager>();
+		inventory.slots = new[] { slot };
+		inventory.InventoryNamePanel = Control<dfPanel>("InventoryName", ui);
+		inventory.InventoryLabel = Control<dfLabel>("Label_InventoryName", inventory.InventoryNamePanel.transform);
+		inventory.FoundItemPanel = Control<dfPanel>("FoundItemPanel", ui);
+		inventory.FoundItemName = Control<dfLabel>("LabelFoundItemName", inventory.FoundItemPanel.transform);
+		return slot;
+	}
+
+	// The ladder's second part slid out in its close-up makes the inventory's ladder count two.
+	[Fact]
+	public void TheLadderSlidOutCountsTwoLadders()
+	{
+		InventoryItemSlot ladder = null;
+		Host.Build(() =>
+		{
+			Rooms();
+			ladder = Inventory("ITEM_ECHELLE");
+			LinearGesture part = InputScene.Cube("LG-AN-EchellePart2", new Vector3(0f, -3f, 0f), 8).AddComponent<LinearGesture>();
+			part.myLayer = 1 << 8;
+			part.limitTranslation = true;
+			part.bStopOnTriggered = true;
+			part.TriggerOnValue = 1f;
+			part.uScriptEvent = "EVT-ECHELLE";
+		});
+		Host.Step();
+		InputScene.Drag(new Vector3(0f, -3f, 0f), new Vector3(3f, -3f, 0f));
+		Assert.Equal(2, ladder.Count);
+		Assert.True(Solved("INV-ECHELLE-ECHELLE2"));
 	}
 }
