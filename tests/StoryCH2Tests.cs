@@ -187,6 +187,64 @@ public class StoryCH2Tests : GameTest
 		Assert.Equal("Sophie", songs.CurrentSongName);
 	}
 
+	// The player who asks for the generator's hint is offered to skip its puzzle: confirmed, the skip code solves the
+	// match game, whose end opens the generator's cover (its sequence), records the puzzle and frees the cover's two
+	// knobs.
+	[Fact]
+	public void TheSkippedGeneratorPuzzleOpensTheCover()
+	{
+		string resources = Host.ResourcesFolder;
+		string folder = Path.Combine(streamingAssets, "Resources");
+		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
+		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
+		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH2-H0-RM00-GENERATEUR-MINIGAME=[SKIP]MatchGame\n");
+		Host.ResourcesFolder = folder;
+		M2H.Language.SwitchLanguage("EN");
+		Host.ResourcesFolder = resources;
+		PlayerPrefs.SetInt("GAME_LOAD", 0);
+		BlockGridMatch match = null;
+		USSequencer cover = null;
+		RotationGesture[] knobs = null;
+		Host.Build(() =>
+		{
+			Room00();
+			progress.progressManager.progressHintList.Add(new ProgressHint { Key = "RM00-GENERATEUR-MINIGAME", previous = "RM00-START", hintCount = 1 });
+			progress.levelPrefix = "CH2";
+			Transform ui = new GameObject("HUD").AddComponent<dfGUIManager>().transform;
+			progress.hintButton = Control<dfButton>("HintButton", ui);
+			progress.hintPanel = Control<dfPanel>("HintPanel", ui);
+			progress.hintLabel = Control<dfRichTextLabel>("HintLabel", progress.hintPanel.transform);
+			progress.skipPopup = Control<dfPanel>("SkipPopup", ui);
+			dfButton confirm = Control<dfButton>("ConfirmSkip", progress.skipPopup.transform);
+			progress.hintButton.gameObject.AddComponent<dfEventBinding>().DataTarget = new dfComponentMemberInfo { Component = progress, MemberName = "displayHint" };
+			confirm.gameObject.AddComponent<dfEventBinding>().DataTarget = new dfComponentMemberInfo { Component = progress, MemberName = "ClickConfirmAbandonQuestButton" };
+			match = new GameObject("GameBlockMatch").AddComponent<BlockGridMatch>();
+			match.enabled = false; // the board is not this job: only its end is seen
+			match.gameObject.AddComponent<BoxCollider>();
+			match.uScriptEvent = "EVT-MATCH";
+			cover = Sequence("GENBLOCK00-Couvercle-Sequence", 1f);
+			room00.CM_R00_GenBlock = Camera("CM-R00-GenBlock").gameObject;
+			knobs = new[] { new GameObject("AN-RCouv01").AddComponent<RotationGesture>(), new GameObject("AN-RCouv02").AddComponent<RotationGesture>() };
+			foreach (RotationGesture knob in knobs) knob.bActive = false;
+		});
+		progress.skipPopup.Hide();
+		Host.Step();
+		Host.Run(61f);
+		Click("HintButton");
+		M2H.Language.SwitchLanguage("EN");
+		Assert.True(progress.skipPopup.IsVisible);
+		Assert.False(cover.IsPlaying);
+
+		Click("ConfirmSkip");
+		Assert.False(match.bActive);
+		Assert.True(cover.IsPlaying);
+		Assert.False(Solved("RM00-GENERATEUR-MINIGAME"));
+		Host.Run(1.1f);
+		Assert.True(Solved("RM00-GENERATEUR-MINIGAME"));
+		Assert.True(knobs[0].bActive);
+		Assert.True(knobs[1].bActive);
+	}
+
 	LevelStoryCh2Part2_Component rooms;
 	RoomCameraManager rm03;
 	GameObject water;
