@@ -29,9 +29,12 @@ public class StoryCH2Tests : GameTest
 
 	public StoryCH2Tests() { Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent"); }
 
-	// The level's managers: "World" (InputScene's, with the player), "ProgressManager" knowing the codes, "SaveManager",
-	// "Dialogue Manager" with one-line conversations, and "_uScript" with the graph's host.
-	void Level<T>(string[] codes, string[] conversations) where T : Component
+	LelvelStory_Component room00;
+
+	// The chapter's level: "World" (InputScene's, with the player), "ProgressManager" knowing the codes, "SaveManager",
+	// "Dialogue Manager" with one-line conversations, and "_uScript" with room 00's graph, whose lock and cameras held in
+	// its inspector fields are set on its host.
+	void Level(string[] codes, string[] conversations)
 	{
 		gsm = InputScene.Build();
 		gsm.Franklin_original.AddComponent<AStarAgent>().enabled = false;
@@ -57,7 +60,12 @@ public class StoryCH2Tests : GameTest
 		dialogue.initialDatabase = db;
 		var master = new GameObject("_uScript");
 		master.AddComponent<uScript_MasterComponent>();
-		master.AddComponent<T>();
+		room00 = master.AddComponent<LelvelStory_Component>();
+		room00.CM_R00_Main = new GameObject("CM-R00-Main");
+		room00.CM_R00_DoorLock = new GameObject("CM-R00-DoorLock");
+		room00.DT_R00_DoorLock_Handle = new GameObject("DT-R00-DoorLock-Handle");
+		room00.IU_R00_DoorLock_Handle = new GameObject("IU-R00-DoorLock-Handle");
+		room00.SL_R00_Armoire_CL00 = new GameObject("SL-R00-Armoire-CL00");
 	}
 
 	static RoomPushButton Button(string name, Vector3 at, string uScriptEvent)
@@ -78,20 +86,12 @@ public class StoryCH2Tests : GameTest
 
 	bool Solved(string code) { return progress.solvedEvents.Exists(p => p.key == code); }
 
-	LelvelStory_Component room00;
 	USSequencer chest;
 
-	// Room 00 with the chest's two bars (push buttons) and its sequence. The doors' lock and cameras the graph holds
-	// in its inspector fields are set on the host.
+	// Room 00 with the chest's two bars (push buttons) and its sequence.
 	void Room00()
 	{
-		Level<LelvelStory_Component>(new[] { "RM00-START", "RM00-COFFRE-BARRES" }, new[] { "CH2-RM00-debut", "CH2-RM01-apparition" });
-		room00 = GameObject.Find("_uScript").GetComponent<LelvelStory_Component>();
-		room00.CM_R00_Main = new GameObject("CM-R00-Main");
-		room00.CM_R00_DoorLock = new GameObject("CM-R00-DoorLock");
-		room00.DT_R00_DoorLock_Handle = new GameObject("DT-R00-DoorLock-Handle");
-		room00.IU_R00_DoorLock_Handle = new GameObject("IU-R00-DoorLock-Handle");
-		room00.SL_R00_Armoire_CL00 = new GameObject("SL-R00-Armoire-CL00");
+		Level(new[] { "RM00-START", "RM00-COFFRE-BARRES" }, new[] { "CH2-RM00-debut", "CH2-RM01-apparition" });
 		Button("BT-R00-Coffre-BAR00", new Vector3(-2f, 0f, 0f), "EVT-BAR");
 		Button("BT-R00-Coffre-BAR01", new Vector3(2f, 0f, 0f), "EVT-BAR");
 		chest = Sequence("CHEST00_Sequence", 1f);
@@ -223,7 +223,7 @@ public class StoryCH2Tests : GameTest
 			match.gameObject.AddComponent<BoxCollider>();
 			match.uScriptEvent = "EVT-MATCH";
 			cover = Sequence("GENBLOCK00-Couvercle-Sequence", 1f);
-			room00.CM_R00_GenBlock = Camera("CM-R00-GenBlock").gameObject;
+			room00.CM_R00_GenBlock = CameraManager("CM-R00-GenBlock").gameObject;
 			knobs = new[] { new GameObject("AN-RCouv01").AddComponent<RotationGesture>(), new GameObject("AN-RCouv02").AddComponent<RotationGesture>() };
 			foreach (RotationGesture knob in knobs) knob.bActive = false;
 		});
@@ -250,19 +250,20 @@ public class StoryCH2Tests : GameTest
 	GameObject water;
 	USSequencer robot, flow, door;
 
-	static RoomCameraManager Camera(string name, params string[] jumpPoints)
+	static RoomCameraManager CameraManager(string name, params string[] jumpPoints)
 	{
 		RoomCameraManager camera = new GameObject(name).AddComponent<RoomCameraManager>();
 		camera.jumpPointList = System.Array.ConvertAll(jumpPoints, n => new JumpPoint { Name = n, objectToActivate = new GameObject[0], objectToDeActivate = new GameObject[0] });
 		return camera;
 	}
 
-	// Rooms 01-03: the sink's lever and tap (push buttons) with the robot's and the water's sequences and the water's
-	// drop target; the room 03 camera (a button firing its door event), its door sequence, the room's camera manager.
+	// Rooms 01-03, their graph beside room 00's: the sink's lever and tap (push buttons) with the robot's and the water's
+	// sequences and the water's drop target; the room 03 camera (a button firing its door event), its door sequence,
+	// the room's camera manager.
 	void Rooms()
 	{
-		Level<LevelStoryCh2Part2_Component>(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR", "INV-ECHELLE-ECHELLE2" }, new[] { "CH2-RM02-fin" });
-		rooms = GameObject.Find("_uScript").GetComponent<LevelStoryCh2Part2_Component>();
+		Level(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR", "INV-ECHELLE-ECHELLE2" }, new[] { "CH2-RM02-fin" });
+		rooms = room00.gameObject.AddComponent<LevelStoryCh2Part2_Component>();
 		Button("AN-pb-Cube[Mover]-1720400", new Vector3(-2f, 0f, 0f), "EVT-LEVER");
 		Button("AN-pb-Cube[Mover]-1427866", new Vector3(0f, 0f, 0f), "EVT-TAP");
 		robot = Sequence("ROBWATER00-sequence", 1f);
@@ -272,13 +273,13 @@ public class StoryCH2Tests : GameTest
 		rooms.DT_pb_Water = water;
 		Button("AN-RM03-Camera", new Vector3(2f, 0f, 0f), "EVT-OPENDOOR-R03");
 		door = Sequence("DOOR-R03-OPEN", 1f);
-		Camera("CM-RM03-Camera");
-		rm03 = Camera("CM-RM03", "RM03-Console", "RM03-END");
+		CameraManager("CM-RM03-Camera");
+		rm03 = CameraManager("CM-RM03", "RM03-Console", "RM03-END");
 		rm03.jumpPointList[1].bEnabled = false;
 	}
 
-	// The sink's lever pushed saves the game with it (the recorded code saves); in the level loaded again from that save
-	// the tap lets the water flow: the robot's and the water's sequences play, the water shows while it flows, then the
+	// The sink's lever pushed saves the game with it (the recorded code saves); in the chapter started again from that
+	// save (room 00's graph loads it) the tap lets the water flow: the robot's and the water's sequences play, the water shows while it flows, then the
 	// tap can be pushed again. The room 03 camera's door event plays the door, then its conversation, whose end
 	// (through "World") opens the final door's jump point.
 	[Fact]
@@ -294,7 +295,6 @@ public class StoryCH2Tests : GameTest
 
 		Host.LoadScene("CH2-Part2");
 		Host.Step();
-		saver.loadGame("");
 		InputScene.Click(Vector3.zero);
 		Assert.True(robot.IsPlaying);
 		Assert.True(flow.IsPlaying);
