@@ -91,7 +91,7 @@ public class StoryCH2Tests : GameTest
 	// Room 00 with the chest's two bars (push buttons) and its sequence.
 	void Room00()
 	{
-		Level(new[] { "RM00-START", "RM00-COFFRE-BARRES" }, new[] { "CH2-RM00-debut", "CH2-RM01-apparition" });
+		Level(new[] { "RM00-START", "RM00-COFFRE-BARRES", "RM00-GENERATEUR-COUVERCLE" }, new[] { "CH2-RM00-debut", "CH2-RM01-apparition" });
 		Button("BT-R00-Coffre-BAR00", new Vector3(-2f, 0f, 0f), "EVT-BAR");
 		Button("BT-R00-Coffre-BAR01", new Vector3(2f, 0f, 0f), "EVT-BAR");
 		chest = Sequence("CHEST00_Sequence", 1f);
@@ -187,9 +187,25 @@ public class StoryCH2Tests : GameTest
 		Assert.Equal("Sophie", songs.CurrentSongName);
 	}
 
+	// A quarter turn dragged around a knob's centre, from its right edge to its top.
+	static void Turn(Vector3 centre)
+	{
+		InputScene.MoveTo(centre + new Vector3(0.45f, 0f, -0.5f));
+		Host.MouseDown();
+		Host.Step();
+		for (int i = 1; i <= 30; i++)
+		{
+			float a = Mathf.PI / 2f * i / 30;
+			InputScene.MoveTo(centre + new Vector3(0.45f * Mathf.Cos(a), 0.45f * Mathf.Sin(a), -0.5f));
+			Host.Step();
+		}
+		Host.MouseUp();
+		Host.Step();
+	}
+
 	// The player who asks for the generator's hint is offered to skip its puzzle: confirmed, the skip code solves the
 	// match game, whose end opens the generator's cover (its sequence), records the puzzle and frees the cover's two
-	// knobs.
+	// knobs; both knobs turned let the generator's handle be picked up.
 	[Fact]
 	public void TheSkippedGeneratorPuzzleOpensTheCover()
 	{
@@ -205,6 +221,7 @@ public class StoryCH2Tests : GameTest
 		BlockGridMatch match = null;
 		USSequencer cover = null;
 		RotationGesture[] knobs = null;
+		InventoryPickup handle = null;
 		Host.Build(() =>
 		{
 			Room00();
@@ -224,8 +241,18 @@ public class StoryCH2Tests : GameTest
 			match.uScriptEvent = "EVT-MATCH";
 			cover = Sequence("GENBLOCK00-Couvercle-Sequence", 1f);
 			room00.CM_R00_GenBlock = CameraManager("CM-R00-GenBlock").gameObject;
-			knobs = new[] { new GameObject("AN-RCouv01").AddComponent<RotationGesture>(), new GameObject("AN-RCouv02").AddComponent<RotationGesture>() };
-			foreach (RotationGesture knob in knobs) knob.bActive = false;
+			knobs = new[] { InputScene.Cube("AN-RCouv01", new Vector3(-2f, 3f, 0f), 8).AddComponent<RotationGesture>(), InputScene.Cube("AN-RCouv02", new Vector3(2f, 3f, 0f), 8).AddComponent<RotationGesture>() };
+			foreach (RotationGesture knob in knobs)
+			{
+				knob.bActive = false;
+				knob.myLayer = 1 << 8;
+				knob.axisDirection = new Vector3(0f, 0f, 1f);
+				knob.bStopOnTriggered = true;
+				knob.TriggerOnValue = 80f;
+				knob.uScriptEvent = "EVT-COUV";
+			}
+			handle = new GameObject("IT-R00-Armoire-Handle").AddComponent<InventoryPickup>();
+			handle.PickupEnable(false);
 		});
 		progress.skipPopup.Hide();
 		Host.Step();
@@ -243,6 +270,12 @@ public class StoryCH2Tests : GameTest
 		Assert.True(Solved("RM00-GENERATEUR-MINIGAME"));
 		Assert.True(knobs[0].bActive);
 		Assert.True(knobs[1].bActive);
+
+		Turn(knobs[0].transform.position);
+		Assert.False(handle.bPickupEnabled);
+		Turn(knobs[1].transform.position);
+		Assert.True(handle.bPickupEnabled);
+		Assert.True(Solved("RM00-GENERATEUR-COUVERCLE"));
 	}
 
 	LevelStoryCh2Part2_Component rooms;
