@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using WellFired;
+using Xunit;
+
+// Chapter 3's story graph (LevelStoryCH3 on "_uScript"), in a level built as its scene holds the objects its chains
+// touch, driven by the player's mouse, the room changes, the skip popup and the save manager.
+public class StoryCH3Tests : GameTest
+{
+	LevelStoryCH3_Component story;
+	GLobalSceneManager gsm;
+	LevelProgressManager progress;
+	saveUniqueObjectManager saver;
+	InventoryManager inventory;
+	dfRichTextLabel message;
+
+	static GameObject Child(string name, GameObject parent)
+	{
+		var child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		return child;
+	}
+
+	static T Control<T>(string name, GameObject parent) where T : dfControl { return Child(name, parent).AddComponent<T>(); }
+
+	static void Sequence(string name, float duration) { new GameObject(name).AddComponent<USSequencer>().Duration = duration; }
+
+	InventoryPickup Pickup(string name, string item)
+	{
+		InventoryPickup pickup = new GameObject(name).AddComponent<InventoryPickup>();
+		pickup.inventoryManager = inventory;
+		pickup.itemName = item;
+		pickup.itemSprite = "INV-" + item;
+		pickup.uScriptEvent = "";
+		return pickup;
+	}
+
+	// The level: the graph's host on "_uScript" with the message box, "World" with the rooms RM00 (start),
+	// RM01-House2-EdgeMatch (its close-up manager "CM-RM01-House2-EdgeMatch") and its fade, the progress, save and
+	// inventory managers, and the props: the tube key, the RM00-RM01 passage, the jar's push button and its
+	// sequences, the edge-match box and its candle.
+	void BuildLevel(params string[] progressCodes)
+	{
+		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
+		var data = ScriptableObject.CreateInstance<ProgressManager>();
+		data.LevelName = "CH3";
+		data.progressHintList = new List<ProgressHint>();
+		foreach (string code in progressCodes) data.progressHintList.Add(new ProgressHint { Key = code, previous = "" });
+		Host.Build(() =>
+		{
+			var master = new GameObject("_uScript");
+			master.AddComponent<uScript_MasterComponent>();
+			master.AddComponent<uScript_Global>();
+			master.AddComponent<MessageBox_Component>();
+			story = master.AddComponent<LevelStoryCH3_Component>();
+			var panel = new GameObject("PanelMessage").AddComponent<dfPanel>();
+			message = Control<dfRichTextLabel>("MessageLabel", panel.gameObject);
+
+			gsm = InputScene.Build();
+			gsm.startSceneName = "RM00";
+			var fade = Child("Fade", gsm.gameObject);
+			fade.AddComponent<GUITexture>();
+			fade.AddComponent<FullScreenFade>();
+			foreach (string room in new[] { "RM00", "RM01-House2-EdgeMatch" })
+			{
+				var scene = Child("CM-" + room, gsm.gameObject);
+				scene.AddComponent<RoomCameraManager>().jumpPointList = new JumpPoint[0];
+				scene.AddComponent<RoomOrbitManager>().target = scene.transform;
+				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = scene, visibleGeometry = new GameObject[0] });
+			}
+
+			progress = new GameObject("ProgressManager").AddComponent<LevelProgressManager>();
+			progress.progressManager = data;
+			progress.levelPrefix = "CH3";
+			saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
+			saver.sceneSaveName = "CH3";
+			saver.chapterId = 3;
+
+			var ui = new GameObject("UI Root");
+			inventory = new GameObject("InventoryManager").AddComponent<InventoryManager>();
+			inventory.slots = new InventoryItemSlot[3];
+			for (int i = 0; i < inventory.slots.Length; i++)
+			{
+				dfPanel slot = Control<dfPanel>("Slot" + i, ui);
+				Control<dfSprite>("Icon", slot.gameObject);
+				Control<dfLabel>("Count", slot.gameObject);
+				inventory.slots[i] = slot.gameObject.AddComponent<InventoryItemSlot>();
+			}
+			inventory.InventoryNamePanel = Control<dfPanel>("InventoryName", ui);
+			inventory.InventoryLabel = Control<dfLabel>("Label_InventoryName", ui);
+			inventory.FoundItemPanel = Control<dfPanel>("FoundItemPanel", ui);
+			inventory.FoundItemName = Control<dfLabel>("LabelFoundItemName", ui);
+
+			Pickup("IT-TubeKey", "ITEM_TUBEKEY");
+			new GameObject("TR-RM00-RM01");
+			RoomPushButton push = InputScene.Cube("AN-PushBocal", Vector3.zero, 8).AddComponent<RoomPushButton>();
+			push.myLayer = 1 << 8;
+			push.uScriptEvent = "EVT-BOCAL-PUSH";
+			push.tweenID = "";
+			Sequence("RM00-Bocal-Push", 1f);
+			Sequence("RM00-Bocal-UnTurn", 1f);
+			Sequence("RM01-House2-BoxOpen", 2f);
+			MultiObjectTrigger box = new GameObject("AN-EgeMatchBox").AddComponent<MultiObjectTrigger>();
+			box.uScriptEvent = "EVT-EDGEMATCH";
+			box.objectList = new[] { new ObjectDetector { gameObject = box.gameObject, type = ObjectDetector.CheckAction.PositionX, minValue = 1f, maxValue = 2f } };
+			Pickup("IT-Bougie", "ITEM_BOUGIE").PickupEnable(false);
+		});
+		Host.Step();
+	}
+
+	List<string> Solved { get { return progress.solvedEvents.ConvertAll(p => p.key); } }
+
+	[Fact]
+	public void TheChapterStartsFreshThenResumesItsSavedStoryOnGameLoad()
+	{
+		BuildLevel("RM03-START");
+		Assert.True(inventory.itemExist("ITEM_TUBEKEY"));
+		Assert.False(GameObject.Find("IT-TubeKey"));
+		Assert.False(GameObject.Find("TR-RM00-RM01"));
+		Assert.Equal(new[] { "RM03-START" }, Solved);
+
+		story.Story_VAR01 = 1;
+		story.Story_VAR02 = 2;
+		progress.SaveGame();
+		Host.Step();
+		Assert.Equal(1, PlayerPrefs.GetInt("GAME_LOAD"));
+
+		Host.Reset();
+		BuildLevel("RM03-START");
+		Assert.Equal(1, story.Story_VAR01);
+		Assert.Equal(2, story.Story_VAR02);
+		Assert.Equal(0, PlayerPrefs.GetInt("GAME_LOAD"));
+		Assert.Empty(Solved);
+	}
+}
