@@ -106,6 +106,8 @@ public class StoryCH3Tests : GameTest
 			box.objectList = new[] { new ObjectDetector { gameObject = box.gameObject, type = ObjectDetector.CheckAction.PositionX, minValue = 1f, maxValue = 2f } };
 			Pickup("IT-Bougie", "ITEM_BOUGIE").PickupEnable(false);
 		});
+		// The start's progress record is saved on the next frame.
+		Host.Step();
 		Host.Step();
 	}
 
@@ -132,5 +134,31 @@ public class StoryCH3Tests : GameTest
 		Assert.Equal(2, story.Story_VAR02);
 		Assert.Equal(0, PlayerPrefs.GetInt("GAME_LOAD"));
 		Assert.Empty(Solved);
+	}
+
+	// The jar's push button (a prop's onTrigger) plays its sequence, then the graph counts the push, arms the button
+	// again, saves and shows the step; a room change records the room as found.
+	[Fact]
+	public void APushOnTheJarPlaysItsSequenceCountsAndShowsTheStepAndARoomIsFound()
+	{
+		BuildLevel("RM03-START", "RM03-EDGEMATCH-FOUND");
+		var push = GameObject.Find("AN-PushBocal").GetComponent<RoomPushButton>();
+		int saves = 0;
+		saver.onTriggerSave += name => saves++;
+
+		InputScene.Click(Vector3.zero);
+		Assert.False(push.bActive);
+		Assert.True(GameObject.Find("RM00-Bocal-Push").GetComponent<USSequencer>().IsPlaying);
+		Host.Run(1.1f);
+		Assert.Equal(1, story.Story_VAR00);
+		Assert.True(push.bActive);
+		Assert.Equal(1, saves);
+		Assert.True(message.IsVisible);
+		Assert.Equal("CH3_BOCAL_STEP1", message.Text);
+
+		gsm.pushScene("RM01-House2-EdgeMatch");
+		Host.Run(0.6f);
+		Assert.Equal("RM01-House2-EdgeMatch", gsm.getCurrentSceneName());
+		Assert.Equal(new[] { "RM03-START", "RM03-EDGEMATCH-FOUND" }, Solved);
 	}
 }

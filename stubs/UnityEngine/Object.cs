@@ -21,7 +21,8 @@ namespace UnityEngine
 		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && destroyed); }
 		public override int GetHashCode() { return instanceId; }
 
-		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
+		// A component made with new, on no object (as a graph's field initialisers make them), is null as in Unity.
+		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed || (o is Component c && c.attachedTo == null); }
 		public static bool operator ==(Object a, Object b)
 		{
 			if (IsNull(a) || IsNull(b)) return IsNull(a) && IsNull(b);
