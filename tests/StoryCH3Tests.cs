@@ -6,14 +6,26 @@ using Xunit;
 
 // Chapter 3's story graph (LevelStoryCH3 on "_uScript"), in a level built as its scene holds the objects its chains
 // touch, driven by the player's mouse, the room changes, the skip popup and the save manager.
-public class StoryCH3Tests : GameTest
+public class StoryCH3Tests : GameTest, System.IDisposable
 {
+	readonly string savedResources = Host.ResourcesFolder;
+	readonly float savedFrameTime = Host.FrameTime;
 	LevelStoryCH3_Component story;
 	GLobalSceneManager gsm;
 	LevelProgressManager progress;
 	saveUniqueObjectManager saver;
 	InventoryManager inventory;
 	dfRichTextLabel message;
+
+	void System.IDisposable.Dispose()
+	{
+		Host.ResourcesFolder = savedResources;
+		Host.FrameTime = savedFrameTime;
+		M2H.Language.SwitchLanguage("EN");
+		base.Dispose();
+	}
+
+	static ProgressHint Node(string key, string previous = "", int hints = 0) { return new ProgressHint { Key = key, previous = previous, hintCount = hints }; }
 
 	static GameObject Child(string name, GameObject parent)
 	{
@@ -40,13 +52,12 @@ public class StoryCH3Tests : GameTest
 	// RM01-House2-EdgeMatch (its close-up manager "CM-RM01-House2-EdgeMatch") and its fade, the progress, save and
 	// inventory managers, and the props: the tube key, the RM00-RM01 passage, the jar's push button and its
 	// sequences, the edge-match box and its candle.
-	void BuildLevel(params string[] progressCodes)
+	void BuildLevel(params ProgressHint[] nodes)
 	{
 		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		var data = ScriptableObject.CreateInstance<ProgressManager>();
 		data.LevelName = "CH3";
-		data.progressHintList = new List<ProgressHint>();
-		foreach (string code in progressCodes) data.progressHintList.Add(new ProgressHint { Key = code, previous = "" });
+		data.progressHintList = new List<ProgressHint>(nodes);
 		Host.Build(() =>
 		{
 			var master = new GameObject("_uScript");
@@ -73,6 +84,14 @@ public class StoryCH3Tests : GameTest
 			progress = new GameObject("ProgressManager").AddComponent<LevelProgressManager>();
 			progress.progressManager = data;
 			progress.levelPrefix = "CH3";
+			progress.hintButton = Control<dfButton>("HintButton", progress.gameObject);
+			progress.hintPanel = Control<dfPanel>("HintPanel", progress.gameObject);
+			progress.hintLabel = Control<dfRichTextLabel>("HintLabel", progress.hintPanel.gameObject);
+			progress.skipPopup = Control<dfPanel>("SkipPopup", progress.gameObject);
+			var confirm = Control<dfButton>("ConfirmSkip", progress.skipPopup.gameObject).gameObject.AddComponent<dfEventBinding>();
+			confirm.DataTarget = new dfComponentMemberInfo { Component = progress, MemberName = "ClickConfirmAbandonQuestButton" };
+			var hint = progress.hintButton.gameObject.AddComponent<dfEventBinding>();
+			hint.DataTarget = new dfComponentMemberInfo { Component = progress, MemberName = "displayHint" };
 			saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
 			saver.sceneSaveName = "CH3";
 			saver.chapterId = 3;
@@ -116,7 +135,7 @@ public class StoryCH3Tests : GameTest
 	[Fact]
 	public void TheChapterStartsFreshThenResumesItsSavedStoryOnGameLoad()
 	{
-		BuildLevel("RM03-START");
+		BuildLevel(Node("RM03-START"));
 		Assert.True(inventory.itemExist("ITEM_TUBEKEY"));
 		Assert.False(GameObject.Find("IT-TubeKey"));
 		Assert.False(GameObject.Find("TR-RM00-RM01"));
@@ -129,7 +148,7 @@ public class StoryCH3Tests : GameTest
 		Assert.Equal(1, PlayerPrefs.GetInt("GAME_LOAD"));
 
 		Host.Reset();
-		BuildLevel("RM03-START");
+		BuildLevel(Node("RM03-START"));
 		Assert.Equal(1, story.Story_VAR01);
 		Assert.Equal(2, story.Story_VAR02);
 		Assert.Equal(0, PlayerPrefs.GetInt("GAME_LOAD"));
@@ -141,7 +160,7 @@ public class StoryCH3Tests : GameTest
 	[Fact]
 	public void APushOnTheJarPlaysItsSequenceCountsAndShowsTheStepAndARoomIsFound()
 	{
-		BuildLevel("RM03-START", "RM03-EDGEMATCH-FOUND");
+		BuildLevel(Node("RM03-START"), Node("RM03-EDGEMATCH-FOUND"));
 		var push = GameObject.Find("AN-PushBocal").GetComponent<RoomPushButton>();
 		int saves = 0;
 		saver.onTriggerSave += name => saves++;
@@ -160,5 +179,36 @@ public class StoryCH3Tests : GameTest
 		Host.Run(0.6f);
 		Assert.Equal("RM01-House2-EdgeMatch", gsm.getCurrentSceneName());
 		Assert.Equal(new[] { "RM03-START", "RM03-EDGEMATCH-FOUND" }, Solved);
+	}
+
+	// The skip offered by the edge-match puzzle's hint: the graph solves the box's multi-object trigger, whose event
+	// opens the box (its sequence), then the candle can be picked and the puzzle is recorded as solved.
+	[Fact]
+	public void ASkippedEdgeMatchOpensTheBoxAndFreesTheCandle()
+	{
+		string folder = Path.Combine(streamingAssets, "Resources");
+		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
+		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
+		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH3-H0-RM03-EDGEMATCH-SOLVED=[SKIP]EDGEMATCH\n");
+		Host.ResourcesFolder = folder;
+		M2H.Language.SwitchLanguage("EN");
+		BuildLevel(Node("RM03-START"), Node("RM03-EDGEMATCH-SOLVED", "RM03-START", 1));
+		var box = GameObject.Find("AN-EgeMatchBox").GetComponent<MultiObjectTrigger>();
+		var candle = GameObject.Find("IT-Bougie").GetComponent<InventoryPickup>();
+
+		// The hint comes after a minute: tenth-of-a-second frames.
+		Host.FrameTime = 0.1f;
+		Host.Run(60.5f);
+		Host.FrameTime = savedFrameTime;
+		Click("HintButton");
+		Assert.True(progress.skipPopup.IsVisible);
+		Click("ConfirmSkip");
+		Assert.True(box.bIsCorrect);
+		Assert.True(GameObject.Find("RM01-House2-BoxOpen").GetComponent<USSequencer>().IsPlaying);
+		Assert.False(candle.bPickupEnabled);
+		Host.Run(2.1f);
+		Assert.True(candle.bPickupEnabled);
+		Assert.Equal(new[] { "RM03-START", "RM03-EDGEMATCH-SOLVED" }, Solved);
+		Assert.Empty(progress.startedEvents);
 	}
 }
