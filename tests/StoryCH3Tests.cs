@@ -50,10 +50,10 @@ public class StoryCH3Tests : GameTest, System.IDisposable
 		return pickup;
 	}
 
-	// The level: the graph's host on "_uScript" with the message box, "World" with the rooms RM00 (start),
-	// RM01-House2-EdgeMatch (its close-up manager "CM-RM01-House2-EdgeMatch") and its fade, the progress, save and
-	// inventory managers, and the props: the tube key, the RM00-RM01 passage, the jar's push button and its
-	// sequences, the edge-match box and its candle.
+	// The level: the graph's host on "_uScript" with the message box, "World" with the rooms RM00 (start) and
+	// RM01-House2-EdgeMatch (their managers "CM-<room>"), its fade and Franklin, the progress manager (the given nodes,
+	// the hint button and the skip popup), the save and inventory managers, and the props: the tube key, the RM00-RM01
+	// passage, the jar's push button and its sequences, the edge-match box and its candle.
 	void BuildLevel(params ProgressHint[] nodes)
 	{
 		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
