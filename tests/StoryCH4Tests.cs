@@ -1,0 +1,218 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// J47 chapter 4's story graph (LevelStoryCH4 on "_uScript"): the chapter start, the colour buttons, a room change, a
+// skip code, and the story variables kept in the save.
+public class StoryCH4Tests : GameTest, System.IDisposable
+{
+	readonly string savedResources = Host.ResourcesFolder;
+	readonly float savedFrameTime = Host.FrameTime;
+	LevelStoryCH4_Component story;
+	GLobalSceneManager gsm;
+	LevelProgressManager progress;
+	saveUniqueObjectManager saver;
+	SequencialAnimationController portal;
+	InventoryDropTarget mineEye;
+	InventoryManager inventory;
+	GameObject eye3;
+	readonly Dictionary<string, RoomPushButton> buttons = new Dictionary<string, RoomPushButton>();
+
+	public StoryCH4Tests()
+	{
+		string folder = Path.Combine(streamingAssets, "Resources");
+		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
+		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
+		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH4-H0-RM04-MINESWEEPER-SOLVED=[SKIP]MINESWEEPER\n");
+		Host.ResourcesFolder = folder;
+		M2H.Language.SwitchLanguage("EN");
+		// The hint behind the skip code waits a minute: tenth-of-a-second frames.
+		Host.FrameTime = 0.1f;
+		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
+		Host.Scenes["CH4"] = Level;
+		Host.LoadScene("CH4");
+		Host.Step();
+	}
+
+	void System.IDisposable.Dispose()
+	{
+		Host.ResourcesFolder = savedResources;
+		Host.FrameTime = savedFrameTime;
+		base.Dispose();
+	}
+
+	// The level as its scene holds it: "World" with rooms RM00 and RM01-MineSweep, the save and progress managers, the
+	// colour buttons, the portal's stepped animation, the minesweeper grid and its eye, then "_uScript" with the graph.
+	void Level()
+	{
+		gsm = InputScene.Build();
+		foreach (string name in new[] { "RM00", "RM01-MineSweep" })
+		{
+			var room = new GameObject(name);
+			room.transform.parent = gsm.transform;
+			gsm.sceneItems.Add(new SceneItem { sceneName = name, scene = room, visibleGeometry = new GameObject[0] });
+		}
+		gsm.startSceneName = "RM00";
+		saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
+		saver.sceneSaveName = "CH4";
+		saver.chapterId = 4;
+		new GameObject("Achievements").AddComponent<AchievementManager>();
+		var data = ScriptableObject.CreateInstance<ProgressManager>();
+		data.LevelName = "CH4";
+		data.progressHintList = new[] { "RM04-START", "RM04-PORTAL-FOUND", "RM04-PORTAL-ACTIVATED", "RM04-MINESWEEPER-SOLVED" }
+			.Select(k => new ProgressHint { Key = k, previous = k == "RM04-MINESWEEPER-SOLVED" ? "RM04-START" : "", hintCount = 1 }).ToList();
+		progress = new GameObject("ProgressManager").AddComponent<LevelProgressManager>();
+		progress.progressManager = data;
+		progress.levelPrefix = "CH4";
+		var ui = new GameObject("UI Root");
+		progress.hintButton = Child<dfButton>("HintButton", ui);
+		progress.hintPanel = Child<dfPanel>("HintPanel", ui);
+		progress.hintLabel = Child<dfRichTextLabel>("HintLabel", ui);
+		progress.skipPopup = Child<dfPanel>("SkipPopup", ui);
+		Bind(progress.hintButton, progress, "displayHint");
+		Bind(Child<dfButton>("ConfirmSkip", progress.skipPopup.gameObject), progress, "ClickConfirmAbandonQuestButton");
+
+		inventory = new GameObject("InventoryManager").AddComponent<InventoryManager>();
+		inventory.slots = new[] { "Slot0", "Slot1" }.Select(name =>
+		{
+			var slot = Child<dfPanel>(name, ui);
+			Child<dfSprite>("Icon", slot.gameObject);
+			Child<dfLabel>("Count", slot.gameObject);
+			return slot.gameObject.AddComponent<InventoryItemSlot>();
+		}).ToArray();
+		inventory.InventoryNamePanel = Child<dfPanel>("InventoryName", ui);
+		inventory.InventoryLabel = Child<dfLabel>("Label_InventoryName", ui);
+		inventory.FoundItemPanel = Child<dfPanel>("FoundItemPanel", ui);
+		inventory.FoundItemName = Child<dfLabel>("LabelFoundItemName", ui);
+		foreach (string item in new[] { "IT-TubeKey", "IT-Calepin" })
+		{
+			var pickup = new GameObject(item).AddComponent<InventoryPickup>();
+			pickup.inventoryManager = inventory;
+			pickup.itemName = item;
+		}
+
+		string[] colours = { "Start", "Purple", "Yellow", "Green" };
+		for (int i = 0; i < colours.Length; i++)
+		{
+			var button = InputScene.Cube("AN-Button-" + colours[i], new Vector3(2f * i - 3f, 0f, 0f), 8).AddComponent<RoomPushButton>();
+			button.myLayer = 1 << 8;
+			button.autoDeactivate = false;
+			button.uScriptEvent = "EVT-BUTTON-" + colours[i].ToUpper();
+			buttons[colours[i]] = button;
+		}
+		var clip = new AnimationClip { length = 4f };
+		for (int i = 1; i <= 4; i++) clip.AddEvent(new AnimationEvent { functionName = "StepEvent", time = i, intParameter = i });
+		var board = new GameObject("Chap4-SN-RM01-MineSweep-B");
+		board.AddComponent<Animation>().AddClip(clip, "MineSweeperAnimation");
+		portal = board.AddComponent<SequencialAnimationController>();
+		portal.sendEventOnStep = 4;
+		portal.uScriptEvent = "EVT-PORTAL";
+		mineEye = InputScene.Cube("DT-MineEye", new Vector3(0f, 3f, 0f), 9).AddComponent<InventoryDropTarget>();
+		mineEye.bActive = false;
+
+		var grid = new GameObject("Grid");
+		LogicMines mines = grid.AddComponent<LogicMines>();
+		mines.rows = mines.columns = 1;
+		mines.numberOfMines = 0;
+		mines.uScriptEvent = "EVT-MINES-WON";
+		grid.AddComponent<AnimateRotate>().enabled = false;
+		mines.boardGenerator = grid.AddComponent<GenerateBoard>();
+		eye3 = new GameObject("IT-AN-Eye3");
+		new GameObject("CM-RM01-MineSweep");
+
+		var master = new GameObject("_uScript");
+		master.AddComponent<uScript_MasterComponent>();
+		master.AddComponent<uScript_Global>();
+		story = master.AddComponent<LevelStoryCH4_Component>();
+	}
+
+	static T Child<T>(string name, GameObject parent) where T : Component
+	{
+		var go = new GameObject(name);
+		go.transform.parent = parent.transform;
+		return go.AddComponent<T>();
+	}
+
+	static void Bind(dfControl source, Component target, string method)
+	{
+		var binding = source.gameObject.AddComponent<dfEventBinding>();
+		binding.DataSource = new dfComponentMemberInfo { Component = source, MemberName = "Click" };
+		binding.DataTarget = new dfComponentMemberInfo { Component = target, MemberName = method };
+	}
+
+	bool Solved(string code) { return progress.solvedEvents.Any(p => p.key == code); }
+
+	// The player clicks a colour button, then watches the portal's animation for a while.
+	void Press(string colour)
+	{
+		InputScene.Click(buttons[colour].transform.position);
+		Host.Run(2.5f);
+	}
+
+	[Fact]
+	public void AFreshChapterStartGivesTheKeyAndTheNotebookAndRecordsItsStart()
+	{
+		Assert.Equal(new[] { "IT-TubeKey", "IT-Calepin" }, inventory.slots.Select(s => s.ItemName));
+		Assert.False(GameObject.Find("IT-TubeKey"));
+		Assert.True(Solved("RM04-START"));
+	}
+
+	[Fact]
+	public void TheColourButtonsPressedInOrderOpenThePortalAndAWrongOneStartsAgain()
+	{
+		Press("Start");
+		Press("Yellow");
+		Assert.Equal(0, story.ExposedVariables.Story_VAR02);
+		Assert.Equal(0, portal.currentStep);
+
+		Press("Start");
+		Press("Purple");
+		Press("Yellow");
+		Assert.Equal(3, portal.currentStep);
+		Assert.False(mineEye.bActive);
+		Assert.False(Solved("RM04-PORTAL-ACTIVATED"));
+		Press("Green");
+		Assert.Equal(4, story.ExposedVariables.Story_VAR02);
+		Assert.Equal(4, portal.currentStep);
+		Assert.True(Solved("RM04-PORTAL-ACTIVATED"));
+		Assert.True(mineEye.bActive);
+	}
+
+	[Fact]
+	public void ARoomChangeAndASkipCodeRecordTheirProgress()
+	{
+		gsm.switchScene("RM01-MineSweep");
+		Host.Step();
+		Assert.True(Solved("RM04-PORTAL-FOUND"));
+
+		Host.Run(61f);
+		Click("HintButton");
+		Assert.True(progress.skipPopup.IsVisible);
+		Click("ConfirmSkip");
+		Assert.False(eye3.activeSelf);
+		Host.Run(16f);
+		Assert.False(Solved("RM04-MINESWEEPER-SOLVED"));
+		Host.Run(2f);
+		Assert.True(Solved("RM04-MINESWEEPER-SOLVED"));
+	}
+
+	[Fact]
+	public void TheStoryVariablesComeBackWhenTheChapterStartsFromTheSave()
+	{
+		Press("Start");
+		Assert.Equal(1, story.ExposedVariables.Story_VAR02);
+		saver.DoSave();
+		Assert.Equal(1, PlayerPrefs.GetInt("GAME_LOAD"));
+
+		Host.LoadScene("CH4");
+		Host.Step();
+		Host.Step();
+		Assert.Equal(1, story.ExposedVariables.Story_VAR02);
+		Assert.Equal(0, PlayerPrefs.GetInt("GAME_LOAD"));
+		Assert.False(Solved("RM04-START"));
+		Press("Purple");
+		Assert.Equal(2, story.ExposedVariables.Story_VAR02);
+	}
+}
