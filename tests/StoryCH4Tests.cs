@@ -17,6 +17,8 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 	SequencialAnimationController portal;
 	InventoryDropTarget mineEye;
 	InventoryManager inventory;
+	RoomCameraManager mineRoom;
+	WellFired.USSequencer teleport;
 	GameObject eye3;
 	readonly Dictionary<string, RoomPushButton> buttons = new Dictionary<string, RoomPushButton>();
 
@@ -43,17 +45,24 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 		base.Dispose();
 	}
 
-	// The level as its scene holds it: "World" with rooms RM00 and RM01-MineSweep, the save and progress managers, the
-	// colour buttons, the portal's stepped animation, the minesweeper grid and its eye, then "_uScript" with the graph.
+	// The level as its scene holds it: "_uScript" (first in the scene, so the graph starts before the scene manager puts
+	// the rooms away), "World" with rooms RM00 and RM01-MineSweep (whose camera manager "CM-RM01-MineSweep" has the
+	// close-up "SL-RM01-MineSweep-Return"), the save, progress and inventory managers with the chapter's first items,
+	// the colour buttons, the portal's stepped animation, the minesweeper grid, its eye and the teleport sequence.
 	void Level()
 	{
+		var master = new GameObject("_uScript");
 		gsm = InputScene.Build();
-		foreach (string name in new[] { "RM00", "RM01-MineSweep" })
-		{
-			var room = new GameObject(name);
-			room.transform.parent = gsm.transform;
-			gsm.sceneItems.Add(new SceneItem { sceneName = name, scene = room, visibleGeometry = new GameObject[0] });
-		}
+		new GameObject("RM00").transform.parent = gsm.transform;
+		mineRoom = new GameObject("CM-RM01-MineSweep").AddComponent<RoomCameraManager>();
+		mineRoom.transform.parent = gsm.transform;
+		var orbit = mineRoom.gameObject.AddComponent<RoomOrbitManager>();
+		orbit.target = mineRoom.transform;
+		orbit.orbitCamera = new GameObject("OrbitCamera").transform;
+		mineRoom.jumpPointList = new[] { new JumpPoint { Name = "Return", objectPicked = Child<BoxCollider>("SL-RM01-MineSweep-Return", mineRoom.gameObject).gameObject,
+			transitionCamera = Child<CameraPoint>("ReturnPoint", mineRoom.gameObject), objectToActivate = new GameObject[0], objectToDeActivate = new GameObject[0] } };
+		foreach (Transform room in gsm.transform)
+			gsm.sceneItems.Add(new SceneItem { sceneName = room.name.Replace("CM-", ""), scene = room.gameObject, visibleGeometry = new GameObject[0] });
 		gsm.startSceneName = "RM00";
 		saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
 		saver.sceneSaveName = "CH4";
@@ -120,9 +129,9 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 		grid.AddComponent<AnimateRotate>().enabled = false;
 		mines.boardGenerator = grid.AddComponent<GenerateBoard>();
 		eye3 = new GameObject("IT-AN-Eye3");
-		new GameObject("CM-RM01-MineSweep");
+		teleport = new GameObject("RM01-TELEPORT-OPEN").AddComponent<WellFired.USSequencer>();
+		teleport.Duration = 5f;
 
-		var master = new GameObject("_uScript");
 		master.AddComponent<uScript_MasterComponent>();
 		master.AddComponent<uScript_Global>();
 		story = master.AddComponent<LevelStoryCH4_Component>();
@@ -180,8 +189,11 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 		Assert.True(mineEye.bActive);
 	}
 
+	// The room change names the room; the skip code offered by the hint wins the minesweeper through its grid: the eye
+	// goes, the return close-up comes 15 s later, the puzzle is solved 2 s after that and the teleport opens; a chapter
+	// started again from that save opens the teleport again.
 	[Fact]
-	public void ARoomChangeAndASkipCodeRecordTheirProgress()
+	public void ARoomChangeAndTheMinesweeperSkipCodeRecordTheirProgressAndTheSolvedPuzzleIsLoaded()
 	{
 		gsm.switchScene("RM01-MineSweep");
 		Host.Step();
@@ -192,10 +204,21 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 		Assert.True(progress.skipPopup.IsVisible);
 		Click("ConfirmSkip");
 		Assert.False(eye3.activeSelf);
-		Host.Run(16f);
+		Host.Run(14.5f);
+		Assert.Equal(-1, mineRoom.currentJumpPoint);
+		Host.Run(1f);
+		Assert.Equal(0, mineRoom.currentJumpPoint);
 		Assert.False(Solved("RM04-MINESWEEPER-SOLVED"));
+		Assert.False(teleport.IsPlaying);
 		Host.Run(2f);
 		Assert.True(Solved("RM04-MINESWEEPER-SOLVED"));
+		Assert.True(teleport.IsPlaying);
+
+		Host.Step();
+		Host.LoadScene("CH4");
+		Host.Run(0.2f);
+		Assert.True(teleport.IsPlaying);
+		Assert.False(Solved("RM04-START"));
 	}
 
 	[Fact]

@@ -18,10 +18,11 @@ namespace UnityEngine
 		public HideFlags hideFlags { get; set; }
 		public int GetInstanceID() { return instanceId; }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
-		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && destroyed); }
+		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && IsNull(this)); }
 		public override int GetHashCode() { return instanceId; }
 
-		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
+		// A component made with new, on no object, has no engine side: it compares equal to null, as in Unity.
+		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed || (o is Component c && c.attachedTo == null); }
 		public static bool operator ==(Object a, Object b)
 		{
 			if (IsNull(a) || IsNull(b)) return IsNull(a) && IsNull(b);
