@@ -18,10 +18,10 @@ namespace UnityEngine
 		public HideFlags hideFlags { get; set; }
 		public int GetInstanceID() { return instanceId; }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
-		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && IsNull(this)); }
+		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && destroyed); }
 		public override int GetHashCode() { return instanceId; }
 
-		// A component made with new, on no object, has no engine side: it compares equal to null, as in Unity.
+		// A component made with new, on no object (as a graph's field initialisers make them), is null as in Unity.
 		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed || (o is Component c && c.attachedTo == null); }
 		public static bool operator ==(Object a, Object b)
 		{
