@@ -28,4 +28,12 @@ public abstract class GameTest : IDisposable
 		GameObject.Find(control).GetComponent<dfControl>().DoClick();
 		Host.Step();
 	}
+
+	// A new object under parent, as a scene file nests them.
+	protected static GameObject Child(string name, GameObject parent)
+	{
+		var child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		return child;
+	}
 }

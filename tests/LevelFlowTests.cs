@@ -209,10 +209,4 @@ public class LevelFlowTests : GameTest
 		Assert.False(icon.activeSelf);
 	}
 
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
 }

@@ -57,7 +57,7 @@ public class PauseMenuTests : GameTest
 
 	T Control<T>(string name, GameObject parent, string method) where T : dfControl
 	{
-		var control = RoomTests.Child(name, parent).AddComponent<T>();
+		var control = Child(name, parent).AddComponent<T>();
 		if (method != null)
 			control.gameObject.AddComponent<dfEventBinding>().DataTarget = new dfComponentMemberInfo { Component = menu, MemberName = method };
 		return control;

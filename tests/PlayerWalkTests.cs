@@ -141,10 +141,4 @@ public class PlayerWalkTests : GameTest
 		Assert.True(marker.gameObject.activeSelf);
 	}
 
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
 }

@@ -206,10 +206,4 @@ public class ProgressTests : GameTest, System.IDisposable
 		binding.DataTarget = new dfComponentMemberInfo { Component = target, MemberName = method };
 	}
 
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
 }

@@ -88,13 +88,6 @@ public class RoomTests : GameTest
 		}
 	}
 
-	internal static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
-
 	// Steps frames until the room is shown (at most 2 s), as the fade brings it.
 	static void WaitFor(Level level, string room)
 	{

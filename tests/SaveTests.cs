@@ -161,10 +161,4 @@ public class SaveTests : GameTest
 		Assert.Equal(new Vector3(4f, 0f, 0f), cube.transform.localPosition);
 	}
 
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
 }

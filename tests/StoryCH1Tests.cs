@@ -10,12 +10,6 @@ using Xunit;
 // built as its scene holds them, driven by the player's mouse and the project classes that raise the graphs' events.
 public class StoryCH1Tests : GameTest
 {
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
 
 	// The level's inventory GUI with one slot, its drag cursor and its name and found-item panels.
 	static InventoryManager Inventory()

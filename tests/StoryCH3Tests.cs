@@ -29,13 +29,6 @@ public class StoryCH3Tests : GameTest, System.IDisposable
 
 	static ProgressHint Node(string key, string previous = "", int hints = 0) { return new ProgressHint { Key = key, previous = previous, hintCount = hints }; }
 
-	static GameObject Child(string name, GameObject parent)
-	{
-		var child = new GameObject(name);
-		child.transform.parent = parent.transform;
-		return child;
-	}
-
 	static T Control<T>(string name, GameObject parent) where T : dfControl { return Child(name, parent).AddComponent<T>(); }
 
 	static void Sequence(string name, float duration) { new GameObject(name).AddComponent<USSequencer>().Duration = duration; }

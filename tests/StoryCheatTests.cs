@@ -35,7 +35,7 @@ public class StoryCheatTests : GameTest
 			menu.sm = saver;
 			menu.UICameras = new Camera[0];
 			foreach (string panel in new[] { "MenuPanel", "MenuOptions", "PanelDialog", "panelProgress", "ButtonMenu" })
-				RoomTests.Child(panel, ui).AddComponent<dfPanel>();
+				Child(panel, ui).AddComponent<dfPanel>();
 			if (more != null) more();
 		};
 		Host.LoadScene(Chapter);
@@ -125,16 +125,16 @@ public class StoryCheatTests : GameTest
 		Level(typeof(itemCheatCH3_Component), () =>
 		{
 			var ui = new GameObject("UI Root");
-			var panel = RoomTests.Child("Slot0", ui).AddComponent<dfPanel>();
-			RoomTests.Child("Icon", panel.gameObject).AddComponent<dfSprite>();
-			RoomTests.Child("Count", panel.gameObject).AddComponent<dfLabel>();
+			var panel = Child("Slot0", ui).AddComponent<dfPanel>();
+			Child("Icon", panel.gameObject).AddComponent<dfSprite>();
+			Child("Count", panel.gameObject).AddComponent<dfLabel>();
 			slot = panel.gameObject.AddComponent<InventoryItemSlot>();
 			var inventory = new GameObject("InventoryManager").AddComponent<InventoryManager>();
 			inventory.slots = new[] { slot };
-			inventory.InventoryNamePanel = RoomTests.Child("InventoryName", ui).AddComponent<dfPanel>();
-			inventory.InventoryLabel = RoomTests.Child("Label_InventoryName", ui).AddComponent<dfLabel>();
-			inventory.FoundItemPanel = RoomTests.Child("FoundItemPanel", ui).AddComponent<dfPanel>();
-			inventory.FoundItemName = RoomTests.Child("LabelFoundItemName", ui).AddComponent<dfLabel>();
+			inventory.InventoryNamePanel = Child("InventoryName", ui).AddComponent<dfPanel>();
+			inventory.InventoryLabel = Child("Label_InventoryName", ui).AddComponent<dfLabel>();
+			inventory.FoundItemPanel = Child("FoundItemPanel", ui).AddComponent<dfPanel>();
+			inventory.FoundItemName = Child("LabelFoundItemName", ui).AddComponent<dfLabel>();
 			chili = new GameObject("IT-PIMENT").AddComponent<InventoryPickup>();
 			chili.inventoryManager = inventory;
 			chili.itemName = "IT-PIMENT";

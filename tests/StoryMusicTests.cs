@@ -32,7 +32,7 @@ public class StoryMusicTests : GameTest
 			gsm = InputScene.Build();
 			gsm.startSceneName = "Hall";
 			foreach (string room in new[] { "Hall" }.Concat(rooms))
-				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = RoomTests.Child(room, gsm.gameObject), visibleGeometry = new GameObject[0] });
+				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = Child(room, gsm.gameObject), visibleGeometry = new GameObject[0] });
 			var master = new GameObject("_uScript");
 			master.AddComponent<uScript_MasterComponent>();
 			master.AddComponent<uScript_Global>();
