@@ -340,28 +340,15 @@ public class DialogueTests : GameTest
 	[Fact]
 	public void LocalizeTextMeshProShowsItsKeysText()
 	{
-		string folder = Path.Combine(streamingAssets, "Resources"), saved = Host.ResourcesFolder;
-		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
-		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH1_TITLE=The Lighthouse\n");
-		Host.ResourcesFolder = folder;
-		try
+		UseLanguage("CH1_TITLE=The Lighthouse\n");
+		TMPro.TextMeshPro text = null;
+		Host.Build(() =>
 		{
-			M2H.Language.SwitchLanguage("EN");
-			TMPro.TextMeshPro text = null;
-			Host.Build(() =>
-			{
-				var go = new GameObject("Title");
-				text = go.AddComponent<TMPro.TextMeshPro>();
-				go.AddComponent<LocalizeTextMeshPro>().keyValue = "CH1_TITLE";
-			});
-			Assert.Equal("The Lighthouse", text.text);
-		}
-		finally
-		{
-			Host.ResourcesFolder = saved;
-			M2H.Language.SwitchLanguage("EN");
-		}
+			var go = new GameObject("Title");
+			text = go.AddComponent<TMPro.TextMeshPro>();
+			go.AddComponent<LocalizeTextMeshPro>().keyValue = "CH1_TITLE";
+		});
+		Assert.Equal("The Lighthouse", text.text);
 	}
 
 	[Fact]

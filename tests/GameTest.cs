@@ -20,7 +20,27 @@ public abstract class GameTest : IDisposable
 		Host.StreamingAssetsPath = streamingAssets;
 	}
 
-	public void Dispose() { Directory.Delete(streamingAssets, true); }
+	bool languageLoaded;
+
+	public void Dispose()
+	{
+		if (languageLoaded) M2H.Language.SwitchLanguage("EN");
+		Directory.Delete(streamingAssets, true);
+	}
+
+	// Loads a language table of "key=text" lines, as M2H reads it from Resources; the game's own table comes back when
+	// the test ends.
+	protected void UseLanguage(string table)
+	{
+		string folder = Path.Combine(streamingAssets, "Resources"), resources = Host.ResourcesFolder;
+		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
+		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
+		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), table);
+		Host.ResourcesFolder = folder;
+		M2H.Language.SwitchLanguage("EN");
+		Host.ResourcesFolder = resources;
+		languageLoaded = true;
+	}
 
 	// A click on a Daikon Forge control, then the frame in which the game handles it.
 	protected static void Click(string control)

@@ -11,13 +11,7 @@ public class MessageBoxTests : GameTest
 
 	public MessageBoxTests()
 	{
-		Directory.CreateDirectory(Path.Combine(streamingAssets, "Languages"));
-		File.WriteAllText(Path.Combine(streamingAssets, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(streamingAssets, "Languages", "EN.txt"), "CH1_TUT_Move=Touch the floor to walk\nCH1_Code=Find the code\n");
-		string resources = Host.ResourcesFolder;
-		Host.ResourcesFolder = streamingAssets;
-		M2H.Language.SwitchLanguage("EN");
-		Host.ResourcesFolder = resources;
+		UseLanguage("CH1_TUT_Move=Touch the floor to walk\nCH1_Code=Find the code\n");
 
 		dfPanel p = null;
 		dfRichTextLabel l = null;

@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 // J11: progress nodes recorded by the graphs, the timed hints behind the hint button, the skip-puzzle popup.
-public class ProgressTests : GameTest, System.IDisposable
+public class ProgressTests : GameTest
 {
 	LevelProgressManager progress;
 	saveUniqueObjectManager saver;
@@ -12,19 +12,12 @@ public class ProgressTests : GameTest, System.IDisposable
 	dfPanel hintPanel, skipPopup;
 	dfRichTextLabel hintLabel;
 	int saves;
-	readonly string savedResources = Host.ResourcesFolder;
-	readonly float savedFrameTime = Host.FrameTime;
 
 	public ProgressTests()
 	{
-		string folder = Path.Combine(streamingAssets, "Resources");
-		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
-		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "L1-H0-A=Look under the mat\nL1-H0-B=[SKIP]EVT_SKIP_B\n");
-		Host.ResourcesFolder = folder;
+		UseLanguage("L1-H0-A=Look under the mat\nL1-H0-B=[SKIP]EVT_SKIP_B\n");
 		// Hints wait minutes: tenth-of-a-second frames.
 		Host.FrameTime = 0.1f;
-		M2H.Language.SwitchLanguage("EN");
 		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 
 		var data = ScriptableObject.CreateInstance<ProgressManager>();
@@ -70,14 +63,6 @@ public class ProgressTests : GameTest, System.IDisposable
 		skipPopup.Hide();
 		saver.onTriggerSave += name => saves++;
 		Host.Step();
-	}
-
-	void System.IDisposable.Dispose()
-	{
-		Host.ResourcesFolder = savedResources;
-		Host.FrameTime = savedFrameTime;
-		M2H.Language.SwitchLanguage("EN");
-		base.Dispose();
 	}
 
 	[Fact]

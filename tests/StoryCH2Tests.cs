@@ -209,14 +209,7 @@ public class StoryCH2Tests : GameTest
 	[Fact]
 	public void TheSkippedGeneratorPuzzleOpensTheCover()
 	{
-		string resources = Host.ResourcesFolder;
-		string folder = Path.Combine(streamingAssets, "Resources");
-		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
-		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH2-H0-RM00-GENERATEUR-MINIGAME=[SKIP]MatchGame\n");
-		Host.ResourcesFolder = folder;
-		M2H.Language.SwitchLanguage("EN");
-		Host.ResourcesFolder = resources;
+		UseLanguage("CH2-H0-RM00-GENERATEUR-MINIGAME=[SKIP]MatchGame\n");
 		PlayerPrefs.SetInt("GAME_LOAD", 0);
 		BlockGridMatch match = null;
 		USSequencer cover = null;
@@ -258,7 +251,6 @@ public class StoryCH2Tests : GameTest
 		Host.Step();
 		Host.Run(61f);
 		Click("HintButton");
-		M2H.Language.SwitchLanguage("EN");
 		Assert.True(progress.skipPopup.IsVisible);
 		Assert.False(cover.IsPlaying);
 

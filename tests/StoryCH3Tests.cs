@@ -8,24 +8,14 @@ using Xunit;
 
 // Chapter 3's story graph (LevelStoryCH3 on "_uScript"), in a level built as its scene holds the objects its chains
 // touch, driven by the player's mouse, the room changes, the skip popup and the save manager.
-public class StoryCH3Tests : GameTest, System.IDisposable
+public class StoryCH3Tests : GameTest
 {
-	readonly string savedResources = Host.ResourcesFolder;
-	readonly float savedFrameTime = Host.FrameTime;
 	LevelStoryCH3_Component story;
 	GLobalSceneManager gsm;
 	LevelProgressManager progress;
 	saveUniqueObjectManager saver;
 	InventoryManager inventory;
 	dfRichTextLabel message;
-
-	void System.IDisposable.Dispose()
-	{
-		Host.ResourcesFolder = savedResources;
-		Host.FrameTime = savedFrameTime;
-		M2H.Language.SwitchLanguage("EN");
-		base.Dispose();
-	}
 
 	static ProgressHint Node(string key, string previous = "", int hints = 0) { return new ProgressHint { Key = key, previous = previous, hintCount = hints }; }
 
@@ -185,20 +175,16 @@ public class StoryCH3Tests : GameTest, System.IDisposable
 	[Fact]
 	public void ASkippedEdgeMatchOpensTheBoxAndFreesTheCandle()
 	{
-		string folder = Path.Combine(streamingAssets, "Resources");
-		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
-		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH3-H0-RM03-EDGEMATCH-SOLVED=[SKIP]EDGEMATCH\n");
-		Host.ResourcesFolder = folder;
-		M2H.Language.SwitchLanguage("EN");
+		UseLanguage("CH3-H0-RM03-EDGEMATCH-SOLVED=[SKIP]EDGEMATCH\n");
 		BuildLevel(Node("RM03-START"), Node("RM03-EDGEMATCH-SOLVED", "RM03-START", 1));
 		var box = GameObject.Find("AN-EgeMatchBox").GetComponent<MultiObjectTrigger>();
 		var candle = GameObject.Find("IT-Bougie").GetComponent<InventoryPickup>();
 
 		// The hint comes after a minute: tenth-of-a-second frames.
+		float frameTime = Host.FrameTime;
 		Host.FrameTime = 0.1f;
 		Host.Run(60.5f);
-		Host.FrameTime = savedFrameTime;
+		Host.FrameTime = frameTime;
 		Click("HintButton");
 		Assert.True(progress.skipPopup.IsVisible);
 		Click("ConfirmSkip");

@@ -6,10 +6,8 @@ using Xunit;
 
 // J47 chapter 4's story graph (LevelStoryCH4 on "_uScript"): the chapter start, the colour buttons, a room change, a
 // skip code, and the story variables kept in the save.
-public class StoryCH4Tests : GameTest, System.IDisposable
+public class StoryCH4Tests : GameTest
 {
-	readonly string savedResources = Host.ResourcesFolder;
-	readonly float savedFrameTime = Host.FrameTime;
 	LevelStoryCH4_Component story;
 	GLobalSceneManager gsm;
 	LevelProgressManager progress;
@@ -24,25 +22,13 @@ public class StoryCH4Tests : GameTest, System.IDisposable
 
 	public StoryCH4Tests()
 	{
-		string folder = Path.Combine(streamingAssets, "Resources");
-		Directory.CreateDirectory(Path.Combine(folder, "Languages"));
-		File.WriteAllText(Path.Combine(folder, "Languages.txt"), "EN\n");
-		File.WriteAllText(Path.Combine(folder, "Languages", "EN.txt"), "CH4-H0-RM04-MINESWEEPER-SOLVED=[SKIP]MINESWEEPER\n");
-		Host.ResourcesFolder = folder;
-		M2H.Language.SwitchLanguage("EN");
+		UseLanguage("CH4-H0-RM04-MINESWEEPER-SOLVED=[SKIP]MINESWEEPER\n");
 		// The hint behind the skip code waits a minute: tenth-of-a-second frames.
 		Host.FrameTime = 0.1f;
 		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		Host.Scenes["CH4"] = Level;
 		Host.LoadScene("CH4");
 		Host.Step();
-	}
-
-	void System.IDisposable.Dispose()
-	{
-		Host.ResourcesFolder = savedResources;
-		Host.FrameTime = savedFrameTime;
-		base.Dispose();
 	}
 
 	// The level as its scene holds it: "_uScript" (first in the scene, so the graph starts before the scene manager puts

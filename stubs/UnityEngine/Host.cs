@@ -45,7 +45,7 @@ namespace UnityEngine
 			foreach (Object o in assets) o.destroyed = true;
 			objects.Clear(); assets.Clear(); coroutines.Clear(); invocations.Clear(); destroyQueue.Clear(); batchQueue.Clear(); asyncLoads.Clear();
 			Scenes.Clear(); Resources.Clear(); Log.Clear();
-			batchDepth = 0; fixedAccumulator = 0f; LoadTime = 0f; pendingLevel = null; mouseOver = mousePressed = null;
+			batchDepth = 0; fixedAccumulator = 0f; FrameTime = 1f / 60f; LoadTime = 0f; pendingLevel = null; mouseOver = mousePressed = null;
 			QuitRequested = false;
 			Time.Reset(); Input.Reset(); Physics.Reset(); Screen.Reset(); Application.Reset(); QualitySettings.Reset();
 		}
