@@ -6,7 +6,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Each test starts from an empty engine host with the example's scenes registered, no PlayerPrefs, and its own
-// StreamingAssets folder.
+// StreamingAssets and persistent data folders.
 public abstract class GameTest : IDisposable
 {
 	protected readonly string streamingAssets = Path.Combine(Path.GetTempPath(), "s13-tests-" + Guid.NewGuid().ToString("N"));
@@ -18,6 +18,7 @@ public abstract class GameTest : IDisposable
 		Scenes.Register();
 		Directory.CreateDirectory(streamingAssets);
 		Host.StreamingAssetsPath = streamingAssets;
+		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 	}
 
 	bool languageLoaded;

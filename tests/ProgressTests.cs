@@ -18,7 +18,6 @@ public class ProgressTests : GameTest
 		UseLanguage("L1-H0-A=Look under the mat\nL1-H0-B=[SKIP]EVT_SKIP_B\n");
 		// Hints wait minutes: tenth-of-a-second frames.
 		Host.FrameTime = 0.1f;
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 
 		var data = ScriptableObject.CreateInstance<ProgressManager>();
 		data.LevelName = "L1";

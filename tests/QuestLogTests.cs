@@ -197,7 +197,6 @@ public class QuestLogTests : GameTest
 	[Fact]
 	public void TheActiveQuestsAreSavedWithTheLevelAndActiveAgainOnLoad()
 	{
-		Host.PersistentDataPath = streamingAssets;
 		BuildLevel();
 		log.gameObject.AddComponent<saveUniqueID>().id = "questlog";
 		menu.sm.collectObjects();

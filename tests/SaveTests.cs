@@ -13,7 +13,6 @@ public class SaveTests : GameTest
 
 	public SaveTests()
 	{
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		Host.Build(() =>
 		{
 			new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();

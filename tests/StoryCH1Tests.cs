@@ -175,7 +175,6 @@ public class StoryCH1Tests : GameTest
 	[Fact]
 	public void ANewGameStartsWithTheCallAndAContinuedOneLoadsTheStory()
 	{
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		PlayerPrefs.SetInt("GAME_LOAD", 0);
 		Chapter1 level = null;
 		Host.Scenes["CH1"] = () => level = new Chapter1();

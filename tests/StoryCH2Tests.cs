@@ -27,8 +27,6 @@ public class StoryCH2Tests : GameTest
 	saveUniqueObjectManager saver;
 	DialogueSystemController dialogue;
 
-	public StoryCH2Tests() { Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent"); }
-
 	LelvelStory_Component room00;
 
 	// The chapter's level: "World" (InputScene's, with the player), "ProgressManager" knowing the codes, "SaveManager",

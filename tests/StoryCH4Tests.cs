@@ -25,7 +25,6 @@ public class StoryCH4Tests : GameTest
 		UseLanguage("CH4-H0-RM04-MINESWEEPER-SOLVED=[SKIP]MINESWEEPER\n");
 		// The hint behind the skip code waits a minute: tenth-of-a-second frames.
 		Host.FrameTime = 0.1f;
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		Host.Scenes["CH4"] = Level;
 		Host.LoadScene("CH4");
 		Host.Step();

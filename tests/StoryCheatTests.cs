@@ -15,7 +15,6 @@ public class StoryCheatTests : GameTest
 	// (listing a cube), the pause menu's handler on "MainMenu", and what `more` adds.
 	void Level(Type host, Action more = null)
 	{
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		Host.Scenes[Chapter] = () =>
 		{
 			loads++;

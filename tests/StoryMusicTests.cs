@@ -87,7 +87,6 @@ public class StoryMusicTests : GameTest
 	[Fact]
 	public void RoomOnesVisitIsSavedAndLoadedWithTheGame()
 	{
-		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
 		Level(typeof(Music_CH1_Component), "PlayListControl", "PlaylistController_Jingle", null, "RM01");
 		gsm.switchScene("RM01");
 		Assert.Equal("CH1_Musique_RM01", main.CurrentPlaylistName);
