@@ -15,7 +15,6 @@ namespace Pathfinding
 		public Vector3 startPoint, endPoint;
 		public List<Vector3> vectorPath = new List<Vector3>();
 		public bool error;
-		public string errorLog = "";
 
 		public Path(Vector3 start, Vector3 end)
 		{

@@ -68,12 +68,6 @@ namespace PixelCrushers.DialogueSystem
 		public static string StateToString(QuestState state) { return stateNames[(int)Math.Log((int)state, 2)]; }
 		public static QuestState StringToState(string s) { int i = Array.IndexOf(stateNames, s); return i < 0 ? QuestState.Unassigned : (QuestState)(1 << i); }
 
-		public static void AddQuest(string questName, string description, QuestState state)
-		{
-			DialogueLua.SetQuestField(questName, "Description", description);
-			SetQuestState(questName, state);
-		}
-
 		public static QuestState GetQuestState(string questName) { return StringToState(DialogueLua.GetQuestField(questName, "State").AsString); }
 		public static void SetQuestState(string questName, QuestState state) { DialogueLua.SetQuestField(questName, "State", StateToString(state)); }
 

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using UnityEngine;
 
-
 public static class ES2
 {
 	// A file name, optionally followed by "?tag=name", as Easy Save paths are written.
@@ -91,8 +90,6 @@ public class ES2Reader : IDisposable
 	}
 
 	public T Read<T>(string tag) { return ES2File.Parse<T>(ES2File.Find(values, tag, path)); }
-
-	public bool TagExists(string tag) { return values.ContainsKey(tag); }
 
 	public void Dispose() { }
 }

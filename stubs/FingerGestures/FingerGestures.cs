@@ -17,7 +17,6 @@ public static class FingerGestures
 		public Vector2 PreviousPosition { get; internal set; }
 		public Vector2 StartPosition { get; internal set; }
 		public float StarTime { get; internal set; }
-		public Vector2 DeltaPosition { get { return Position - PreviousPosition; } }
 		internal bool Moved { get { return IsDown && WasDown && Position != PreviousPosition; } }
 	}
 
@@ -119,7 +118,6 @@ public class FingerMotionDetector : FingerEventDetector
 public class ScreenRaycaster : MonoBehaviour
 {
 	public LayerMask IgnoreLayerMask;
-	public float RayThickness = 0f;
 
 	// The object under the point, seen through the ScreenRaycaster on the given object (or a plain ray when it has none).
 	internal static GameObject Pick(GameObject owner, Vector2 screenPosition)
@@ -158,7 +156,6 @@ public class TapGesture : Gesture
 public class DragGesture : ContinuousGesture
 {
 	public Vector2 DeltaMove { get; internal set; }
-	public Vector2 TotalMove { get { return Position - StartPosition; } }
 }
 
 public class PinchGesture : ContinuousGesture

@@ -27,7 +27,6 @@ namespace UnityEngine
 		List<AnimationEvent> eventList = new List<AnimationEvent>();
 
 		public float length { get; set; }
-		public float frameRate { get; set; } = 60f;
 		public WrapMode wrapMode { get; set; }
 		public bool legacy { get; set; } = true;
 		public AnimationEvent[] events
@@ -56,7 +55,6 @@ namespace UnityEngine
 		public float length { get { return source != null ? source.length : 0f; } }
 		public float weight { get; set; }
 		public int layer { get; set; }
-		public AnimationBlendMode blendMode { get; set; }
 		public WrapMode wrapMode { get; set; }
 		public float speed { get { Catch(); return rate; } set { Catch(); rate = value; } }
 		public float time { get { Catch(); return position; } set { Catch(); position = value; } }
@@ -139,7 +137,6 @@ namespace UnityEngine
 
 		public AnimationClip clip { get; set; }
 		public bool playAutomatically { get; set; } = true;
-		public bool animatePhysics { get; set; }
 		public WrapMode wrapMode { get; set; }
 		internal bool Running { get { return attachedTo != null && !destroyed && isActiveAndEnabled; } }
 
@@ -200,7 +197,6 @@ namespace UnityEngine
 		public void Stop(string name) { Look(); Find(name)?.Halt(); }
 		public void Rewind() { Look(); foreach (AnimationState s in states) s.Restart(); }
 		public void Rewind(string name) { Look(); Find(name)?.Restart(); }
-		public void Sample() { Look(); }
 
 		public void AddClip(AnimationClip clip, string newName)
 		{
@@ -216,8 +212,6 @@ namespace UnityEngine
 		}
 		public void RemoveClip(AnimationClip clip) { states.RemoveAll(s => s.clip == clip); }
 		public void RemoveClip(string clipName) { states.RemoveAll(s => s.name == clipName); }
-		public AnimationClip GetClip(string name) { return Find(name)?.clip; }
-		public int GetClipCount() { return states.Count; }
 		public IEnumerator GetEnumerator() { return states.ToList().GetEnumerator(); }
 
 		// Called by the host once a frame (after Update): advances every running Animation and sends the AnimationEvents
@@ -268,12 +262,9 @@ namespace UnityEngine
 		public Animator() { all.Add(this); }
 
 		public float speed { get; set; } = 1f;
-		public bool applyRootMotion { get; set; } = true;
 		public Vector3 deltaPosition { get; internal set; }
 		public Quaternion deltaRotation { get; internal set; } = Quaternion.identity;
-		public Vector3 rootPosition { get { return transform.position + deltaPosition; } set { transform.position = value; } }
 		public Quaternion rootRotation { get { return transform.rotation * deltaRotation; } set { transform.rotation = value; } }
-		public int layerCount { get { return 1; } }
 
 		public void SetFloat(string name, float value) { floats[name] = value; }
 		// Moves the parameter toward value, closing the gap by deltaTime/dampTime of it at each call.
@@ -284,11 +275,6 @@ namespace UnityEngine
 		}
 		public float GetFloat(string name) { float f; return floats.TryGetValue(name, out f) ? f : 0f; }
 		public void SetBool(string name, bool value) { bools[name] = value; }
-		public bool GetBool(string name) { bool b; return bools.TryGetValue(name, out b) && b; }
-		public void SetInteger(string name, int value) { ints[name] = value; }
-		public int GetInteger(string name) { int i; return ints.TryGetValue(name, out i) ? i : 0; }
-		public void SetTrigger(string name) { bools[name] = true; }
-		public void ResetTrigger(string name) { bools[name] = false; }
 		public void Play(string stateName) { Play(stateName, -1, float.NegativeInfinity); }
 		public void Play(string stateName, int layer) { Play(stateName, layer, float.NegativeInfinity); }
 		public void Play(string stateName, int layer, float normalizedTime) { }

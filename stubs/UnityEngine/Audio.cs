@@ -35,9 +35,7 @@ namespace UnityEngine
 		public AudioClip clip { get { return source; } set { Catch(); source = value; } }
 		public float volume { get; set; } = 1f;
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
-		public bool ignoreListenerPause { get; set; }
 		public int priority { get; set; } = 128;
 		public float pitch { get { return pitchValue; } set { Catch(); pitchValue = value; } }
 		public float time { get { Catch(); return position; } set { Catch(); position = value; } }

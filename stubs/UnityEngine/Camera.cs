@@ -5,8 +5,6 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
-
 	public class Camera : Behaviour
 	{
 		Rect viewportRect = new Rect(0f, 0f, 1f, 1f);
@@ -19,10 +17,8 @@ namespace UnityEngine
 		public float farClipPlane { get; set; } = 1000f;
 		public float depth { get; set; }
 		public int cullingMask { get; set; } = -1;
-		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
 		public RenderTexture targetTexture { get; set; }
-		public bool useOcclusionCulling { get; set; } = true;
 
 		// The first enabled camera on an active object tagged "MainCamera".
 		public static Camera main
@@ -39,17 +35,6 @@ namespace UnityEngine
 			}
 		}
 		// Every enabled camera on an active object.
-		public static Camera[] allCameras
-		{
-			get
-			{
-				var found = new List<Camera>();
-				foreach (GameObject go in Host.Objects())
-					if (go.activeInHierarchy)
-						found.AddRange(go.components.OfType<Camera>().Where(c => !c.destroyed && c.enabled));
-				return found.ToArray();
-			}
-		}
 		// The camera that is rendering right now; nothing renders in this host, so there is none.
 		public static Camera current { get { return null; } }
 
@@ -71,8 +56,6 @@ namespace UnityEngine
 			get { Rect r = viewportRect; float w = TargetWidth, h = TargetHeight; return new Rect(r.x * w, r.y * h, r.width * w, r.height * h); }
 			set { float w = TargetWidth, h = TargetHeight; rect = new Rect(value.x / w, value.y / h, value.width / w, value.height / h); }
 		}
-		public int pixelWidth { get { return (int)pixelRect.width; } }
-		public int pixelHeight { get { return (int)pixelRect.height; } }
 		// Width over height of the viewport, unless set.
 		public float aspect
 		{
@@ -91,20 +74,6 @@ namespace UnityEngine
 			get { return Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one).inverse; }
 		}
 		public Matrix4x4 cameraToWorldMatrix { get { return worldToCameraMatrix.inverse; } }
-		public Matrix4x4 projectionMatrix
-		{
-			get
-			{
-				if (orthographic)
-				{
-					float h = orthographicSize, w = h * aspect;
-					return Matrix4x4.Ortho(-w, w, -h, h, nearClipPlane, farClipPlane);
-				}
-				return Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane);
-			}
-		}
-
-		public void Render() { }
 
 		// World point to viewport: x, y in 0..1 across the view (bottom-left origin), z the distance in front of the camera.
 		public Vector3 WorldToViewportPoint(Vector3 position)
@@ -123,7 +92,6 @@ namespace UnityEngine
 			return cameraToWorldMatrix.MultiplyPoint3x4(c);
 		}
 		public Vector3 WorldToScreenPoint(Vector3 position) { return ViewportToScreenPoint(WorldToViewportPoint(position)); }
-		public Vector3 ScreenToWorldPoint(Vector3 position) { return ViewportToWorldPoint(ScreenToViewportPoint(position)); }
 		public Vector3 ScreenToViewportPoint(Vector3 position)
 		{
 			Rect p = pixelRect;

@@ -69,7 +69,6 @@ namespace UnityEngine
 			hitInfo = new RaycastHit();
 			return IsLive && Physics.HitBox(this, ray, maxDistance, out hitInfo);
 		}
-		public Vector3 ClosestPointOnBounds(Vector3 position) { return bounds.ClosestPoint(position); }
 
 		internal static Bounds TransformBox(Transform t, Bounds local)
 		{
@@ -147,7 +146,6 @@ namespace UnityEngine
 	public class MeshCollider : Collider
 	{
 		public Mesh sharedMesh { get; set; }
-		public bool convex { get; set; }
 		internal override Bounds LocalBox
 		{
 			get
@@ -161,29 +159,24 @@ namespace UnityEngine
 
 	public class Rigidbody : Component
 	{
-		bool sleeping;
-
 		public Vector3 velocity { get; set; }
 		public Vector3 angularVelocity { get; set; }
 		public float mass { get; set; } = 1f;
 		public float drag { get; set; }
-		public float angularDrag { get; set; } = 0.05f;
 		public bool useGravity { get; set; } = true;
 		public bool isKinematic { get; set; }
 		public bool freezeRotation { get; set; }
 
 		public Vector3 position { get { return transform.position; } set { transform.position = value; } }
 		public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
-		public void MovePosition(Vector3 position) { transform.position = position; }
-		public void MoveRotation(Quaternion rot) { transform.rotation = rot; }
 
-		// Forces change the velocity at once, as one fixed step of the force would; nothing integrates the motion.
+		// Forces change the velocity at once, as one fixed step of the force would.
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
-		public void AddForce(Vector3 force, ForceMode mode) { if (!isKinematic) { velocity += Change(force, mode); sleeping = false; } }
+		public void AddForce(Vector3 force, ForceMode mode) { if (!isKinematic) velocity += Change(force, mode); }
 		public void AddRelativeForce(Vector3 force) { AddRelativeForce(force, ForceMode.Force); }
 		public void AddRelativeForce(Vector3 force, ForceMode mode) { AddForce(transform.TransformDirection(force), mode); }
 		public void AddTorque(Vector3 torque) { AddTorque(torque, ForceMode.Force); }
-		public void AddTorque(Vector3 torque, ForceMode mode) { if (!isKinematic && !freezeRotation) { angularVelocity += Change(torque, mode); sleeping = false; } }
+		public void AddTorque(Vector3 torque, ForceMode mode) { if (!isKinematic && !freezeRotation) angularVelocity += Change(torque, mode); }
 
 		Vector3 Change(Vector3 f, ForceMode mode)
 		{
@@ -196,16 +189,11 @@ namespace UnityEngine
 				default: return f / m * Time.fixedDeltaTime;
 			}
 		}
-
-		public void Sleep() { sleeping = true; }
-		public void WakeUp() { sleeping = false; }
-		public bool IsSleeping() { return sleeping; }
 	}
 
 	public class ConstantForce : Behaviour
 	{
 		public Vector3 force { get; set; }
-		public Vector3 relativeForce { get; set; }
 		public Vector3 torque { get; set; }
 	}
 
@@ -214,17 +202,14 @@ namespace UnityEngine
 		Vector3[] vertexList = new Vector3[0];
 		Vector3[] normalList = new Vector3[0];
 		Vector2[] uvList = new Vector2[0];
-		Vector2[] uv2List = new Vector2[0];
 		Color[] colorList = new Color[0];
 		List<int[]> subMeshes = new List<int[]> { new int[0] };
 		Bounds box;
 
 		public Mesh() { }
 
-		public Vector3[] vertices { get { return (Vector3[])vertexList.Clone(); } set { vertexList = Copy(value); } }
 		public Vector3[] normals { get { return (Vector3[])normalList.Clone(); } set { normalList = Copy(value); } }
 		public Vector2[] uv { get { return (Vector2[])uvList.Clone(); } set { uvList = Copy(value); } }
-		public Vector2[] uv2 { get { return (Vector2[])uv2List.Clone(); } set { uv2List = Copy(value); } }
 		public Color[] colors { get { return (Color[])colorList.Clone(); } set { colorList = Copy(value); } }
 		public Bounds bounds { get { return box; } set { box = value; } }
 
@@ -245,14 +230,7 @@ namespace UnityEngine
 			}
 		}
 		public int[] GetTriangles(int submesh) { return (int[])Sub(submesh).Clone(); }
-		public int[] GetIndices(int submesh) { return GetTriangles(submesh); }
 		public MeshTopology GetTopology(int submesh) { Sub(submesh); return MeshTopology.Triangles; }
-		public void SetTriangles(int[] triangles, int submesh)
-		{
-			Sub(submesh);
-			subMeshes[submesh] = Copy(triangles);
-			RecalculateBounds();
-		}
 		int[] Sub(int submesh)
 		{
 			if (submesh < 0 || submesh >= subMeshes.Count) throw new IndexOutOfRangeException("Mesh submesh index " + submesh + " is out of range (" + subMeshes.Count + " submeshes).");
@@ -267,24 +245,9 @@ namespace UnityEngine
 			box = b;
 		}
 
-		// Per-vertex normals: the area-weighted sum of the faces around each vertex.
-		public void RecalculateNormals()
-		{
-			var sums = new Vector3[vertexList.Length];
-			foreach (int[] tris in subMeshes)
-				for (int i = 0; i + 2 < tris.Length; i += 3)
-				{
-					int a = tris[i], b = tris[i + 1], c = tris[i + 2];
-					if (a >= sums.Length || b >= sums.Length || c >= sums.Length) continue;
-					Vector3 n = Vector3.Cross(vertexList[b] - vertexList[a], vertexList[c] - vertexList[a]);
-					sums[a] += n; sums[b] += n; sums[c] += n;
-				}
-			normalList = sums.Select(n => n.normalized).ToArray();
-		}
-
 		public void Clear()
 		{
-			vertexList = new Vector3[0]; normalList = new Vector3[0]; uvList = new Vector2[0]; uv2List = new Vector2[0]; colorList = new Color[0];
+			vertexList = new Vector3[0]; normalList = new Vector3[0]; uvList = new Vector2[0]; colorList = new Color[0];
 			subMeshes = new List<int[]> { new int[0] };
 			box = new Bounds();
 		}
@@ -293,7 +256,7 @@ namespace UnityEngine
 		{
 			return new Mesh
 			{
-				name = newName, vertexList = Copy(vertexList), normalList = Copy(normalList), uvList = Copy(uvList), uv2List = Copy(uv2List),
+				name = newName, vertexList = Copy(vertexList), normalList = Copy(normalList), uvList = Copy(uvList),
 				colorList = Copy(colorList), subMeshes = subMeshes.Select(Copy).ToList(), box = box
 			};
 		}

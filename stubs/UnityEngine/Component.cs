@@ -85,19 +85,15 @@ namespace UnityEngine
 			c.methodName = methodName;
 			return c;
 		}
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
 		public void StopCoroutine(string methodName) { Host.StopCoroutines(this, c => c.methodName == methodName); }
 		public void StopCoroutine(IEnumerator routine) { Host.StopCoroutines(this, c => c.Runs(routine)); }
 		public void StopCoroutine(Coroutine routine) { Host.StopCoroutines(this, c => c == routine); }
 		public void StopAllCoroutines() { Host.StopCoroutines(this, c => true); }
 
 		public void Invoke(string methodName, float time) { Host.ScheduleInvoke(this, methodName, time, -1f); }
-		public void InvokeRepeating(string methodName, float time, float repeatRate) { Host.ScheduleInvoke(this, methodName, time, repeatRate); }
 		public void CancelInvoke() { Host.CancelInvokes(this, null); }
 		public void CancelInvoke(string methodName) { Host.CancelInvokes(this, methodName); }
 		public bool IsInvoking() { return Host.IsInvoking(this, null); }
 		public bool IsInvoking(string methodName) { return Host.IsInvoking(this, methodName); }
-
-		public static void print(object message) { Debug.Log(message); }
 	}
 }

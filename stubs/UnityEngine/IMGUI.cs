@@ -152,7 +152,6 @@ namespace UnityEngine
 		}
 		public static Color color { get; set; } = Color.white;
 		public static Color backgroundColor { get; set; } = Color.white;
-		public static Color contentColor { get; set; } = Color.white;
 		public static bool enabled { get; set; } = true;
 		public static bool changed { get; set; }
 		public static int depth { get; set; }
@@ -209,8 +208,6 @@ namespace UnityEngine
 		}
 		public static void DragWindow() { }
 		public static void DragWindow(Rect position) { }
-		public static void BringWindowToFront(int windowID) { }
-		public static void FocusWindow(int windowID) { }
 
 		public static void BeginGroup(Rect position) { groups.Push(Origin + position.position); }
 		public static void BeginGroup(Rect position, GUIStyle style) { BeginGroup(position); }
@@ -229,8 +226,6 @@ namespace UnityEngine
 			changed = true;
 			return Mathf.Lerp(leftValue, rightValue, (Mouse.x - position.x) / position.width);
 		}
-		public static void SetNextControlName(string name) { }
-		public static void FocusControl(string name) { focused = name ?? ""; }
 		public static string GetNameOfFocusedControl() { return focused; }
 	}
 
@@ -267,7 +262,6 @@ namespace UnityEngine
 		public static string TextField(string text, GUIStyle style, params GUILayoutOption[] options) { return text; }
 		public static string TextField(string text, int maxLength, GUIStyle style, params GUILayoutOption[] options) { return text; }
 		public static void Space(float pixels) { }
-		public static void FlexibleSpace() { }
 
 		public static void BeginHorizontal(params GUILayoutOption[] options) { }
 		public static void BeginHorizontal(GUIStyle style, params GUILayoutOption[] options) { }
@@ -279,10 +273,8 @@ namespace UnityEngine
 		public static void BeginArea(Rect screenRect, string text) { }
 		public static void BeginArea(Rect screenRect, GUIStyle style) { }
 		public static void BeginArea(Rect screenRect, string text, GUIStyle style) { }
-		public static void EndArea() { }
 		public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options) { return scrollPosition; }
 		public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle style, params GUILayoutOption[] options) { return scrollPosition; }
-		public static void EndScrollView() { }
 
 		public static GUILayoutOption Width(float width) { return new GUILayoutOption("Width", width); }
 		public static GUILayoutOption Height(float height) { return new GUILayoutOption("Height", height); }

@@ -9,22 +9,11 @@ namespace UnityEngine
 		public float duration { get; set; } = 5f;
 		public bool loop { get; set; } = true;
 		public bool playOnAwake { get; set; } = true;
-		public float emissionRate { get; set; } = 10f;
-		public bool enableEmission { get; set; } = true;
-		public Color startColor { get; set; } = Color.white;
-		public float startSize { get; set; } = 1f;
-		public float startSpeed { get; set; } = 5f;
-		public float startLifetime { get; set; } = 5f;
-		public float startDelay { get; set; }
-		public float startRotation { get; set; }
-		public float gravityModifier { get; set; }
-		public float playbackSpeed { get; set; } = 1f;
 		public int particleCount { get; private set; }
 		public float time { get { return loop && duration > 0f ? clock.Elapsed % duration : Mathf.Min(clock.Elapsed, duration); } }
 
 		public bool isPlaying { get { return clock.Playing(duration, loop); } }
 		public bool isPaused { get { return clock.IsPaused; } }
-		public bool isStopped { get { return !isPlaying && !isPaused; } }
 
 		public void Play() { Play(true); }
 		public void Play(bool withChildren) { clock.Play(duration, loop); if (withChildren) foreach (ParticleSystem p in Children()) p.Play(false); }

@@ -14,9 +14,6 @@ namespace UnityEngine
 		[NonSerialized] readonly List<Material> instances = new List<Material>();
 
 		public bool enabled { get; set; } = true;
-		public bool castShadows { get; set; } = true;
-		public bool receiveShadows { get; set; } = true;
-		public int lightmapIndex { get; set; } = -1;
 		public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
 
 		public Material sharedMaterial
@@ -74,18 +71,11 @@ namespace UnityEngine
 
 	public class MeshRenderer : Renderer { }
 
-	public class SkinnedMeshRenderer : Renderer
-	{
-		public Mesh sharedMesh { get; set; }
-		public Transform[] bones { get; set; } = new Transform[0];
-	}
-
 	public class Material : Object
 	{
 		Dictionary<string, Vector4> vectors = new Dictionary<string, Vector4>();
 		Dictionary<string, float> floats = new Dictionary<string, float>();
 		Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
-		Dictionary<string, Vector4> textureTransforms = new Dictionary<string, Vector4>();
 		int queue = -1;
 
 		Material() { }
@@ -98,32 +88,21 @@ namespace UnityEngine
 			vectors = new Dictionary<string, Vector4>(source.vectors);
 			floats = new Dictionary<string, float>(source.floats);
 			textures = new Dictionary<string, Texture>(source.textures);
-			textureTransforms = new Dictionary<string, Vector4>(source.textureTransforms);
 		}
 
 		public Shader shader { get; set; }
 		public int renderQueue { get { return queue >= 0 ? queue : shader != null ? shader.renderQueue : 2000; } set { queue = value; } }
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-		public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
-		public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
 
-		public bool HasProperty(string propertyName) { return vectors.ContainsKey(propertyName) || floats.ContainsKey(propertyName) || textures.ContainsKey(propertyName); }
 		public void SetColor(string propertyName, Color value) { vectors[propertyName] = value; }
 		public Color GetColor(string propertyName) { Vector4 v; return vectors.TryGetValue(propertyName, out v) ? (Color)v : Color.clear; }
-		public void SetVector(string propertyName, Vector4 value) { vectors[propertyName] = value; }
-		public Vector4 GetVector(string propertyName) { Vector4 v; return vectors.TryGetValue(propertyName, out v) ? v : Vector4.zero; }
 		public void SetFloat(string propertyName, float value) { floats[propertyName] = value; }
 		public float GetFloat(string propertyName) { float f; return floats.TryGetValue(propertyName, out f) ? f : 0f; }
 		public void SetInt(string propertyName, int value) { SetFloat(propertyName, value); }
 		public int GetInt(string propertyName) { return (int)GetFloat(propertyName); }
 		public void SetTexture(string propertyName, Texture value) { textures[propertyName] = value; }
 		public Texture GetTexture(string propertyName) { Texture t; return textures.TryGetValue(propertyName, out t) ? t : null; }
-		public void SetTextureOffset(string propertyName, Vector2 offset) { Vector4 v = TextureTransform(propertyName); textureTransforms[propertyName] = new Vector4(offset.x, offset.y, v.z, v.w); }
-		public Vector2 GetTextureOffset(string propertyName) { Vector4 v = TextureTransform(propertyName); return new Vector2(v.x, v.y); }
-		public void SetTextureScale(string propertyName, Vector2 scale) { Vector4 v = TextureTransform(propertyName); textureTransforms[propertyName] = new Vector4(v.x, v.y, scale.x, scale.y); }
-		public Vector2 GetTextureScale(string propertyName) { Vector4 v = TextureTransform(propertyName); return new Vector2(v.z, v.w); }
-		Vector4 TextureTransform(string propertyName) { Vector4 v; return textureTransforms.TryGetValue(propertyName, out v) ? v : new Vector4(0f, 0f, 1f, 1f); }
 	}
 
 	public class Shader : Object
@@ -132,8 +111,6 @@ namespace UnityEngine
 		Shader() { }
 
 		public static int globalMaximumLOD { get; set; } = int.MaxValue;
-		public int maximumLOD { get; set; } = int.MaxValue;
-		public bool isSupported { get { return true; } }
 		public int renderQueue { get; set; } = 2000;
 
 		// Every name is known: the first Find of a name makes its shader and later calls return the same one.
@@ -150,10 +127,7 @@ namespace UnityEngine
 		protected Texture() { }
 		public int width { get; protected set; }
 		public int height { get; protected set; }
-		public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 		public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
-		public int anisoLevel { get; set; } = 1;
-		public float mipMapBias { get; set; }
 	}
 
 	// A readable pixel buffer, rows from the bottom up as in Unity.
@@ -172,7 +146,6 @@ namespace UnityEngine
 
 		public TextureFormat format { get; private set; }
 		bool mipmap;
-		public int mipmapCount { get { return mipmap ? 1 + (int)Math.Floor(Math.Log(Math.Max(1, Math.Max(width, height)), 2)) : 1; } }
 		bool HasAlpha { get { return format != TextureFormat.RGB24 && format != TextureFormat.RGB565 && format != TextureFormat.DXT1 && format != TextureFormat.ETC_RGB4; } }
 
 		void Allocate(int w, int h)
@@ -188,15 +161,7 @@ namespace UnityEngine
 			if (x < 0 || y < 0 || w < 0 || h < 0 || x + w > width || y + h > height)
 				throw new ArgumentException("Texture rectangle (" + x + ", " + y + ", " + w + ", " + h + ") is out of bounds for a " + width + "x" + height + " texture");
 		}
-		int Wrap(int v, int size)
-		{
-			if (wrapMode == TextureWrapMode.Clamp) return Mathf.Clamp(v, 0, size - 1);
-			v %= size;
-			return v < 0 ? v + size : v;
-		}
 
-		public Color GetPixel(int x, int y) { return width == 0 || height == 0 ? Color.clear : pixels[Wrap(y, height) * width + Wrap(x, width)]; }
-		public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < width && y < height) pixels[y * width + x] = Stored(color); }
 		public Color[] GetPixels() { return (Color[])pixels.Clone(); }
 		public Color[] GetPixels(int miplevel) { return GetPixels(); }
 		public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)
@@ -215,8 +180,6 @@ namespace UnityEngine
 			for (int row = 0; row < blockHeight; row++)
 				for (int col = 0; col < blockWidth; col++) pixels[(y + row) * width + x + col] = Stored(colors[row * blockWidth + col]);
 		}
-		public Color32[] GetPixels32() { return pixels.Select(c => (Color32)c).ToArray(); }
-		public void SetPixels32(Color32[] colors) { SetPixels(colors.Select(c => (Color)c).ToArray()); }
 
 		public void Apply() { }
 		public void Apply(bool updateMipmaps) { }
@@ -292,7 +255,6 @@ namespace UnityEngine
 
 	public class RenderTexture : Texture
 	{
-		bool created;
 		RenderTexture() { }
 		public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
 		public RenderTexture(int width, int height, int depth, RenderTextureFormat format) { this.width = width; this.height = height; this.depth = depth; this.format = format; }
@@ -300,9 +262,8 @@ namespace UnityEngine
 		public static RenderTexture active { get; set; }
 		public int depth { get; set; }
 		public RenderTextureFormat format { get; set; }
-		public bool Create() { created = true; return true; }
-		public void Release() { created = false; }
-		public bool IsCreated() { return created; }
+		public bool Create() { return true; }
+		public void Release() { }
 	}
 
 	// Play/Pause/Stop bookkeeping in Time.time for things that play for a set duration. A struct, so copies made by
@@ -331,7 +292,6 @@ namespace UnityEngine
 		public MovieTexture() { }
 		public float duration { get; set; } = 1f;
 		public bool loop { get; set; }
-		public AudioClip audioClip { get; set; }
 		public bool isReadyToPlay { get { return true; } }
 		public bool isPlaying { get { return clock.Playing(duration, loop); } }
 		public void Play() { clock.Play(duration, loop); }
@@ -345,10 +305,8 @@ namespace UnityEngine
 		public float nearClipPlane { get; set; } = 0.1f;
 		public float farClipPlane { get; set; } = 100f;
 		public float fieldOfView { get; set; } = 60f;
-		public float aspectRatio { get; set; } = 1f;
 		public bool orthographic { get; set; }
 		public float orthographicSize { get; set; } = 10f;
-		public int ignoreLayers { get; set; }
 	}
 
 	public class Skybox : Behaviour
@@ -360,10 +318,7 @@ namespace UnityEngine
 	{
 		public LightType type { get; set; } = LightType.Point;
 		public Color color { get; set; } = Color.white;
-		public float intensity { get; set; } = 1f;
 		public float range { get; set; } = 10f;
-		public float spotAngle { get; set; } = 30f;
-		public LightShadows shadows { get; set; } = LightShadows.None;
 		public int cullingMask { get; set; } = -1;
 	}
 
@@ -417,13 +372,6 @@ namespace UnityEngine
 	public static class SystemInfo
 	{
 		public static bool supportsImageEffects { get { return true; } }
-		public static bool supportsRenderTextures { get { return true; } }
-		public static string deviceModel { get { return "Stand-in PC"; } }
-		public static string deviceName { get { return Environment.MachineName; } }
-		public static string deviceUniqueIdentifier { get { return "00000000000000000000000000000000"; } }
-		public static string operatingSystem { get { return Environment.OSVersion.ToString(); } }
-		public static int graphicsMemorySize { get { return 1024; } }
-		public static int systemMemorySize { get { return 4096; } }
 	}
 
 	// Editor drawing: nothing is drawn, but color and matrix keep what is set.
@@ -434,9 +382,6 @@ namespace UnityEngine
 		public static void DrawIcon(Vector3 center, string name) { }
 		public static void DrawIcon(Vector3 center, string name, bool allowScaling) { }
 		public static void DrawCube(Vector3 center, Vector3 size) { }
-		public static void DrawWireCube(Vector3 center, Vector3 size) { }
-		public static void DrawSphere(Vector3 center, float radius) { }
-		public static void DrawWireSphere(Vector3 center, float radius) { }
 		public static void DrawLine(Vector3 from, Vector3 to) { }
 		public static void DrawRay(Vector3 from, Vector3 direction) { }
 		public static void DrawRay(Ray r) { }

@@ -18,8 +18,6 @@ namespace UnityEngine
 		public static float timeScale { get; set; } = 1f;
 		public static int frameCount { get; private set; }
 		public static float realtimeSinceStartup { get; private set; }
-		public static float timeSinceLevelLoad { get { return time - levelLoadTime; } }
-		public static float smoothDeltaTime { get { return deltaTime; } }
 		static float levelLoadTime;
 
 		internal static void Reset() { time = deltaTime = unscaledTime = unscaledDeltaTime = fixedTime = realtimeSinceStartup = levelLoadTime = 0f; fixedDeltaTime = 0.02f; timeScale = 1f; frameCount = 0; }
@@ -40,7 +38,6 @@ namespace UnityEngine
 		public Vector2 position { get; set; }
 		public Vector2 deltaPosition { get; set; }
 		public float deltaTime { get; set; }
-		public int tapCount { get; set; }
 		public TouchPhase phase { get; set; }
 	}
 
@@ -52,9 +49,6 @@ namespace UnityEngine
 		public static Vector3 acceleration { get; internal set; }
 		public static Touch[] touches { get; internal set; } = new Touch[0];
 		public static int touchCount { get { return touches.Length; } }
-		public static bool multiTouchEnabled { get; set; } = true;
-		public static bool anyKey { get { return held.Count > 0; } }
-		public static bool anyKeyDown { get { return down.Count > 0; } }
 
 		internal static void Reset() { held.Clear(); down.Clear(); up.Clear(); axes.Clear(); mousePosition = Vector3.zero; acceleration = Vector3.zero; touches = new Touch[0]; }
 		internal static void Press(KeyCode k) { if (held.Add(k)) down.Add(k); }
@@ -85,8 +79,6 @@ namespace UnityEngine
 		public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
 		public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
 		public static float GetAxis(string axisName) { float v; return axes.TryGetValue(axisName, out v) ? v : 0f; }
-		public static float GetAxisRaw(string axisName) { return GetAxis(axisName); }
-		public static Touch GetTouch(int index) { return touches[index]; }
 	}
 
 	public static class PlayerPrefs
@@ -111,7 +103,6 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static bool isDebugBuild { get { return true; } }
 		static string Text(object message) { return message == null ? "Null" : message.ToString(); }
 		public static void Log(object message) { Host.Write(LogType.Log, Text(message)); }
 		public static void Log(object message, Object context) { Log(message); }
@@ -120,7 +111,6 @@ namespace UnityEngine
 		public static void LogError(object message) { Host.Write(LogType.Error, Text(message)); }
 		public static void LogError(object message, Object context) { LogError(message); }
 		public static void LogException(Exception exception) { Host.Write(LogType.Exception, exception.ToString()); }
-		public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
 		public static void DrawLine(Vector3 start, Vector3 end) { }
 		public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
 		public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
@@ -133,10 +123,8 @@ namespace UnityEngine
 	{
 		public static RuntimePlatform platform { get; set; } = RuntimePlatform.WindowsPlayer;
 		public static bool isPlaying { get { return true; } }
-		public static bool isEditor { get { return false; } }
 		public static string loadedLevelName { get; internal set; } = "";
 		public static int targetFrameRate { get; set; } = -1;
-		public static bool runInBackground { get; set; }
 		public static string dataPath { get; internal set; }
 		public static string streamingAssetsPath { get; internal set; }
 		public static string persistentDataPath { get; internal set; }
@@ -193,7 +181,6 @@ namespace UnityEngine
 	{
 		public static readonly string[] names = { "Fastest", "Fast", "Simple", "Good", "Beautiful", "Fantastic" };
 		static int level = 2;
-		public static int antiAliasing { get; set; }
 		internal static void Reset() { level = 2; }
 		public static int GetQualityLevel() { return level; }
 		public static void SetQualityLevel(int index) { level = Mathf.Clamp(index, 0, names.Length - 1); }
@@ -205,11 +192,8 @@ namespace UnityEngine
 		public static bool fog { get; set; }
 		public static Color fogColor { get; set; }
 		public static FogMode fogMode { get; set; }
-		public static float fogDensity { get; set; }
 		public static float fogStartDistance { get; set; }
 		public static float fogEndDistance { get; set; }
-		public static Color ambientLight { get; set; }
-		public static Material skybox { get; set; }
 	}
 
 	public class TextAsset : Object
@@ -233,7 +217,6 @@ namespace UnityEngine
 			string file = Directory.Exists(dir) ? Directory.GetFiles(dir, Path.GetFileName(path) + ".*").FirstOrDefault() : null;
 			return file == null ? null : new TextAsset(Path.GetFileName(path), File.ReadAllBytes(file));
 		}
-		public static void UnloadUnusedAssets() { }
 	}
 
 	// Reads file:// addresses at once; any other address fails, since the player has no network here.
