@@ -50,6 +50,18 @@ static class InputScene
 		Host.Step();
 	}
 
+	// Hold the left button on a world point, move the cursor by (dx, dy) pixels, release: a radial menu's item chosen.
+	public static void HoldAndRelease(Vector3 at, float dx, float dy)
+	{
+		MoveTo(at);
+		Host.MouseDown();
+		Host.Step();
+		Host.MouseMove(Input.mousePosition.x + dx, Input.mousePosition.y + dy);
+		Host.Step();
+		Host.MouseUp();
+		Host.Step();
+	}
+
 	public static void Click(Vector3 at)
 	{
 		MoveTo(at);
@@ -331,6 +343,9 @@ public class GestureTests : GameTest
 			menu.enableLook = true;
 			menu.lookMessage = "LOOK_SHELL";
 			menu.enableTake = true;
+			var radial = shell.AddComponent<RadialMenu.RadialMenu>();
+			foreach (string action in new[] { "DoLook", "DoTake", "DoZoom" })
+				radial.items.Add(new RadialMenu.RadialActions { targetObject = shell, message = action });
 			var slot = new GameObject("Slot").AddComponent<dfPanel>();
 			new GameObject("Icon").AddComponent<dfSprite>().transform.parent = slot.transform;
 			new GameObject("Count").AddComponent<dfLabel>().transform.parent = slot.transform;
@@ -357,10 +372,12 @@ public class GestureTests : GameTest
 		gsm.disableInput();
 		Host.Step();
 		Assert.Equal("cursor0", Cursor.texture.name);
+		gsm.enableInput();
 
-		menu.SendMessage("DoLook");
-		menu.SendMessage("DoZoom");
-		menu.SendMessage("DoTake");
+		// The radial menu's items: Look up, Take down right, Zoom down left; Take hides the hotspot, so it comes last.
+		InputScene.HoldAndRelease(Vector3.zero, 0f, 40f);
+		InputScene.HoldAndRelease(Vector3.zero, -40f, -20f);
+		InputScene.HoldAndRelease(Vector3.zero, 40f, -20f);
 
 		Assert.Equal(new[] { "LOOK_SHELL" }, shown);
 		Assert.Equal(new[] { menu.gameObject }, closeups);
@@ -373,6 +390,32 @@ public class GestureTests : GameTest
 	{
 		public List<GameObject> entered;
 		void SignalEnterCloseup(GameObject target) { entered.Add(target); }
+	}
+
+	[Fact]
+	public void DemoMenuHeldAnywhereAndReleasedOnAnItemRecoloursTheModel()
+	{
+		RadialMenu.Demo.DemoScript demo = null;
+		Host.Build(() =>
+		{
+			new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>().transform.position = new Vector3(0f, 0f, -10f);
+			demo = new GameObject("Demo").AddComponent<RadialMenu.Demo.DemoScript>();
+			demo.mesh = new GameObject("Model").transform;
+			demo.mesh.gameObject.AddComponent<MeshRenderer>();
+			demo.spot = new GameObject("Spot").AddComponent<Light>();
+			var radial = new GameObject("RadialMenu").AddComponent<RadialMenu.RadialMenu>();
+			foreach (string colour in new[] { "DoCyan", "DoMagenta", "DoYellow", "DoGreen", "DoWhite" })
+				radial.items.Add(new RadialMenu.RadialActions { targetObject = demo.gameObject, message = colour });
+		});
+		Host.Step();
+		demo.spot.color = Color.red;
+
+		InputScene.HoldAndRelease(new Vector3(2f, 1f, 0f), 0f, 0f);
+		Assert.Equal(Color.red, demo.spot.color);
+		InputScene.HoldAndRelease(new Vector3(2f, 1f, 0f), 24f, -32f);
+
+		Assert.Equal(Color.yellow, demo.mesh.renderer.material.color);
+		Assert.Equal(Color.yellow, demo.spot.color);
 	}
 
 	[Fact]

@@ -419,7 +419,8 @@ public class LookAndDeviceTests : GameTest
 		Host.Step();
 		ClickGUI(60f, 550f);
 		Assert.True(menu.debugMenu);
-		Assert.Equal(1, Count("RadialMenu: RadialMenu shown"));
+		// The press opens the menu, as a hold anywhere does; the Edit button shows it again.
+		Assert.Equal(2, Count("RadialMenu: RadialMenu shown"));
 		Host.Run(3f);
 		ClickGUI(850f, 75f);
 		ClickGUI(850f, 155f);
