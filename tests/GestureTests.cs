@@ -128,7 +128,7 @@ public class GestureTests : GameTest
 	}
 
 	// A quarter turn dragged around the knob's centre, from its right edge to its top.
-	static void Turn(int steps)
+	public static void Turn(int steps)
 	{
 		InputScene.MoveTo(new Vector3(0.45f, 0f, -0.5f));
 		Host.MouseDown();

@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// The puzzles' props that run without the core files: the switch needles (J27) and the hologram's colour and particles (J33).
+// The puzzles' props that run without the core files: the switch needles (J27), the light ray's emitter (J31) and the
+// hologram's colour and particles (J33).
 public class PuzzleTests : GameTest
 {
 	[Fact]
@@ -15,6 +17,66 @@ public class PuzzleTests : GameTest
 		Host.Run(0.7f);
 		Assert.Equal(0f, needle.transform.localEulerAngles.x, 2);
 		Assert.False(needle.aiguilleOn);
+	}
+
+	// What the ray's target hears when the ray leaves it.
+	class RayExits : MonoBehaviour
+	{
+		public List<GameObject> emitters = new List<GameObject>();
+		void OnRayExit(RayInfo ray) { emitters.Add(ray.emitter); }
+	}
+
+	[Fact]
+	public void EmitterTurnedOntoTheDetectorStartsTheProjectorPuzzleAndTurnedAwayLeavesIt()
+	{
+		RayMultiplicator emitter = null;
+		RayDetect detect = null;
+		var supports = new RotationGesture[3];
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			RotationGesture knob = InputScene.Cube("Emitter", Vector3.zero, 8).AddComponent<RotationGesture>();
+			knob.myLayer = 1 << 8;
+			knob.axisDirection = new Vector3(0f, 0f, 1f);
+			// The ray leaves from outside the knob's box, outward along its radius: +X before the turn.
+			emitter = Child("Lens", knob.gameObject).AddComponent<RayMultiplicator>();
+			emitter.transform.localPosition = new Vector3(1f, 0f, 0f);
+			emitter.transform.localRotation = Quaternion.Euler(0f, 90f, 0f);
+			GameObject target = InputScene.Cube("RayDetect", new Vector3(0f, 3f, 0f), 0);
+			target.GetComponent<BoxCollider>().size = new Vector3(2f, 1f, 1f);
+			detect = target.AddComponent<RayDetect>();
+			detect.rayMult = emitter;
+			var projectors = new GameObject[3];
+			for (int i = 0; i < 3; i++)
+			{
+				supports[i] = new GameObject("Support0" + (i + 1)).AddComponent<RotationGesture>();
+				supports[i].enabled = false;
+				projectors[i] = Child("projector", supports[i].gameObject);
+				projectors[i].SetActive(false);
+			}
+			detect.projector01 = projectors[0]; detect.projector02 = projectors[1]; detect.projector03 = projectors[2];
+			detect.deactivateOnRay = new GameObject[0];
+			detect.activateOnRay = new GameObject[0];
+			detect.delta1 = 90f; detect.delta2 = 90f; detect.deltaError = 5f;
+			detect.uScriptEvent = "WIN";
+			detect.uScriptEvent_Deactivate = "RAY";
+		});
+		var fired = new List<string>();
+		detect.onTrigger += s => fired.Add(s);
+		List<GameObject> exits = detect.gameObject.AddComponent<RayExits>().emitters;
+		Host.Step();
+		Assert.False(emitter.rayTouching);
+
+		GestureTests.Turn(30);
+		Assert.True(emitter.rayTouching);
+		Assert.True(detect.projector03.activeSelf);
+		supports[0].currentrotation = 180f; supports[1].currentrotation = 90f; supports[2].currentrotation = 0f;
+		Host.Step();
+		Assert.Equal(new[] { "RAY", "WIN" }, fired);
+		GestureTests.Turn(30);
+
+		Assert.False(emitter.rayTouching);
+		Assert.Equal(new[] { emitter.gameObject }, exits);
 	}
 
 	[Fact]
