@@ -21,8 +21,8 @@ public class CH02RM03MiniGame : MonoBehaviour, ISave {
 	public GameObject light5;
 
 	/// <summary>
-	/// Index i matches button i+1, switches[i] and aiguilles[i]. These states are not saved, so
-	/// after a load they start all off.
+	/// Index i matches button i+1, switches[i] and aiguilles[i]. These states are not saved: after
+	/// a load they start all off, or all on when the game was solved.
 	/// </summary>
 	private bool[] LightState = new bool[5] { false,false,false,false,false };
 
