@@ -31,10 +31,11 @@ public class PlayerWalkTests : GameTest
 			var player = Child("Franklin_original", world);
 			gsm.Franklin_original = player;
 			gsm.Franklin_fisher = Child("Franklin_fisher", world);
+			player.tag = "Player";
 			player.AddComponent<Rigidbody>();
-			var body = player.AddComponent<BoxCollider>();
-			body.center = new Vector3(0f, 1f, 0f);
-			body.size = new Vector3(0.5f, 1.6f, 0.5f);
+			var body = player.AddComponent<CapsuleCollider>();
+			body.center = new Vector3(0f, 0.9f, 0f);
+			body.height = 1.8f;
 			Host.SetRootMotion(player.AddComponent<Animator>(), "Forward", 2f);
 			agent = player.AddComponent<AStarAgent>();
 			agent.target = marker;
@@ -58,9 +59,21 @@ public class PlayerWalkTests : GameTest
 
 	float Flat(Vector3 a, Vector3 b) { a.y = b.y = 0f; return (a - b).magnitude; }
 
-	[Fact]
-	public void AClickOnTheGroundWalksThePlayerThereAndStops()
+	// A trigger on the floor whose IconPlayerSelector shows its child, the icon, while the player is inside.
+	static GameObject IconZone(Vector3 at)
 	{
+		var zone = new GameObject("Zone");
+		zone.transform.position = at;
+		zone.AddComponent<BoxCollider>().isTrigger = true;
+		zone.AddComponent<IconPlayerSelector>();
+		return Child("Icon", zone);
+	}
+
+	[Fact]
+	public void AClickOnTheGroundWalksThePlayerThereThroughATriggerAndStops()
+	{
+		GameObject icon = null;
+		Host.Build(() => icon = IconZone(new Vector3(1.5f, 0.5f, 2f)));
 		var goal = new Vector3(3f, 0f, 4f);
 		ClickAt(goal);
 		Assert.True(marker.gameObject.activeSelf);
@@ -68,9 +81,13 @@ public class PlayerWalkTests : GameTest
 		Host.Run(1f);
 		Assert.True(agent.animator.GetFloat("Forward") > 0f);
 		Assert.True(Flat(agent.transform.position, goal) < 4.9f);
+		for (int i = 0; i < 600 && !icon.activeSelf; i++) Host.Step();
+		Assert.True(icon.activeSelf);
 		Host.Run(10f);
+		Assert.False(icon.activeSelf);
 		Assert.False(marker.gameObject.activeSelf);
 		Assert.True(Flat(agent.transform.position, goal) <= agent.endReachedDistance + 0.1f);
+		Assert.Equal(0f, agent.transform.position.y, 2);
 		Vector3 stopped = agent.transform.position;
 		Host.Run(2f);
 		Assert.True(Flat(agent.transform.position, stopped) < 0.05f);

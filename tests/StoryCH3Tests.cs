@@ -34,9 +34,10 @@ public class StoryCH3Tests : GameTest
 	}
 
 	// The level: the graph's host on "_uScript" with the message box, "World" with the rooms RM00 (start) and
-	// RM01-House2-EdgeMatch (their managers "CM-<room>"), its fade and Franklin, the progress manager (the given nodes,
-	// the hint button and the skip popup), the save and inventory managers, and the props: the tube key, the RM00-RM01
-	// passage, the jar's push button and its sequences, the edge-match box and its candle.
+	// RM01-House2-EdgeMatch (their managers "CM-<room>", whose orbits hold the camera 10 m back, outside the props), its
+	// fade and Franklin, the progress manager (the given nodes, the hint button and the skip popup), the save and
+	// inventory managers, and the props: the tube key, the RM00-RM01 passage, the jar's push button and its sequences, the
+	// edge-match box and its candle.
 	void BuildLevel(params ProgressHint[] nodes)
 	{
 		Host.PersistentDataPath = Path.Combine(streamingAssets, "persistent");
@@ -66,7 +67,9 @@ public class StoryCH3Tests : GameTest
 			{
 				var scene = Child("CM-" + room, gsm.gameObject);
 				scene.AddComponent<RoomCameraManager>().jumpPointList = new JumpPoint[0];
-				scene.AddComponent<RoomOrbitManager>().target = scene.transform;
+				var orbit = scene.AddComponent<RoomOrbitManager>();
+				orbit.target = scene.transform;
+				orbit.initialDistance = orbit.maxDistance = 10f;
 				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = scene, visibleGeometry = new GameObject[0] });
 			}
 

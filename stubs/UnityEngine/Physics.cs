@@ -99,7 +99,7 @@ namespace UnityEngine
 		}
 
 		// Ray against the collider's world box: the entry point and the normal of the face entered. A ray that starts
-		// inside the box hits at distance 0 with the normal facing back along the ray.
+		// inside the box does not hit it, as in Unity.
 		internal static bool HitBox(Collider c, Ray ray, float maxDistance, out RaycastHit hit)
 		{
 			hit = new RaycastHit();
@@ -121,16 +121,10 @@ namespace UnityEngine
 				if (near > enter) { enter = near; enterAxis = i; }
 				if (far < exit) exit = far;
 			}
-			if (enter > exit || exit < 0) return false;
-			float distance;
-			Vector3 normal;
-			if (enter < 0 || enterAxis < 0) { distance = 0f; normal = -d; }
-			else
-			{
-				distance = (float)enter;
-				normal = Vector3.zero;
-				normal[enterAxis] = d[enterAxis] > 0f ? -1f : 1f;
-			}
+			if (enter > exit || enter < 0 || enterAxis < 0) return false;
+			float distance = (float)enter;
+			Vector3 normal = Vector3.zero;
+			normal[enterAxis] = d[enterAxis] > 0f ? -1f : 1f;
 			if (distance > maxDistance) return false;
 			hit = new RaycastHit(o + d * distance, normal, distance, c);
 			return true;
