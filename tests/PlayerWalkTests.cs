@@ -115,6 +115,32 @@ public class PlayerWalkTests : GameTest
 		Assert.True(Flat(agent.transform.position, near.transform.position) <= agent.endReachedDistance + 0.1f);
 	}
 
+	// A click on a door arms its ActionExit; walking into the door's trigger shows its zoom icon, and the exit zooms
+	// through it into the room's close-up on the door.
+	[Fact]
+	public void WalkingThroughTheDoorsTriggerOpensItsCloseUp()
+	{
+		Host.Build(() =>
+		{
+			var door = new GameObject("Door") { tag = "Selector", layer = 9 };
+			door.transform.position = new Vector3(0f, 1f, 6f);
+			door.AddComponent<BoxCollider>();
+			var point = Child("Point", door);
+			point.tag = "Point";
+			point.transform.position = new Vector3(0f, 0f, 4f);
+			var zoom = IconZone(new Vector3(0f, 0.5f, 3f)).AddComponent<TouchToZoom>();
+			zoom.selector = door;
+			door.AddComponent<ActionExit>().zoomObject = zoom;
+			var room = gsm.sceneItems[0].scene.AddComponent<RoomCameraManager>();
+			room.jumpPointList = new[] { new JumpPoint { Name = "CU", objectPicked = door, transitionCamera = Child("View", door).AddComponent<CameraPoint>(),
+				objectToActivate = new GameObject[0], objectToDeActivate = new GameObject[0] } };
+		});
+		ClickAt(new Vector3(0f, 1.5f, 6f));
+		Host.Run(10f);
+		Assert.Equal("A.CU", gsm.getCurrentFullSceneName());
+		Assert.DoesNotContain(Host.Log, line => line.Contains("Exception"));
+	}
+
 	[Fact]
 	public void AFrozenPlayerIgnoresClicksButIsStillMovedByScript()
 	{

@@ -719,7 +719,9 @@ public class PuzzleGameTests : GameTest
 	{
 		BlockGridMatch game = Match();
 		Assert.True(game.bActive);
-		// The tile beside the gap slides in when clicked.
+		// The shuffle's push tweens hold each tile where it was shuffled to for 0.25 s, as the board comes up; once they
+		// end, the tile beside the gap slides in when clicked.
+		Host.Run(0.3f);
 		Vector2 gap = Gap();
 		Vector2 beside = gap + (gap.x < 0f ? Vector2.right : Vector2.left);
 		Transform tile = At("Tile(Clone)", beside, true);

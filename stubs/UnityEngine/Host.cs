@@ -76,12 +76,7 @@ namespace UnityEngine
 		public static void Step()
 		{
 			Time.BeginFrame(FrameTime);
-			foreach (MonoBehaviour b in Behaviours().Where(b => b.isOn && !b.started))
-			{
-				if (!b.isOn || b.started) continue;
-				b.started = true;
-				if (Call(b, "Start") is IEnumerator routine) StartCoroutine(b, routine);
-			}
+			StartPending();
 			float delta = Time.deltaTime;
 			fixedAccumulator += delta;
 			while (Time.fixedDeltaTime > 0f && fixedAccumulator >= Time.fixedDeltaTime - 1e-6f)
@@ -93,6 +88,8 @@ namespace UnityEngine
 				Physics.Simulate(Time.fixedDeltaTime);
 			}
 			Time.EndFixed(delta);
+			// Scripts turned on since the top of the frame (by a trigger message, or made in a Start) start before Update.
+			StartPending();
 			CallAll("Update");
 			Resume(Phase.Update);
 			RunInvokes();
@@ -106,6 +103,17 @@ namespace UnityEngine
 			Input.EndFrame();
 			if (pendingLevel != null) LoadScene(pendingLevel);
 			foreach (AsyncOperation op in asyncLoads.Where(op => op.allowSceneActivation && op.Loaded >= 1f).ToList()) { asyncLoads.Remove(op); LoadScene(op.level); op.isDone = true; }
+		}
+
+		// Start, in creation order, for every script that is on and has not started yet.
+		static void StartPending()
+		{
+			foreach (MonoBehaviour b in Behaviours().Where(b => b.isOn && !b.started))
+			{
+				if (!b.isOn || b.started) continue;
+				b.started = true;
+				if (Call(b, "Start") is IEnumerator routine) StartCoroutine(b, routine);
+			}
 		}
 
 		public static void MouseMove(float x, float y) { Input.mousePosition = new Vector3(x, y, 0f); }
