@@ -25,7 +25,8 @@ public class PauseMenuTests : GameTest
 		Host.Step();
 	}
 
-	// The menu's Daikon Forge controls, each wired to the handler as the scene does.
+	// The menu's Daikon Forge controls, each wired to the handler as the scene does, and the level's MasterAudio with a
+	// half-second sound.
 	void BuildMenu(RoomTests.Level l)
 	{
 		var ui = new GameObject("Menu");
@@ -53,6 +54,7 @@ public class PauseMenuTests : GameTest
 		Control<dfButton>("ConfirmOK", confirmPanel.gameObject, "confirmDialogOkClicked");
 		Control<dfButton>("ConfirmCancel", confirmPanel.gameObject, "confirmDialogCancelClicked");
 		menu.antiAlias = antiAlias = l.camera.gameObject.AddComponent<AntialiasingAsPostEffect>();
+		Child("Click", new GameObject("MasterAudio").AddComponent<MasterAudio>().gameObject).AddComponent<SoundGroupVariation>().length = 0.5f;
 	}
 
 	T Control<T>(string name, GameObject parent, string method) where T : dfControl
@@ -137,6 +139,9 @@ public class PauseMenuTests : GameTest
 		Assert.Equal(Chapter1, Application.loadedLevelName);
 		Assert.Equal(0, PlayerPrefs.GetInt("GAME_LOAD"));
 		Assert.Equal(1f, Time.timeScale);
+		SoundGroupVariation sound = MasterAudio.PlaySound("Click").ActingVariation;
+		Host.Run(0.6f);
+		Assert.False(sound.IsPlaying);
 	}
 
 	[Fact]

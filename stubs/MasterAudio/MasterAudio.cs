@@ -23,7 +23,9 @@ public class MasterAudio : MonoBehaviour
 	public List<Playlist> musicPlaylists = new List<Playlist>();
 
 	static MasterAudio instance;
-	public static bool IsPaused { get; private set; }
+	[NonSerialized] bool paused;
+	// The pause belongs to the scene's MasterAudio: a level loaded anew starts unpaused.
+	public static bool IsPaused { get { return Instance != null && Instance.paused; } }
 
 	public static MasterAudio Instance
 	{
@@ -84,8 +86,8 @@ public class MasterAudio : MonoBehaviour
 			v.Stop(false);
 	}
 
-	public static void PauseEverything() { IsPaused = true; Debug.Log("MasterAudio pause everything"); }
-	public static void UnpauseEverything() { IsPaused = false; Debug.Log("MasterAudio unpause everything"); }
+	public static void PauseEverything() { if (Instance != null) Instance.paused = true; Debug.Log("MasterAudio pause everything"); }
+	public static void UnpauseEverything() { if (Instance != null) Instance.paused = false; Debug.Log("MasterAudio unpause everything"); }
 
 	public static List<string> RuntimeBusNames { get { return Instance == null ? new List<string>() : Instance.busNames; } }
 
