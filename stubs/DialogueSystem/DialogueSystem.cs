@@ -146,7 +146,6 @@ namespace PixelCrushers.DialogueSystem
 
 		public QuestInfo[] Quests { get; protected set; } = new QuestInfo[0];
 		public bool IsShowingActiveQuests { get; protected set; } = true;
-		public bool IsOpen { get; protected set; }
 		public string SelectedQuest { get; protected set; } = "";
 
 		public abstract void OpenWindow(Action openedWindowHandler);
@@ -154,8 +153,8 @@ namespace PixelCrushers.DialogueSystem
 		public abstract void OnQuestListUpdated();
 		public abstract void ConfirmAbandonQuest(string title, Action confirmAbandonQuestHandler);
 
-		public virtual void Open() { OpenWindow(() => { IsOpen = true; UpdateQuestList(); }); }
-		public virtual void Close() { CloseWindow(() => { IsOpen = false; }); }
+		public virtual void Open() { OpenWindow(() => { UpdateQuestList(); }); }
+		public virtual void Close() { CloseWindow(() => { }); }
 
 		public bool IsSelectedQuest(QuestInfo questInfo) { return questInfo != null && questInfo.Title == SelectedQuest; }
 

@@ -46,13 +46,6 @@ public static class ES2
 		values[tag ?? "value"] = ES2File.Format(value);
 		ES2File.Store(path, values);
 	}
-
-	public static T Load<T>(string identifier)
-	{
-		string tag;
-		string path = FilePath(identifier, out tag);
-		return ES2File.Parse<T>(ES2File.Find(ES2File.Load(path), tag ?? "value", path));
-	}
 }
 
 public class ES2Writer : IDisposable

@@ -171,7 +171,7 @@ public abstract class GestureRecognizer : MonoBehaviour
 	public int RequiredFingerCount = 1;
 	public bool IsExclusive;
 	public int MaxSimultaneousGestures = 1;
-	public float MoveTolerance = 5f;
+	protected const float MoveTolerance = 5f;
 	public GameObject EventMessageTarget;
 	public string EventMessageName;
 
@@ -207,7 +207,7 @@ public class TapRecognizer : GestureRecognizer
 {
 	public int RequiredTaps = 1;
 	public float MaxDuration = 0f;
-	public float MaxDelayBetweenTaps = 0.5f;
+	const float MaxDelayBetweenTaps = 0.5f;
 
 	FingerGestures.Finger pressed;
 	float pressTime, lastTapTime;
@@ -292,8 +292,8 @@ public class DragRecognizer : GestureRecognizer
 // ScrollWheelSensitivity per unit, started and ended on the next still frame.
 public class PinchRecognizer : GestureRecognizer
 {
-	public float MinDistance = 5f;
-	public float ScrollWheelSensitivity = 100f;
+	const float MinDistance = 5f;
+	const float ScrollWheelSensitivity = 100f;
 
 	PinchGesture gesture;
 	bool byWheel;

@@ -8,17 +8,8 @@ using Holoville.HOTween.Core;
 
 namespace Holoville.HOTween
 {
-	public enum EaseType
-	{
-		Linear,
-		EaseInSine, EaseOutSine, EaseInOutSine,
-		EaseInQuad, EaseOutQuad, EaseInOutQuad,
-		EaseInCubic, EaseOutCubic, EaseInOutCubic,
-		EaseInQuart, EaseOutQuart, EaseInOutQuart,
-		EaseInQuint, EaseOutQuint, EaseInOutQuint,
-		EaseInExpo, EaseOutExpo, EaseInOutExpo,
-		EaseInCirc, EaseOutCirc, EaseInOutCirc
-	}
+	// The ease types the game names, and the default one.
+	public enum EaseType { Linear, EaseOutQuad, EaseInOutQuad, EaseInCubic, EaseOutCubic }
 
 	public static class HOTween
 	{
@@ -97,30 +88,10 @@ namespace Holoville.HOTween
 			switch (ease)
 			{
 				case EaseType.Linear: return t;
-				case EaseType.EaseInSine: return 1f - Mathf.Cos(t * Mathf.PI / 2f);
-				case EaseType.EaseOutSine: return Mathf.Sin(t * Mathf.PI / 2f);
-				case EaseType.EaseInOutSine: return -(Mathf.Cos(Mathf.PI * t) - 1f) / 2f;
-				case EaseType.EaseInQuad: return In(t, 2);
 				case EaseType.EaseOutQuad: return Out(t, 2);
 				case EaseType.EaseInOutQuad: return InOut(t, 2);
 				case EaseType.EaseInCubic: return In(t, 3);
 				case EaseType.EaseOutCubic: return Out(t, 3);
-				case EaseType.EaseInOutCubic: return InOut(t, 3);
-				case EaseType.EaseInQuart: return In(t, 4);
-				case EaseType.EaseOutQuart: return Out(t, 4);
-				case EaseType.EaseInOutQuart: return InOut(t, 4);
-				case EaseType.EaseInQuint: return In(t, 5);
-				case EaseType.EaseOutQuint: return Out(t, 5);
-				case EaseType.EaseInOutQuint: return InOut(t, 5);
-				case EaseType.EaseInExpo: return t <= 0f ? 0f : Mathf.Pow(2f, 10f * t - 10f);
-				case EaseType.EaseOutExpo: return t >= 1f ? 1f : 1f - Mathf.Pow(2f, -10f * t);
-				case EaseType.EaseInOutExpo:
-					if (t <= 0f || t >= 1f) return t;
-					return t < 0.5f ? Mathf.Pow(2f, 20f * t - 10f) / 2f : (2f - Mathf.Pow(2f, -20f * t + 10f)) / 2f;
-				case EaseType.EaseInCirc: return 1f - Mathf.Sqrt(1f - t * t);
-				case EaseType.EaseOutCirc: return Mathf.Sqrt(1f - (t - 1f) * (t - 1f));
-				case EaseType.EaseInOutCirc:
-					return t < 0.5f ? (1f - Mathf.Sqrt(1f - 4f * t * t)) / 2f : (Mathf.Sqrt(1f - (-2f * t + 2f) * (-2f * t + 2f)) + 1f) / 2f;
 				default: return t;
 			}
 		}
