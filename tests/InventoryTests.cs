@@ -6,14 +6,6 @@ using Xunit;
 // The inventory (J17): pickups, slots, close-ups, dragging an item onto a drop target, the story's calls, save and load.
 public class InventoryTests : GameTest
 {
-	// The level's fader: here a fade out ends on the next frame, so the scene manager's scene changes go through.
-	class Fader : MonoBehaviour
-	{
-		bool fading;
-		void FadeOut() { fading = true; }
-		void Update() { if (fading) { fading = false; GetComponent<GLobalSceneManager>().FadeOutFinished(); } }
-	}
-
 	GLobalSceneManager gsm;
 	InventoryManager inventory;
 	InventoryItemSlot[] slots;
@@ -26,11 +18,13 @@ public class InventoryTests : GameTest
 	}
 
 	// The level's inventory GUI: its slots (each a panel with an "Icon" sprite and a "Count" label), the drag cursor,
-	// the item name panel and the found-item panel; and a close-up room for the key.
+	// the item name panel and the found-item panel; and World's fade and a close-up room for the key.
 	void BuildInventory(int count = 2)
 	{
 		gsm = InputScene.Build();
-		gsm.gameObject.AddComponent<Fader>();
+		var fade = Child("Fade", gsm.gameObject);
+		fade.AddComponent<GUITexture>();
+		fade.AddComponent<FullScreenFade>();
 		var rooms = new GameObject("Rooms");
 		foreach (string name in new[] { "Room", "INV-Key" })
 		{
@@ -133,7 +127,7 @@ public class InventoryTests : GameTest
 		Assert.Equal("Room", gsm.getCurrentSceneName());
 
 		slots[0].GetComponent<dfControl>().DoClick();
-		Host.Step();
+		Host.Run(0.6f);
 
 		Assert.Equal("INV-Key", gsm.getCurrentSceneName());
 		Assert.True(gsm.sceneItems[1].scene.activeSelf);
