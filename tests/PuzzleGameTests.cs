@@ -501,44 +501,6 @@ public class PuzzleGameTests : GameTest
 	}
 
 	[Fact]
-	public void RayEnteringThenMatchingProjectorAnglesFireOnce()
-	{
-		RayDetect detect = null;
-		RotationGesture[] turns = null;
-		Host.Build(() =>
-		{
-			Scene();
-			detect = new GameObject("RayDetect").AddComponent<RayDetect>();
-			detect.rayMult = new GameObject("Multiplicator").AddComponent<RayMultiplicator>();
-			detect.rayMult.rayTouching = true;
-			turns = Enumerable.Range(1, 3).Select(i =>
-			{
-				RotationGesture turn = new GameObject("Support0" + i).AddComponent<RotationGesture>();
-				turn.enabled = false;
-				return turn;
-			}).ToArray();
-			GameObject[] projectors = turns.Select(t => Child(t.gameObject, "projector")).ToArray();
-			foreach (GameObject p in projectors) p.SetActive(false);
-			detect.projector01 = projectors[0]; detect.projector02 = projectors[1]; detect.projector03 = projectors[2];
-			detect.deactivateOnRay = new GameObject[0];
-			detect.activateOnRay = new GameObject[0];
-			detect.delta1 = 90f; detect.delta2 = 90f; detect.deltaError = 5f;
-			detect.uScriptEvent = "WIN";
-			detect.uScriptEvent_Deactivate = "RAY";
-		});
-		detect.onTrigger += s => fired.Add(s);
-		Host.Step();
-		turns[0].currentrotation = 180f; turns[1].currentrotation = 90f; turns[2].currentrotation = 0f;
-		Host.Step();
-		Assert.Empty(fired);
-		detect.SendMessage("OnRayEnter", new RayInfo { emitter = detect.rayMult.gameObject });
-		Assert.True(detect.projector03.activeSelf);
-		Host.Run(0.5f);
-		Assert.Equal(new[] { "RAY", "WIN" }, fired);
-		Assert.True(detect.bPushed);
-	}
-
-	[Fact]
 	public void ProjectorHeldOnTheTargetBurnsIt()
 	{
 		ProjectorBurn burn = null;

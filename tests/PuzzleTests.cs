@@ -64,14 +64,15 @@ public class PuzzleTests : GameTest
 		var fired = new List<string>();
 		detect.onTrigger += s => fired.Add(s);
 		List<GameObject> exits = detect.gameObject.AddComponent<RayExits>().emitters;
+		supports[0].currentrotation = 180f; supports[1].currentrotation = 90f; supports[2].currentrotation = 0f;
 		Host.Step();
 		Assert.False(emitter.rayTouching);
+		Assert.Empty(fired);
 
 		GestureTests.Turn(30);
 		Assert.True(emitter.rayTouching);
 		Assert.True(detect.projector03.activeSelf);
-		supports[0].currentrotation = 180f; supports[1].currentrotation = 90f; supports[2].currentrotation = 0f;
-		Host.Step();
+		Host.Run(0.5f);
 		Assert.Equal(new[] { "RAY", "WIN" }, fired);
 		GestureTests.Turn(30);
 
