@@ -13,8 +13,8 @@ public class DialogueTests : GameTest
 	public class Participant : MonoBehaviour
 	{
 		public int started, ended;
-		void OnConversationStarted() { started++; }
-		void OnConversationEnded() { ended++; }
+		void OnConversationStart(Transform actor) { started++; }
+		void OnConversationEnd(Transform actor) { ended++; }
 	}
 
 	DialogueSystemController manager;

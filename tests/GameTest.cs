@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using PixelCrushers.DialogueSystem;
+using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 using UnityEngine;
 using Xunit;
 
@@ -56,5 +58,45 @@ public abstract class GameTest : IDisposable
 		var child = new GameObject(name);
 		child.transform.parent = parent.transform;
 		return child;
+	}
+
+	// The scene's conversation events on "Dialogue Manager": each conversation's start and end call the listeners'
+	// OnConversationStarted and OnConversationEnded.
+	protected static void WireConversationEvents(GameObject manager, params Component[] listeners)
+	{
+		var events = manager.AddComponent<DialogueSystemEvents>();
+		foreach (Component listener in listeners)
+		{
+			events.onConversationStart.Add(new DialogueSystemEvents.MethodCall { target = listener, methodName = "OnConversationStarted" });
+			events.onConversationEnd.Add(new DialogueSystemEvents.MethodCall { target = listener, methodName = "OnConversationEnded" });
+		}
+	}
+
+	// A level's "Dialogue Manager": the conversation (the player's START, then one line of the other actor's), the Daikon
+	// Forge dialogue UI's "NPC Line" continued with "NPC Continue", and the conversation events wired to the listeners.
+	protected static DialogueSystemController LevelDialogueManager(string title, string line, params Component[] listeners)
+	{
+		var db = ScriptableObject.CreateInstance<DialogueDatabase>();
+		db.actors.Add(new Actor { id = 1, Name = "Player", IsPlayer = true });
+		db.actors.Add(new Actor { id = 2, Name = "NPC" });
+		var conversation = new Conversation { Title = title, ActorID = 1, ConversantID = 2 };
+		conversation.dialogueEntries.Add(new DialogueEntry { id = 0, ActorID = 1, DialogueText = "", outgoingLinks = new[] { 1 } });
+		conversation.dialogueEntries.Add(new DialogueEntry { id = 1, ActorID = 2, DialogueText = line });
+		db.conversations.Add(conversation);
+		var manager = new GameObject("Dialogue Manager");
+		var dialogue = manager.AddComponent<DialogueSystemController>();
+		dialogue.initialDatabase = db;
+		WireConversationEvents(manager, listeners);
+		var ui = Child("DialogueUI", manager);
+		ui.AddComponent<dfGUIManager>();
+		var controls = ui.AddComponent<DaikonForgeDialogueUI>();
+		controls.alert = new DaikonForgeAlertControls();
+		controls.dialogue = new DaikonForgeDialogueControls
+		{
+			npcSubtitle = new DaikonForgeSubtitleControls { line = Child("NPC Line", ui).AddComponent<dfLabel>(), continueButton = Child("NPC Continue", ui).AddComponent<dfButton>() },
+			pcSubtitle = new DaikonForgeSubtitleControls(),
+			responseMenu = new DaikonForgeResponseMenuControls { subtitleReminder = new DaikonForgeSubtitleControls(), buttons = new DaikonForgeResponseButton[0] },
+		};
+		return dialogue;
 	}
 }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using PixelCrushers.DialogueSystem;
-using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 using UnityEngine;
 using Xunit;
 
@@ -90,17 +89,10 @@ public class StoryCH1Tests : GameTest
 		Assert.True(inventory.itemExist("ITEM_TUBEKEY"));
 	}
 
-	// The scene's dialogue events on "Dialogue Manager" (wired in the scene, not in code): a conversation's start and end
-	// go to World's scene manager, which blocks input meanwhile and sends the ended conversation's title to the graphs.
-	public class DialogueEvents : MonoBehaviour
-	{
-		void OnConversationStarted() { GameObject.Find("World").GetComponent<GLobalSceneManager>().OnConversationStarted(); }
-		void OnConversationEnded() { GameObject.Find("World").GetComponent<GLobalSceneManager>().OnConversationEnded(); }
-	}
-
 	// Chapter 1's level: "_uScript" with the graph's host (the MESSAGE_BOX texts it sends are kept), "World" with rooms
 	// RM00-Main and RM01-Gen and the player, "ProgressManager", "SaveManager", "Dialogue Manager" with the contact
-	// conversation and its subtitle (continued with "NPC Continue"), the DOF-Disable sequence, the screen's holograms.
+	// conversation and its subtitle (continued with "NPC Continue") and its events wired to World, the call's actor
+	// "FranklinGEN_Skinned", the DOF-Disable sequence, the screen's holograms.
 	sealed class Chapter1
 	{
 		public LevelStoryCH1_Component story;
@@ -134,28 +126,9 @@ public class StoryCH1Tests : GameTest
 				var saver = new GameObject("SaveManager").AddComponent<saveUniqueObjectManager>();
 				saver.sceneSaveName = "CH1";
 
-				var db = ScriptableObject.CreateInstance<DialogueDatabase>();
-				db.actors.Add(new Actor { id = 1, Name = "Player", IsPlayer = true });
-				db.actors.Add(new Actor { id = 2, Name = "Franklin" });
-				var contact = new Conversation { Title = "CH1-RM00-contact", ActorID = 1, ConversantID = 2 };
-				contact.dialogueEntries.Add(new DialogueEntry { id = 0, ActorID = 1, DialogueText = "", outgoingLinks = new[] { 1 } });
-				contact.dialogueEntries.Add(new DialogueEntry { id = 1, ActorID = 2, DialogueText = "Can you hear me?", outgoingLinks = new int[0] });
-				db.conversations.Add(contact);
-				var manager = new GameObject("Dialogue Manager");
-				dialogue = manager.AddComponent<DialogueSystemController>();
-				dialogue.initialDatabase = db;
-				manager.AddComponent<DialogueEvents>();
-				var ui = Child("DialogueUI", manager);
-				ui.AddComponent<dfGUIManager>();
-				npcLine = Child("NPC Line", ui).AddComponent<dfLabel>();
-				var controls = ui.AddComponent<DaikonForgeDialogueUI>();
-				controls.alert = new DaikonForgeAlertControls();
-				controls.dialogue = new DaikonForgeDialogueControls
-				{
-					npcSubtitle = new DaikonForgeSubtitleControls { line = npcLine, continueButton = Child("NPC Continue", ui).AddComponent<dfButton>() },
-					pcSubtitle = new DaikonForgeSubtitleControls(),
-					responseMenu = new DaikonForgeResponseMenuControls { subtitleReminder = new DaikonForgeSubtitleControls(), buttons = new DaikonForgeResponseButton[0] },
-				};
+				dialogue = LevelDialogueManager("CH1-RM00-contact", "Can you hear me?", gsm);
+				npcLine = GameObject.Find("NPC Line").GetComponent<dfLabel>();
+				new GameObject("FranklinGEN_Skinned");
 
 				new GameObject("DOF-Disable").AddComponent<WellFired.USSequencer>().Duration = 1f;
 				holo = new GameObject("AN-EcranHolo");
@@ -168,10 +141,10 @@ public class StoryCH1Tests : GameTest
 
 	static bool Reached(LevelProgressManager progress, string code) { return progress.solvedEvents.Any(e => e.key == code); }
 
-	// J43: a new game (GAME_LOAD 0) starts with Franklin's call; its end shows the move tutorial and, after the
-	// DOF-Disable sequence, records RM01-START, which saves the game with the story's variables. Continuing (GAME_LOAD 1,
-	// set by that save) loads them back: no call again, and the variables are the saved ones. A new game over that save
-	// starts afresh.
+	// J43: a new game (GAME_LOAD 0) starts with Franklin's call; its end (through the Dialogue Manager's events, World
+	// being no participant) shows the move tutorial and, after the DOF-Disable sequence, records RM01-START, which saves
+	// the game with the story's variables. Continuing (GAME_LOAD 1, set by that save) loads them back: no call again, and
+	// the variables are the saved ones. A new game over that save starts afresh.
 	[Fact]
 	public void ANewGameStartsWithTheCallAndAContinuedOneLoadsTheStory()
 	{

@@ -30,8 +30,8 @@ public class StoryCH2Tests : GameTest
 	LelvelStory_Component room00;
 
 	// The chapter's level: "World" (InputScene's, with the player), "ProgressManager" knowing the codes, "SaveManager",
-	// "Dialogue Manager" with one-line conversations, and "_uScript" with room 00's graph, whose lock and cameras held in
-	// its inspector fields are set on its host.
+	// "Dialogue Manager" with one-line conversations and its events wired to World, and "_uScript" with room 00's graph,
+	// whose lock and cameras held in its inspector fields are set on its host.
 	void Level(string[] codes, string[] conversations)
 	{
 		gsm = InputScene.Build();
@@ -53,6 +53,7 @@ public class StoryCH2Tests : GameTest
 			db.conversations.Add(c);
 		}
 		var manager = new GameObject("Dialogue Manager");
+		WireConversationEvents(manager, gsm);
 		manager.AddComponent<SilentDialogueUI>();
 		dialogue = manager.AddComponent<DialogueSystemController>();
 		dialogue.initialDatabase = db;

@@ -239,6 +239,7 @@ public class StoryCH3Tests : GameTest
 			new GameObject("PlaylistController_Sophie");
 		});
 		BuildLevel(Node("RM03-START"));
+		WireConversationEvents(GameObject.Find("Dialogue Manager"), gsm);
 		GameObject franklin = gsm.getCurrentFranklin();
 		Assert.True(sophie.activeSelf);
 

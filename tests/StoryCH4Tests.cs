@@ -206,6 +206,44 @@ public class StoryCH4Tests : GameTest
 		Assert.False(Solved("RM04-START"));
 	}
 
+	// Franklin walks into Sophie's trigger: her revelations start; their end, heard by World through the Dialogue
+	// Manager's events, turns SophieDialogue off 3 s later and fades her song.
+	[Fact]
+	public void TheEndOfSophiesRevelationsTurnsHerDialogueOffAndFadesHerSong()
+	{
+		GameObject sophieDialogue = null;
+		PlaylistController song = null;
+		Host.Scenes["CH4"] = () =>
+		{
+			Level();
+			LevelDialogueManager("CH4-RM00-revelations02", "Franklin, it is me.", gsm);
+			gsm.Franklin_original.AddComponent<Rigidbody>().isKinematic = true;
+			gsm.Franklin_original.AddComponent<CapsuleCollider>();
+			gsm.Franklin_original.AddComponent<Animator>();
+			gsm.Franklin_original.AddComponent<AStarAgent>().target = new GameObject("Marker").transform;
+			var trigger = new GameObject("SophieTrigger");
+			trigger.AddComponent<BoxCollider>().isTrigger = true;
+			trigger.transform.position = new Vector3(20f, 0f, 0f);
+			new GameObject("Sophie_anims");
+			new GameObject("CH4_dialog_Sophie_anims");
+			sophieDialogue = new GameObject("SophieDialogue");
+			song = new GameObject("PlaylistController_sophie").AddComponent<PlaylistController>();
+		};
+		Host.LoadScene("CH4");
+		Host.Step();
+		gsm.Franklin_original.transform.position = new Vector3(20f, 0f, 0f);
+		Host.Step();
+		Assert.Equal("Franklin, it is me.", GameObject.Find("NPC Line").GetComponent<dfLabel>().Text);
+
+		Click("NPC Continue");
+		Host.Run(2.9f);
+		Assert.True(sophieDialogue.activeSelf);
+		Host.Run(0.2f);
+		Assert.False(sophieDialogue.activeSelf);
+		Host.Run(1.5f);
+		Assert.InRange(song.PlaylistVolume, 0.3f, 0.7f);
+	}
+
 	[Fact]
 	public void TheStoryVariablesComeBackWhenTheChapterStartsFromTheSave()
 	{

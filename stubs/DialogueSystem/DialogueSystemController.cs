@@ -41,8 +41,8 @@ namespace PixelCrushers.DialogueSystem
 
 	// Runs one conversation at a time: each NPC line is shown as a subtitle (its sequence played) until the player
 	// continues; the player's lines that follow are offered as a response menu, with a timeout when responseTimeout is
-	// set (the first response is taken). OnConversationStarted/OnConversationEnded go to the participants and to this
-	// object.
+	// set (the first response is taken). OnConversationStart/OnConversationEnd(Transform) go to each participant (with
+	// the other one) and to this object (with the actor).
 	public class DialogueSystemController : MonoBehaviour
 	{
 		public DialogueDatabase initialDatabase;
@@ -83,7 +83,7 @@ namespace PixelCrushers.DialogueSystem
 			if (IsConversationActive) { Debug.LogWarning(DialogueDebug.Prefix + ": Another conversation is already active; not starting '" + title + "'"); return; }
 			IsConversationActive = true;
 			LastConversationStarted = title;
-			SendToParticipants("OnConversationStarted", actor, conversant);
+			SendToParticipants("OnConversationStart", actor, conversant);
 			dialogueUI.Open();
 			StartCoroutine(Run(conversation, actor, conversant));
 		}
@@ -123,7 +123,7 @@ namespace PixelCrushers.DialogueSystem
 			}
 			dialogueUI.Close();
 			IsConversationActive = false;
-			SendToParticipants("OnConversationEnded", actor, conversant);
+			SendToParticipants("OnConversationEnd", actor, conversant);
 		}
 
 		// The UI's response timer ran out: the first response is taken.
@@ -135,7 +135,7 @@ namespace PixelCrushers.DialogueSystem
 		void SendToParticipants(string message, Transform actor, Transform conversant)
 		{
 			foreach (Transform t in new[] { actor, conversant, transform }.Where(t => t != null).Distinct())
-				t.SendMessage(message, SendMessageOptions.DontRequireReceiver);
+				t.SendMessage(message, t == actor && conversant != null ? conversant : actor, SendMessageOptions.DontRequireReceiver);
 		}
 
 		bool IsPlayerEntry(DialogueEntry entry)
