@@ -61,15 +61,15 @@ public partial class LevelStoryCh2Part2 : uScriptLogic
    GameObject local_48_UnityEngine_GameObject_previous = default(GameObject);
    
    /// <summary>
-   /// The two story flags start opposite each other: VARB00 false, VARB01 true. Swapping these
-   /// initial values changes which branch the chapter takes before either flag is written.
+   /// Both story flags start false on a new game; a continue reads them back from the save.
    /// </summary>
    bool local_Story_VARB00_System_Boolean = (bool)false;
    
    /// <summary>
-   /// Defaults to true, unlike VARB00, so a check on this flag passes from the start of the scene.
+   /// Set once the RM03-Console scene has played (Relay_True_166); while false, entering
+   /// RM03-Console plays it.
    /// </summary>
-   bool local_Story_VARB01_System_Boolean = (bool)true;
+   bool local_Story_VARB01_System_Boolean = (bool)false;
    
    public GameObject RM00_RM03_Point_light_Green = default(GameObject);
    GameObject RM00_RM03_Point_light_Green_previous = default(GameObject);

@@ -286,7 +286,7 @@ public class StoryCH2Tests : GameTest
 	// the room's camera manager.
 	void Rooms()
 	{
-		Level(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR", "INV-ECHELLE-ECHELLE2" }, new[] { "CH2-RM02-fin" });
+		Level(new[] { "RM02-EVIER-MANETTE", "RM02-EVIER-EAU", "RM03-OPEN-FINALDOOR", "INV-ECHELLE-ECHELLE2" }, new[] { "CH2-RM02-fin", "CH2-RM01-sophie", "CH2-RM01-debriefsophie" });
 		rooms = room00.gameObject.AddComponent<LevelStoryCh2Part2_Component>();
 		Button("AN-pb-Cube[Mover]-1720400", new Vector3(-2f, 0f, 0f), "EVT-LEVER");
 		Button("AN-pb-Cube[Mover]-1427866", new Vector3(0f, 0f, 0f), "EVT-TAP");
@@ -352,6 +352,46 @@ public class StoryCH2Tests : GameTest
 		Host.Run(2.1f);
 		Assert.True(tap.bActive);
 		Assert.False(Solved("RM02-EVIER-EAU"));
+	}
+
+	// On a new game the first entry into RM03-Console turns Franklin's cinematic on and starts Sophie's conversation,
+	// whose end marks the scene played (Sophie's debriefing follows): a second entry, and a continue from a save made
+	// after it, play nothing.
+	[Fact]
+	public void TheFirstEntryIntoTheConsoleRoomPlaysFranklinsSceneOnce()
+	{
+		GameObject cine = null;
+		Host.Scenes["CH2-Part2"] = () =>
+		{
+			Rooms();
+			foreach (string room in new[] { "RM03-Main", "RM03-Console" })
+				gsm.sceneItems.Add(new SceneItem { sceneName = room, scene = Child(room, gsm.gameObject), visibleGeometry = new GameObject[0] });
+			cine = new GameObject("CH2RM3_Franklin_Cine_Prefab");
+			var switcher = cine.AddComponent<FranklinSwitcher>();
+			switcher.Franklin_original = Child("Franklin_Cine", cine);
+			switcher.Franklin_fisher = Child("FranklinFisher_Cine", cine);
+			cine.SetActive(false);
+			rooms.CH2RM3_Franklin_Cine_Prefab = cine;
+		};
+		PlayerPrefs.SetInt("GAME_LOAD", 0);
+		Host.LoadScene("CH2-Part2");
+		Host.Step();
+		gsm.switchScene("RM03-Console");
+		Assert.True(cine.activeSelf);
+		Assert.Equal("CH2-RM01-sophie", dialogue.LastConversationStarted);
+		Host.Run(1.1f);
+		Assert.Equal("CH2-RM01-debriefsophie", dialogue.LastConversationStarted);
+
+		gsm.switchScene("RM03-Main");
+		gsm.switchScene("RM03-Console");
+		Assert.Equal("CH2-RM01-debriefsophie", dialogue.LastConversationStarted);
+
+		saver.DoSave();
+		Host.LoadScene("CH2-Part2");
+		Host.Step();
+		gsm.switchScene("RM03-Console");
+		Assert.False(cine.activeSelf);
+		Assert.Null(dialogue.LastConversationStarted);
 	}
 
 	static T Control<T>(string name, Transform parent) where T : dfControl
