@@ -52,6 +52,7 @@ public class DialogueTests : GameTest
 			Entry(0, 1, "", 1), Entry(1, 2, "[em1]Hello[/em1] there", 2, 3), Entry(2, 1, "Yes", 4), Entry(3, 1, "No"), Entry(4, 2, "Good.")));
 		db.conversations.Add(Conversation("Menu", Entry(0, 1, "", 1, 2, 3), Entry(1, 1, "A"), Entry(2, 1, "[position 0]B"), Entry(3, 1, "C")));
 		db.conversations.Add(Conversation("Barks", Entry(0, 2, "", 1), Entry(1, 2, "Over here!")));
+		db.conversations.Add(Conversation("CH1-RM00-instructions", Entry(0, 1, "", 1), Entry(1, 2, "Go on.")));
 		return db;
 	}
 
@@ -282,6 +283,23 @@ public class DialogueTests : GameTest
 		wall.gameObject.SetActive(false);
 		Host.Run(0.1f);
 		Assert.True(label.IsVisible);
+	}
+
+	// The previous conversation's last line does not come back in place of the next one's first line.
+	[Fact]
+	public void EachConversationOpensOnItsOwnFirstLine()
+	{
+		BuildDialogueManager();
+		manager.StartConversation("CH1-RM00-contact", player.transform);
+		Host.Run(0.5f);
+		Press(KeyCode.Space);
+		Buttons[1].dfButton.DoClick();
+		Host.Step();
+		Assert.False(manager.IsConversationActive);
+
+		manager.StartConversation("CH1-RM00-instructions", player.transform);
+		Host.Run(0.5f);
+		Assert.Equal("Go on.", dialogue.npcSubtitle.line.Text);
 	}
 
 	[Fact]

@@ -159,6 +159,8 @@ namespace PixelCrushers.DialogueSystem
 		{
 			isOpen = false;
 			Dialogue.SetActive(false);
+			Dialogue.NPCSubtitle.ClearSubtitle();
+			Dialogue.PCSubtitle.ClearSubtitle();
 			if (!Alert.IsVisible) UIRoot.Hide();
 		}
 
