@@ -53,6 +53,7 @@ public class DialogueTests : GameTest
 		db.conversations.Add(Conversation("Menu", Entry(0, 1, "", 1, 2, 3), Entry(1, 1, "A"), Entry(2, 1, "[position 0]B"), Entry(3, 1, "C")));
 		db.conversations.Add(Conversation("Barks", Entry(0, 2, "", 1), Entry(1, 2, "Over here!")));
 		db.conversations.Add(Conversation("CH1-RM00-instructions", Entry(0, 1, "", 1), Entry(1, 2, "Go on.")));
+		db.conversations.Add(Conversation("Name", Entry(0, 1, "", 1), new DialogueEntry { id = 1, ActorID = 2, DialogueText = "Your name?", Sequence = "TextInput(Text Field UI, Name?, PlayerName)" }));
 		return db;
 	}
 
@@ -302,9 +303,12 @@ public class DialogueTests : GameTest
 		Assert.Equal("Go on.", dialogue.npcSubtitle.line.Text);
 	}
 
+	// A line whose sequence is TextInput shows the text prompt on the variable's text; the typed text, accepted, is stored
+	// in the variable, and so is an empty field: the prompt hands its text over as it is.
 	[Fact]
-	public void TheTextPromptHandsTheTypedTextToItsCallbackOnAccept()
+	public void ATextInputLineShowsThePromptAndStoresTheAcceptedText()
 	{
+		BuildDialogueManager();
 		DaikonForgeTextFieldUI field = null;
 		dfButton accept = null;
 		Host.Build(() =>
@@ -318,16 +322,24 @@ public class DialogueTests : GameTest
 		});
 		Host.Step();
 		Assert.False(field.panel.IsVisible);
-		string accepted = null;
-		field.StartTextInput("Name?", "Bob", 0, text => accepted = text);
+
+		manager.StartConversation("Name", player.transform);
+		Host.Step();
 		Assert.True(field.panel.IsVisible);
 		Assert.Equal("Name?", field.label.Text);
-		Assert.Equal("Bob", field.textbox.Text);
 		Assert.True(field.textbox.HasFocus);
 		field.textbox.Text = "Ann";
 		accept.DoClick();
-		Assert.Equal("Ann", accepted);
 		Assert.False(field.panel.IsVisible);
+		Assert.Equal("Ann", DialogueLua.GetVariable("PlayerName").AsString);
+
+		Press(KeyCode.Space);
+		manager.StartConversation("Name", player.transform);
+		Host.Step();
+		Assert.Equal("Ann", field.textbox.Text);
+		field.textbox.Text = "";
+		accept.DoClick();
+		Assert.Equal("", DialogueLua.GetVariable("PlayerName").AsString);
 	}
 
 	[Fact]

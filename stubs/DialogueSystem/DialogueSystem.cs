@@ -1,6 +1,6 @@
-// Stand-in for the Pixel Crushers Dialogue System (the part the quest log window and the pause menu use): the quest
-// table behind QuestLog and DialogueLua, the QuestLogWindow base and PersistentDataManager (quest states saved to and
-// restored from a string).
+// Stand-in for the Pixel Crushers Dialogue System (the part the quest log window, the pause menu and the TextInput
+// command use): the quest table behind QuestLog and DialogueLua, DialogueLua's variables, the QuestLogWindow base and
+// PersistentDataManager (quest states saved to and restored from a string).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -29,10 +29,20 @@ namespace PixelCrushers.DialogueSystem
 		}
 	}
 
-	// The Lua quest table: each quest's fields ("State", "Description", "Entry 1", ...) by quest name.
+	// The Lua quest table: each quest's fields ("State", "Description", "Entry 1", ...) by quest name; and the variable
+	// table.
 	public static class DialogueLua
 	{
 		internal static readonly Dictionary<string, Dictionary<string, object>> quests = new Dictionary<string, Dictionary<string, object>>();
+		static readonly Dictionary<string, object> variables = new Dictionary<string, object>();
+
+		public static Lua.Result GetVariable(string variableName)
+		{
+			object value;
+			return new Lua.Result(variables.TryGetValue(variableName, out value) ? value : null);
+		}
+
+		public static void SetVariable(string variableName, object value) { variables[variableName] = value; }
 
 		internal static Dictionary<string, object> Quest(string questName)
 		{
@@ -51,10 +61,11 @@ namespace PixelCrushers.DialogueSystem
 
 		public static void SetQuestField(string questName, string fieldName, object value) { Quest(questName)[fieldName] = value; }
 
-		// A fresh quest table holding the database's quests.
+		// A fresh quest table holding the database's quests, and no variables.
 		internal static void Load(DialogueDatabase database)
 		{
 			quests.Clear();
+			variables.Clear();
 			if (database == null) return;
 			foreach (var quest in database.quests)
 				foreach (var field in quest.Value) SetQuestField(quest.Key, field.Key, field.Value);
