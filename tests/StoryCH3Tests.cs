@@ -200,41 +200,15 @@ public class StoryCH3Tests : GameTest
 		Assert.Empty(progress.startedEvents);
 	}
 
-	// "Dialogue Manager" with Sophie's conversation (one line of hers) and the Daikon Forge dialogue UI's subtitle.
-	static dfButton DialogueManager()
-	{
-		var db = ScriptableObject.CreateInstance<DialogueDatabase>();
-		db.actors.Add(new Actor { id = 1, Name = "Franklin", IsPlayer = true });
-		db.actors.Add(new Actor { id = 2, Name = "Sophie" });
-		var conversation = new Conversation { Title = "CH3-RM01-revelations 01", ActorID = 1, ConversantID = 2 };
-		conversation.dialogueEntries.Add(new DialogueEntry { id = 0, ActorID = 1, DialogueText = "", outgoingLinks = new[] { 1 } });
-		conversation.dialogueEntries.Add(new DialogueEntry { id = 1, ActorID = 2, DialogueText = "Franklin, listen." });
-		db.conversations.Add(conversation);
-		var manager = new GameObject("Dialogue Manager");
-		manager.AddComponent<DialogueSystemController>().initialDatabase = db;
-		var root = Child("DialogueUI", manager);
-		root.AddComponent<dfGUIManager>();
-		var ui = root.AddComponent<DaikonForgeDialogueUI>();
-		var panel = Control<dfPanel>("Dialogue Panel", root);
-		var npc = new DaikonForgeSubtitleControls { panel = Control<dfPanel>("NPC Panel", panel.gameObject) };
-		npc.line = Control<dfLabel>("NPC Line", npc.panel.gameObject);
-		npc.continueButton = Control<dfButton>("NPC Continue", npc.panel.gameObject);
-		ui.dialogue = new DaikonForgeDialogueControls { panel = panel, npcSubtitle = npc, pcSubtitle = new DaikonForgeSubtitleControls(),
-			responseMenu = new DaikonForgeResponseMenuControls { buttons = new DaikonForgeResponseButton[0], subtitleReminder = new DaikonForgeSubtitleControls() } };
-		ui.alert = new DaikonForgeAlertControls { panel = Control<dfPanel>("Alert Panel", root) };
-		return npc.continueButton;
-	}
-
 	// Franklin walks into Sophie's zone: he stops, she appears and speaks; the end of her conversation (through the
 	// scene manager) marks it heard, fades her and turns her off; the zone is off.
 	[Fact]
 	public void SophieSpeaksWhenFranklinWalksInAndGoesWhenHerConversationEnds()
 	{
-		dfButton next = null;
 		GameObject sophie = null, zone = null;
 		Host.Build(() =>
 		{
-			next = DialogueManager();
+			LevelDialogueManager("CH3-RM01-revelations 01", "Franklin, listen.");
 			sophie = new GameObject("Sophie11F2");
 			zone = new GameObject("Sophie_Trigger");
 			zone.AddComponent<BoxCollider>().isTrigger = true;
@@ -253,10 +227,10 @@ public class StoryCH3Tests : GameTest
 		Assert.Equal("CH3-RM01-revelations 01", PixelCrushers.DialogueSystem.DialogueManager.Instance.LastConversationStarted);
 		Assert.True(gsm.InputCancel());
 		Host.Run(1f);
-		Assert.Equal("Franklin, listen.", next.transform.parent.GetComponentInChildren<dfLabel>().Text);
+		Assert.Equal("Franklin, listen.", GameObject.Find("NPC Line").GetComponent<dfLabel>().Text);
 		Assert.True(sophie.activeSelf);
 
-		next.DoClick();
+		Click("NPC Continue");
 		Host.Step();
 		Host.Step();
 		Assert.False(sophie.activeSelf);
