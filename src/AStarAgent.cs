@@ -402,6 +402,8 @@ public class AStarAgent : AIPathS13
 
         if(!bFreezed)
             doLocomotion(currentSpeed, currentAngle);
+        else
+            doLocomotion(0, 0);
         
         // Velocity can't be set while kinematic, which GroundCheck enables during the start-up
         // grace period.
