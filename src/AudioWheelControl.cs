@@ -107,6 +107,7 @@ public class AudioWheelControl : BaseManipulator, ISave {
 				UnityEngine.Debug.Log("Song Stopped");
 				MasterAudio.StopAllSoundsOfTransform(transform);
 				MasterAudio.StopAllSoundsOfTransform(mecaTransform);
+				if (psResult != null && psResult.ActingVariation != null) psResult.ActingVariation.Stop(false);
 				soundPlayed = false;
 			}
 
