@@ -51,7 +51,7 @@ public class BlockGridCellMatch : MonoBehaviour
 			obj.SetActive(false);
 		}
 		foreach(GameObject obj in HilightObject){
-			obj.SetActive(false);
+			if (obj != null) obj.SetActive(false);
 		}
 
 		if (id>=0 && blockObject.Length>id) {
