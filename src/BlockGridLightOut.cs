@@ -148,8 +148,9 @@ public class BlockGridLightOut : MonoBehaviour, ISave
     	foreach(var point in tileGrid)
         {
 	    	tileGrid[point].HighlightOn = false;
+	    	tileGrid[point].SetColor(offColor);
 
- 			tileGrid[point].playTween("Push01", 1.0f);
+ 			tileGrid[point].playTween("Push00", 1.0f);
         }
         Debug.Log("Game FInished");
         sendEventToUScript ();
@@ -228,8 +229,9 @@ public class BlockGridLightOut : MonoBehaviour, ISave
     		foreach (RectPoint point in tileGrid)
         	{
 				tileGrid[point].HighlightOn = false;
+				tileGrid[point].SetColor(offColor);
 				
-				tileGrid[point].playTween("Push01", 1.0f);	    	
+				tileGrid[point].playTween("Push00", 1.0f);	    	
         	}
     		return;
     	}
