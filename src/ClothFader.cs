@@ -4,7 +4,7 @@ public class ClothFader : MonoBehaviour {
     ClothSkinningCoefficient[] backupCoef;
 
     /// <summary>
-    /// Backs up the coefficients only the first time, then pins every max distance to zero so the
+    /// Backs up the coefficients unless a backup is still held, then pins every max distance to zero so the
     /// cloth follows the skin.
     /// </summary>
     void OnDisable() {
@@ -31,14 +31,18 @@ public class ClothFader : MonoBehaviour {
 
     void OnEnable() {
         Debug.Log("Enabled");
-        // Restoring only runs when a backup exists and no SkinnedCloth is on the object.
-        if (backupCoef != null && GetComponent<SkinnedCloth>() == null) { // Only back max distance if the component was previously destroyed 
+        // Restoring only runs when a backup exists and a SkinnedCloth is on the object.
+        if (backupCoef != null && GetComponent<SkinnedCloth>() != null) { // Only restore max distance if a backup was taken earlier 
             SkinnedCloth c = this.gameObject.GetComponent<SkinnedCloth>();
             if (c) {
+                ClothSkinningCoefficient[] array = c.coefficients;
                 for (int i=0; i<backupCoef.Length; i++)
                 {
+                    array[i] = backupCoef[i];
                 }
+                c.coefficients = array;
                 Debug.Log("Loaded " + backupCoef.Length + " coeffs");
+                backupCoef = null;
             }
         }
     }

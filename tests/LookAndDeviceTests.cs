@@ -143,6 +143,10 @@ public class LookAndDeviceTests : GameTest
 		Assert.Equal(Color.yellow, shared.color);
 		fader.enabled = false;
 		Assert.All(cloth.coefficients, c => { Assert.Equal(0f, c.maxDistance); Assert.Equal(0.5f, c.collisionSphereRadius); });
+		fader.enabled = true;
+		Assert.All(cloth.coefficients, c => Assert.Equal(1f, c.maxDistance));
+		fader.enabled = false;
+		Assert.All(cloth.coefficients, c => Assert.Equal(0f, c.maxDistance));
 	}
 
 	[Fact]
