@@ -89,7 +89,7 @@ public class EcrouPrefabLogic : uScriptLogic
    {
       // The inventory item is found by scene name with GameObject.Find, only when the cached
       // reference is null or before the first registration. If no active object has that name, the
-      // field stays null and a later pickup call will dereference it.
+      // field stays null and a later pickup call looks it up again.
       if ( null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 || !m_RegisteredForEvents )
       {
         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 = GameObject.Find( "IT-R00-Livre-TUBEKEY00" );
@@ -599,9 +599,13 @@ public class EcrouPrefabLogic : uScriptLogic
    private void Relay_addToInventory_11()
    {
       InventoryPickup component;
+      if ( null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 )
+      {
+        method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 = GameObject.Find( "IT-R00-Livre-TUBEKEY00" );
+      }
       // Only a GameObject that carries an InventoryPickup is added. If there is none, the call
       // does nothing.
-      if ( null != ( component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 . GetComponent<InventoryPickup>() ) )
+      if ( null != method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 && null != ( component = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_11 . GetComponent<InventoryPickup>() ) )
       {
          component.addToInventory();
       }
