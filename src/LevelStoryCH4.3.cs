@@ -611,12 +611,12 @@ public partial class LevelStoryCH4 : uScriptLogic
             logic_uScriptReplaceCineActor_sequence_353 = tempGameObject_353.GetComponent<CinemaDirector.Cutscene>();
          }
       }
-      // The field names and the searched names do not line up here: AN_ManivelleMouth finds
-      // "AN-ManivelleEye" and AN_ManivelleEye finds "AN-ManivelleEar". The code searches exactly
+      // Each crank field searches the scene object of the matching name: AN_ManivelleMouth finds
+      // "AN-ManivelleMouth" and AN_ManivelleEye finds "AN-ManivelleEye". The code searches exactly
       // these strings.
       if ( null == AN_ManivelleMouth || m_RegisteredForEvents == false )
       {
-         AN_ManivelleMouth = GameObject.Find ("" + "AN-ManivelleEye" + "");
+         AN_ManivelleMouth = GameObject.Find ("" + "AN-ManivelleMouth" + "");
       }
       // The _previous fields record which object any hooks were attached to. For objects with no
       // event hooks, the only effect is to keep the pair in step.
@@ -626,14 +626,13 @@ public partial class LevelStoryCH4 : uScriptLogic
       }
       if ( null == AN_ManivelleEye || m_RegisteredForEvents == false )
       {
-         AN_ManivelleEye = GameObject.Find ("" + "AN-ManivelleEar" + "");
+         AN_ManivelleEye = GameObject.Find ("" + "AN-ManivelleEye" + "");
       }
       if ( AN_ManivelleEye_previous != AN_ManivelleEye || m_RegisteredForEvents == false )
       {
          AN_ManivelleEye_previous = AN_ManivelleEye;
       }
-      // This searches the same name as AN_ManivelleEye, so both fields can point to the same
-      // object.
+      // This searches the ear crank by its own name, separately from AN_ManivelleEye.
       if ( null == AN_ManivelleEar || m_RegisteredForEvents == false )
       {
          AN_ManivelleEar = GameObject.Find ("" + "AN-ManivelleEar" + "");
