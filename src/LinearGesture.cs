@@ -194,13 +194,14 @@ public bool initRandom = false;
         col = collisionObjet.GetComponent<Collider>();
         if (col == null) Debug.LogError("LinearGesure : No Collision");
                 
-        // Only the object's position moves here, currentTranslation stays as it was, so the
-        // randomised offset is not counted in limits, snapping or the trigger check.
+        // The object's position and currentTranslation move together, so the randomised offset
+        // is counted in limits, snapping and the trigger check.
         if (initRandom)
         {
             float randomTranslation = UnityEngine.Random.Range(translationLimitMin, translationLimitMax);
             Vector3 axis = transform.rotation * axisDirection;
             manipulateObjet.transform.position += randomTranslation * axis;
+            currentTranslation += randomTranslation;
         }
 
         // Sync after any load or reset so the speed measurement starts from zero movement.
