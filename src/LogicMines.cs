@@ -214,8 +214,10 @@ public class LogicMines : BaseManipulator, IModelDelegate, ISave
                     // Unflagging hides and detaches the marker child and shows the tile's own
                     // renderer again.
                     if (bp.transform.childCount == 1)
+                    {
                         hide(bp.transform.GetChild(0));
-                    bp.transform.GetChild(0).parent = null;
+                        bp.transform.GetChild(0).parent = null;
+                    }
                     bp.renderer.enabled = true;
                     bp.destroyChildren = true;
                     break;
