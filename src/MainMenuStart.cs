@@ -310,8 +310,11 @@ public class MainMenuStart : MonoBehaviour
     /// </summary>
     private void initQualitySettings()
     {
-        int profileQuality = QualitySettings.GetQualityLevel();
-        PlayerPrefs.SetInt("PROFILE" + getProfile() + "_QUALITY", profileQuality);
+        if (!PlayerPrefs.HasKey("PROFILE" + getProfile() + "_QUALITY"))
+        {
+            int profileQuality = QualitySettings.GetQualityLevel();
+            PlayerPrefs.SetInt("PROFILE" + getProfile() + "_QUALITY", profileQuality);
+        }
     }
 
     

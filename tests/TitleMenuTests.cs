@@ -67,6 +67,17 @@ public class TitleMenuTests : GameTest
 	}
 
 	[Fact]
+	public void ChoosingAProfileRestoresItsSavedQuality()
+	{
+		PlayerPrefs.SetInt("PROFILE1_QUALITY", 4);
+		OpenTitleMenu();
+		Assert.Equal(2, QualitySettings.GetQualityLevel());
+		Click("ButtonProfile1");
+		Assert.Equal(4, QualitySettings.GetQualityLevel());
+		Assert.Equal(4, PlayerPrefs.GetInt("PROFILE1_QUALITY"));
+	}
+
+	[Fact]
 	public void QuitReachesTheHost()
 	{
 		OpenTitleMenu();
