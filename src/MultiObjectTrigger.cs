@@ -202,9 +202,9 @@ public void SaveData(ES2Writer writer, int id){
 	
 	public void Solved() 
 	{
-		// The success event goes out whenever either flag is set. With bAutoDeactivate false,
-		// Solved runs again every frame while everything stays valid.
-		if(forceSendEventToUScript || bAutoDeactivate)
+		// The success event goes out when either flag is set and the trigger was not already correct.
+		// With bAutoDeactivate false, Solved runs again every frame while everything stays valid.
+		if((forceSendEventToUScript || bAutoDeactivate) && !bIsCorrect)
 		{
 			sendEventToStoryManager();
 		}

@@ -536,6 +536,32 @@ public class GestureTests : GameTest
 	}
 
 	[Fact]
+	public void MultiTriggerLeftActiveFiresOnceWhileItsPiecesStayInRange()
+	{
+		MultiObjectTrigger trigger = null;
+		GameObject pin = null;
+		Host.Build(() =>
+		{
+			InputScene.Build();
+			pin = new GameObject("Pin");
+			pin.transform.position = new Vector3(5f, 0f, 0f);
+			trigger = new GameObject("Lock").AddComponent<MultiObjectTrigger>();
+			trigger.bAutoDeactivate = false;
+			trigger.uScriptEvent = "LOCK_OPEN";
+			trigger.uScriptFailEvent = "";
+			trigger.objectList = new[] { new ObjectDetector { gameObject = pin, type = ObjectDetector.CheckAction.PositionX, minValue = -1f, maxValue = 1f } };
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(trigger.gameObject);
+
+		pin.transform.position = Vector3.zero;
+		Host.Run(0.5f);
+
+		Assert.Equal(new[] { "LOCK_OPEN" }, heard);
+		Assert.True(trigger.bActive);
+	}
+
+	[Fact]
 	public void SteppedAnimationStopsAtEachStepAndFiresOnItsStep()
 	{
 		SequencialAnimationController steps = null;
