@@ -35,10 +35,11 @@ public void SaveData(ES2Writer writer, int id){
 	public void LoadData(ES2Reader reader, int id){
 		bActive = reader.Read<bool>("NepenthesGame.bActive"+id);
 		solved = reader.Read<bool>("NepenthesGame.solved"+id);
-		// A saved solved puzzle is snapped open with no tween. flowerState must already be
-		// allocated to flowers.Length for setFlower to write into it.
+		// A saved solved puzzle is snapped open with no tween. flowerState is sized to flowers
+		// first, since the load may come before Start.
 		if(solved)
 		{
+			flowerState = new bool[flowers.Length];
 			for(int i = 0 ; i < flowers.Length ; i++)
 			{									
 				setFlower(i, true, true);
@@ -63,8 +64,8 @@ public void SaveData(ES2Writer writer, int id){
 		}
 		else
 		{
-			// Only the unsolved path allocates flowerState. When solved is true, setFlower relies
-			// on the array that was serialized with the component.
+			// Only the unsolved path allocates flowerState here. When solved is true, LoadData has
+			// already sized it.
 			flowerState = new bool[flowers.Length];		
 			for(int i = 0 ; i < flowers.Length ; i++)
 			{									

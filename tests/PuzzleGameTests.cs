@@ -729,6 +729,36 @@ public class PuzzleGameTests : GameTest
 		Assert.Equal(280f, loaded.flowerMain.transform.localEulerAngles.z, 1);
 	}
 
+	// The puzzle's room is not shown when the save is read: the flowers come back open before the puzzle starts.
+	[Fact]
+	public void SolvedFlowersLoadOpenInARoomNotYetShown()
+	{
+		RoomPushButton next;
+		NepenthesGame game = Flowers(out next);
+		game.cheat();
+		GameObject room = null;
+		NepenthesGame loaded = null;
+		SaveThenLoad(game, () =>
+		{
+			Host.Build(() =>
+			{
+				Scene();
+				room = new GameObject("Room");
+				room.SetActive(false);
+				loaded = Child(room, "Nepenthes").AddComponent<NepenthesGame>();
+				loaded.flowers = new[] { Prop("Flower0", -1f), Prop("Flower1", 0f), Prop("Flower2", 1f) };
+				loaded.flowerMain = new GameObject("FlowerMain");
+				loaded.code = new[] { 0, 1, 2 };
+			});
+			return loaded;
+		});
+		room.SetActive(true);
+		Host.Step();
+		Assert.False(loaded.bActive);
+		Assert.All(loaded.flowers, f => Assert.Equal(280f, f.transform.localEulerAngles.z, 1));
+		Assert.Equal(280f, loaded.flowerMain.transform.localEulerAngles.z, 1);
+	}
+
 	[Fact]
 	public void SolvedSwitchesLoadSolved()
 	{
