@@ -142,6 +142,18 @@ namespace PixelCrushers.DialogueSystem.DaikonForgeGUI
                 }
                 // Each part of the binding is filled only when empty, so a target or member set up
                 // by hand in the editor is kept.
+                if (binding.DataSource == null)
+                {
+                    binding.DataSource = new dfComponentMemberInfo();
+                }
+                if (binding.DataSource.Component == null)
+                {
+                    binding.DataSource.Component = continueButton;
+                }
+                if (string.IsNullOrEmpty(binding.DataSource.MemberName))
+                {
+                    binding.DataSource.MemberName = "Click";
+                }
                 if (binding.DataTarget == null)
                 {
                     binding.DataTarget = new dfComponentMemberInfo();
