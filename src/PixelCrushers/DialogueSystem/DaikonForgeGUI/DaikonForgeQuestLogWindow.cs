@@ -483,7 +483,7 @@ namespace PixelCrushers.DialogueSystem.DaikonForgeGUI
 
 
                     default:
-                        break;
+                        goto case 0;
                 }
             } else {
 				button = scrollPanel.AddControl<dfButton>();
