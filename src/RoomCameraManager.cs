@@ -367,6 +367,12 @@ public class RoomCameraManager : MonoBehaviour,  ISave {
 	
 		if(this.currentJumpPoint >= 0)
 			jumpPointList[this.currentJumpPoint].activateAllObjects(false);
+		if(this.nextJumpPoint >= 0)
+		{
+			if(jumpPointList[this.nextJumpPoint].bEnableActivators)
+				jumpPointList[this.nextJumpPoint].activateAllObjects(false);
+			this.nextJumpPoint = -1;
+		}
 		//RENDER SETTINGS/AA/GRAIN
 		if(this.OnRangeChanged != null){
 			// 1.0 is the range sent whenever no close-up is active.
@@ -575,6 +581,8 @@ public class RoomCameraManager : MonoBehaviour,  ISave {
 		// OnJumpPointChanged is not raised for this switch.
 		if(bInCloseUp) {
 			this.currentCloseUpTime = 0;
+			if(nextJumpPoint >= 0 && jumpPointList[nextJumpPoint].bEnableActivators)
+				jumpPointList[nextJumpPoint].activateAllObjects(false);
 			nextJumpPoint = jpid;
 			//Change render settings	
 			if(OnRangeChanged != null){

@@ -201,6 +201,39 @@ public class RoomTests : GameTest
 	}
 
 	[Fact]
+	public void LeavingDuringABlendToAnotherCloseUpDropsItSoTheNextCloseUpGoesToItsOwnPoint()
+	{
+		GameObject shownB = null;
+		var level = new Level(l =>
+		{
+			shownB = Child("ShownB", l.rooms["A"]);
+			shownB.SetActive(false);
+			var pointB = Child("CloseUpB", l.rooms["A"]).AddComponent<CameraPoint>();
+			pointB.transform.position = new Vector3(4f, 1f, -2f);
+			l.Rooms("A").jumpPointList = l.Rooms("A").jumpPointList.Concat(new[]
+			{
+				new JumpPoint { Name = "CU2", objectPicked = Child("HotB", l.rooms["A"]), transitionCamera = pointB,
+					objectToActivate = new[] { shownB }, objectToDeActivate = new GameObject[0] },
+			}).ToArray();
+		});
+		Host.Step();
+		level.Rooms("A").SignalEnterCloseup(level.hotA);
+		Host.Run(1.1f);
+		level.Rooms("A").changeJumpPoint(2);
+		Host.Run(0.3f);
+		Assert.True(shownB.activeSelf);
+		Click("ExitButton");
+		Assert.False(shownB.activeSelf);
+		Host.Run(1.1f);
+
+		level.Rooms("A").SignalEnterCloseup(level.hotA);
+		Host.Run(1.1f);
+		Assert.Equal(level.closeUpPoint.transform.position, level.camera.transform.position);
+		Assert.False(shownB.activeSelf);
+		Assert.True(level.shown.activeSelf);
+	}
+
+	[Fact]
 	public void ADoorPushesItsRoomAndTheExitButtonComesBackOutOfTheCloseUp()
 	{
 		var level = new Level();
