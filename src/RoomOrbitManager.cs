@@ -346,7 +346,7 @@ public class RoomOrbitManager : MonoBehaviour
 		Quaternion rotation = t.rotation;
 		Vector3 rot = rotation.eulerAngles;
 		
-		this.IdealPitch = rot.x;
+		this.IdealPitch = Mathf.DeltaAngle(0f, rot.x);
 		this.IdealYaw = rot.y;
 		
 		this.IdealDistance = (t.position - this.target.position + this.panOffset).magnitude;
