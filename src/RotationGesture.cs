@@ -227,7 +227,8 @@ public class RotationGesture : MonoBehaviour, ISave {
                 }
                 else if (bButtonMove && buttonPushed) {
                     bButtonMove = getPositionOnPlane(out positionEnd);
-                    manipulateObject();
+                    if(bButtonMove)
+                        manipulateObject();
 
 					// The end of this frame becomes the start of the next, so each frame rotates
 					// only by its own small delta.
