@@ -22,6 +22,8 @@ public class SSRControl : MonoBehaviour {
     public bool useSSAO = true;
     public bool useAA = true;
 
+    private bool SSRSceneAllowed = false;
+
     void Start()
     {
         // Each quality profile has its own key suffix, so every profile keeps separate overrides.
@@ -37,6 +39,8 @@ public class SSRControl : MonoBehaviour {
         gsm = GameObject.FindObjectOfType<GLobalSceneManager>();
         // Rechecks SSR per scene; only names listed in SSRSceneFilter may enable it.
         gsm.onSceneChangeEvent += new GLobalSceneManager.SceneChangeEvent(SSRLocalSetup);
+        // The scene manager may have announced its start scene already; its stack is set once it has started.
+        if (gsm.sceneStack != null) SSRLocalSetup(gsm.getCurrentSceneName());
         setupEffects();
     }
 
@@ -56,6 +60,7 @@ public class SSRControl : MonoBehaviour {
                 break;
             }
         }
+        SSRSceneAllowed = SSREnableState;
         if (SSRObject != null) {
             // SSR needs the quality setting, the useSSR switch and a matching scene.
             SSRObject.enabled = SSREnabled && useSSR && SSREnableState;
@@ -253,7 +258,7 @@ public class SSRControl : MonoBehaviour {
         if (SSRObject != null)
         {
 
-            SSRObject.enabled = SSREnabled && useSSR;
+            SSRObject.enabled = SSREnabled && useSSR && SSRSceneAllowed;
         }
         if (AAObject != null)
         {

@@ -188,7 +188,7 @@ public class LookAndDeviceTests : GameTest
 		Assert.False(ssr.enabled);
 		Assert.True(camera.GetComponent<AntialiasingAsPostEffect>().enabled);
 		Press(KeyCode.R);
-		Assert.True(ssr.enabled);
+		Assert.False(ssr.enabled);
 		gsm.switchScene("Hall");
 		Assert.False(ssr.enabled);
 		gsm.switchScene("Garden");
