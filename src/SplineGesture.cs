@@ -297,10 +297,10 @@ public class SplineGesture : BaseManipulator,  ISave {
 		else
 			useTF = lastProgress;
 		
-		if(lastProgress < 0.0001f)
+		if(useTF < 0.0001f)
 			return angleMin;
 		
-		if(lastProgress == 1)
+		if(useTF == 1)
 			return angleMax;
 		
 		return angleMin + (angleMax - angleMin) * useTF;
@@ -377,6 +377,7 @@ public class SplineGesture : BaseManipulator,  ISave {
 	private void registerNextPoint(){
 			
 			resetTimer=0;
+			bButtonMove = true;
 			lastProgress = currentProgress;
 			
 			

@@ -215,30 +215,37 @@ public class GestureTests : GameTest
 		Assert.False(surface.bActive);
 	}
 
+	// A trace along a straight spline from (-2, 0, 0) to (2, 0, 0), hit on layer 8, that fires TRACED when done.
+	static SplineGesture Trace(string name)
+	{
+		InputScene.Build();
+		var spline = new GameObject("Spline").AddComponent<CurvySpline>();
+		new GameObject("CP0").transform.parent = spline.transform;
+		spline.transform.GetChild(0).position = new Vector3(-2f, 0f, 0f);
+		new GameObject("CP1").transform.parent = spline.transform;
+		spline.transform.GetChild(1).position = new Vector3(2f, 0f, 0f);
+		var trace = new GameObject(name).AddComponent<SplineGesture>();
+		trace.Spline = spline;
+		trace.layerMask = 1 << 8;
+		trace.bWantValidation = true;
+		trace.completionFactor = 0.95f;
+		trace.uScriptEvent = "TRACED";
+		return trace;
+	}
+
 	[Fact]
 	public void SplineTraceFollowsTheCurveToCompletion()
 	{
 		SplineGesture trace = null;
 		Host.Build(() =>
 		{
-			InputScene.Build();
-			var spline = new GameObject("Spline").AddComponent<CurvySpline>();
-			new GameObject("CP0").transform.parent = spline.transform;
-			spline.transform.GetChild(0).position = new Vector3(-2f, 0f, 0f);
-			new GameObject("CP1").transform.parent = spline.transform;
-			spline.transform.GetChild(1).position = new Vector3(2f, 0f, 0f);
+			trace = Trace("Bead");
 			GameObject shape = InputScene.Cube("Groove", Vector3.zero, 8);
 			shape.GetComponent<BoxCollider>().size = new Vector3(4f, 0.5f, 0.5f);
-			trace = new GameObject("Bead").AddComponent<SplineGesture>();
-			trace.Spline = spline;
 			trace.collisionShape = shape;
-			trace.layerMask = 1 << 8;
 			trace.transformSelf = true;
-			trace.bWantValidation = true;
-			trace.completionFactor = 0.95f;
 			trace.distTreshold = 0.2f;
 			trace.startTreshold = 0.2f;
-			trace.uScriptEvent = "TRACED";
 		});
 		Host.Step();
 		List<string> heard = InputScene.Listen(trace.gameObject);
@@ -253,6 +260,27 @@ public class GestureTests : GameTest
 		Assert.Equal(new[] { "TRACED" }, heard);
 		Assert.False(trace.bActive);
 		Assert.Equal(2f, trace.transform.position.x, 1);
+	}
+
+	[Fact]
+	public void SplineBeadDraggedStepByStepCompletesTheTrace()
+	{
+		SplineGesture trace = null;
+		Host.Build(() =>
+		{
+			trace = Trace("Trace");
+			trace.collisionObject = InputScene.Cube("Bead", Vector3.zero, 8);
+			trace.bSequentialTracking = true;
+			trace.bAutoReset = true;
+		});
+		Host.Step();
+		List<string> heard = InputScene.Listen(trace.gameObject);
+		Assert.Equal(new Vector3(-2f, 0f, 0f), trace.collisionObject.transform.position);
+
+		InputScene.Drag(new Vector3(-2f, 0f, -0.5f), new Vector3(2f, 0f, -0.5f), 40);
+
+		Assert.Equal(new[] { "TRACED" }, heard);
+		Assert.False(trace.bActive);
 	}
 
 	[Fact]
