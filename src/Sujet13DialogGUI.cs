@@ -286,6 +286,7 @@ public class Sujet13DialogGUI : MonoBehaviour, ISave
 	void textComplete()
 	{
 		updateTextLabel = false;
+		textLabel.Text = transText;
 		if (_choices != null)
 		{
 			string key;

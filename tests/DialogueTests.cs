@@ -461,6 +461,19 @@ public class DialogueTests : GameTest
 	}
 
 	[Fact]
+	public void ALineLeftToTypeAtAFrameRateThatMissesThreeSecondsEndsWhole()
+	{
+		const string line = "Bonjour Franklin ! La mer est calme ce matin, les filets sont prets et le bateau t'attend au bout du quai.";
+		UseLanguage("Hello Franklin=" + line + "\n");
+		Host.FrameTime = 0.07f;
+		BuildDialoguerLevel();
+		dialoguer.startDialogue(0);
+
+		Host.Run(3.1f);
+		Assert.Equal(line, DialogText);
+	}
+
+	[Fact]
 	public void AClickWhileTypingShowsTheWholeTextAndADialogueStartedUnderTheMenuWaitsForIt()
 	{
 		BuildDialoguerLevel();
