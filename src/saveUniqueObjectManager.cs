@@ -181,12 +181,15 @@ public class saveUniqueObjectManager : MonoBehaviour
 					// error.
 					LoadObject(i, reader);
 				}
-				// The reader stays assigned after loading, so the loadData* helpers remain usable
-				// by load subscribers.
+				// The reader stays assigned while load subscribers run, so the loadData* helpers
+				// are usable inside this window.
 				if (onTriggerLoad != null)
 				{
 					onTriggerLoad(filename);
 				}
+
+				reader.Dispose();
+				reader = null;
 
 				float t2 = Time.realtimeSinceStartup;
 				Debug.Log("Loading time : "+ (t2-t1));
