@@ -43,6 +43,7 @@ public class uScriptCinemaCutScene : uScriptLogic
         }
 
         // Subscribing before Play means a finish raised during Play is still caught.
+        cutscene.CutsceneFinished -= OnfinishedSequence;
         cutscene.CutsceneFinished += OnfinishedSequence;
 		cutscene.Play();
 	}
@@ -55,10 +56,17 @@ public class uScriptCinemaCutScene : uScriptLogic
         }
 
         AfterPlayback(this, new EventArgs());
-        // Unsubscribes before clearing the field, since the field is the only route to the
-        // cutscene.
-        cutscene.CutsceneFinished -= OnfinishedSequence;
-        cutscene = null;
+        // Unsubscribes from the cutscene that raised the event, and clears the field only if it
+        // still refers to that cutscene.
+        CinemaDirector.Cutscene finished = sender as CinemaDirector.Cutscene ?? cutscene;
+        if (finished != null)
+        {
+            finished.CutsceneFinished -= OnfinishedSequence;
+        }
+        if (cutscene == finished)
+        {
+            cutscene = null;
+        }
     }
 
 

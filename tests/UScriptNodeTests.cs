@@ -107,6 +107,29 @@ public class UScriptNodeTests : GameTest
 	}
 
 	[Fact]
+	public void CutsceneRaisesAfterPlaybackOncePerPlayWhenTheNodeIsTriggeredAgain()
+	{
+		World();
+		Cutscene outro = null;
+		Host.Build(() => { outro = new GameObject("CS-Outro").AddComponent<Cutscene>(); outro.Duration = 1f; });
+		var node = new uScriptCinemaCutScene();
+		node.SetParent(graph);
+		node.AfterPlayback += (s, e) => after++;
+		Cutscene intro = GameObject.Find("CS-Intro").GetComponent<Cutscene>();
+		node.In(intro, false);
+		node.In(intro, false);
+		Host.Run(1.1f);
+		Assert.Equal(1, after);
+		node.In(intro, false);
+		Host.Run(0.5f);
+		node.In(outro, false);
+		Host.Run(0.6f);
+		Assert.Equal(2, after);
+		Host.Run(0.5f);
+		Assert.Equal(3, after);
+	}
+
+	[Fact]
 	public void ButtonActionFiresDownThenUpWhenTheButtonIsClicked()
 	{
 		Host.Build(() => new GameObject("ButtonMenuDebug").AddComponent<dfButton>());
