@@ -928,7 +928,9 @@ public partial class LelvelStory : uScriptLogic
     /// </summary>
     void Relay_PickupEnable_102()
     {
-        InventoryPickup component_InventoryPickup_102 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_102.GetComponent<InventoryPickup>();
+        if ( null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_102 )
+            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_102 = UnityEngine.GameObject.Find( "IT-R00-Livre-TUBEKEY00" );
+        InventoryPickup component_InventoryPickup_102 = null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_102 ? null : method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_102.GetComponent<InventoryPickup>();
         if ( component_InventoryPickup_102 != null )
             component_InventoryPickup_102.PickupEnable(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_bEnable_102);
         Relay_PickupEnable_238();
@@ -946,11 +948,13 @@ public partial class LelvelStory : uScriptLogic
 
     /// <summary>
     /// Adds the pickup to the inventory, then continues to Relay_In_120. The add is skipped
-    /// silently if the object has no InventoryPickup.
+    /// silently if the object is not found or has no InventoryPickup.
     /// </summary>
     void Relay_addToInventory_105()
     {
-        InventoryPickup component_InventoryPickup_105 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_105.GetComponent<InventoryPickup>();
+        if ( null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_105 )
+            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_105 = UnityEngine.GameObject.Find( "IT-R00-Livre-TUBEKEY00" );
+        InventoryPickup component_InventoryPickup_105 = null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_105 ? null : method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_105.GetComponent<InventoryPickup>();
         if ( component_InventoryPickup_105 != null )
             component_InventoryPickup_105.addToInventory();
         Relay_In_120();
@@ -977,7 +981,9 @@ public partial class LelvelStory : uScriptLogic
     /// </summary>
     void Relay_addToInventory_112()
     {
-        InventoryPickup component_InventoryPickup_112 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_112.GetComponent<InventoryPickup>();
+        if ( null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_112 )
+            method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_112 = UnityEngine.GameObject.Find( "IT-R00-Livre-TUBEKEY00" );
+        InventoryPickup component_InventoryPickup_112 = null == method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_112 ? null : method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_112.GetComponent<InventoryPickup>();
         if ( component_InventoryPickup_112 != null )
             component_InventoryPickup_112.addToInventory();
         Relay_In_120();
