@@ -80,8 +80,8 @@ static class InputScene
 	}
 }
 
-// Gestures (J12-J15), push buttons and hints (J16), cursor and touch (J18-J19), multi-object triggers and stepped
-// animations (J20), driven by the mouse through the host.
+// Gestures, push buttons and hints, cursor and touch, multi-object triggers and stepped animations, driven by the
+// mouse through the host.
 public class GestureTests : GameTest
 {
 	[Fact]

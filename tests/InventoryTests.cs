@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// The inventory (J17): pickups, slots, close-ups, dragging an item onto a drop target, the story's calls, save and load.
+// The inventory: pickups, slots, close-ups, dragging an item onto a drop target, the story's calls, save and load.
 public class InventoryTests : GameTest
 {
 	GLobalSceneManager gsm;

@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-// J04, the flow between levels (the intro movie, the inter scenes, the loading transition, the credits), and the
-// J07 camera parts and the character variant that do without the room managers.
+// The flow between levels (the intro movie, the inter scenes, the loading transition, the credits), and the
+// camera parts and the character variant that do without the room managers.
 public class LevelFlowTests : GameTest
 {
 	static T Find<T>() where T : Object { return Object.FindObjectOfType<T>(); }

@@ -5,7 +5,7 @@ using RootMotion.FinalIK;
 using UnityEngine;
 using Xunit;
 
-// The look, motion, effect and device components and the two demos (J51-J60), each on the few objects its scene holds.
+// The look, motion, effect and device components and the two demos, each on the few objects its scene holds.
 public class LookAndDeviceTests : GameTest
 {
 	static GameObject MainCamera(Vector3 position)
@@ -46,7 +46,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J51_RotatorSpinsLookatFacesTheCameraAndCompassTurnsToItsTarget()
+	public void RotatorSpinsLookatFacesTheCameraAndCompassTurnsToItsTarget()
 	{
 		simpleRotate spinner = null;
 		BasicLookat looker = null;
@@ -80,7 +80,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J52_SceneRootsApplyFogAndBloomWhenTheyTurnOn()
+	public void SceneRootsApplyFogAndBloomWhenTheyTurnOn()
 	{
 		GameObject legacyRoot = null, globalRoot = null, camera = null;
 		Host.Build(() =>
@@ -113,7 +113,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J52_ShaderLodMaterialColourAndClothTakeTheirSettings()
+	public void ShaderLodMaterialColourAndClothTakeTheirSettings()
 	{
 		PlatformShaderLOD lod = null;
 		MaterialAnimateHelper tint = null;
@@ -150,7 +150,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J52_WaterIsSplashedAtItsPointEveryHalfSecond()
+	public void WaterIsSplashedAtItsPointEveryHalfSecond()
 	{
 		Host.Build(() =>
 		{
@@ -166,7 +166,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J52_SsrControlAppliesTheProfileQualityAndItsKeysCycleTheOverrides()
+	public void SsrControlAppliesTheProfileQualityAndItsKeysCycleTheOverrides()
 	{
 		PlayerPrefs.SetInt("ACTIVE_PROFILE", 1);
 		PlayerPrefs.SetInt("PROFILE1_QUALITY", 4);
@@ -206,7 +206,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J53_TheSKeyWritesA512SquarePng()
+	public void TheSKeyWritesA512SquarePng()
 	{
 		string data = Path.Combine(streamingAssets, "Data");
 		Directory.CreateDirectory(data);
@@ -222,7 +222,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J54_TheFootTriggerFiresAStepOnlyAboveTheWalkSpeedThreshold()
+	public void TheFootTriggerFiresAStepOnlyAboveTheWalkSpeedThreshold()
 	{
 		Animator franklin = null;
 		Transform foot = null;
@@ -256,7 +256,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J55_IkTargetsFollowTheirTransforms()
+	public void IkTargetsFollowTheirTransforms()
 	{
 		FullBodyBipedIK body = null;
 		LookAtIK look = null;
@@ -287,7 +287,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J56_FlurrySessionOpensAndClosesOnlyOnMobile()
+	public void FlurrySessionOpensAndClosesOnlyOnMobile()
 	{
 		GameObject tracker = null;
 		Host.Build(() => tracker = new GameObject("Analytics"));
@@ -308,7 +308,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J57_LeapRigIsTurnedOnOnlyOnDesktop()
+	public void LeapRigIsTurnedOnOnlyOnDesktop()
 	{
 		var leapRig = new System.Func<GameObject>(() =>
 		{
@@ -330,7 +330,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J57_WithoutHandsTheLeapCursorAndTargetStay()
+	public void WithoutHandsTheLeapCursorAndTargetStay()
 	{
 		dfSprite cursor = null;
 		Transform target = null;
@@ -370,7 +370,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J58_OculusSetupKeepsTheNormalRigUnlessItIsEnabled()
+	public void OculusSetupKeepsTheNormalRigUnlessItIsEnabled()
 	{
 		GameObject player = null, rig = null, plane = null;
 		Camera ui = null;
@@ -404,7 +404,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J59_RadialMenuDemoEditsTheMenuAndItsActionsRecolour()
+	public void RadialMenuDemoEditsTheMenuAndItsActionsRecolour()
 	{
 		RadialMenu.RadialMenu menu = null;
 		GameObject model = null;
@@ -440,7 +440,7 @@ public class LookAndDeviceTests : GameTest
 	}
 
 	[Fact]
-	public void J60_MaterialDemoSwapsMaterialsAndSetsShaderValues()
+	public void MaterialDemoSwapsMaterialsAndSetsShaderValues()
 	{
 		GameObject model = null;
 		Host.Build(() =>

@@ -4,7 +4,7 @@ using PixelCrushers.DialogueSystem.DaikonForgeGUI;
 using UnityEngine;
 using Xunit;
 
-// J03, the in-level pause menu, and the level-exit confirmation of J06, in chapter 1's scene built as it holds them.
+// The in-level pause menu and the level-exit confirmation, in chapter 1's scene built as it holds them.
 public class PauseMenuTests : GameTest
 {
 	const string Chapter1 = "Sujet13_CH1";

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// J09: a click on the ground sends the player there along the path found by its Seeker.
+// A click on the ground sends the player there along the path found by its Seeker.
 public class PlayerWalkTests : GameTest
 {
 	GLobalSceneManager gsm;

@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// J11: progress nodes recorded by the graphs, the timed hints behind the hint button, the skip-puzzle popup.
+// Progress nodes recorded by the graphs, the timed hints behind the hint button, the skip-puzzle popup.
 public class ProgressTests : GameTest
 {
 	LevelProgressManager progress;

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// The puzzles played through the host (J21-J33) and their saves: the player's clicks and drags on the cells, seen
+// The puzzles played through the host and their saves: the player's clicks and drags on the cells, seen
 // through the main camera, as the level's scene holds them ("World", "FingerGestures", the board under its uiRoot).
 public class PuzzleGameTests : GameTest
 {

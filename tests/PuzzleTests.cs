@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-// The puzzles' props that run without the core files: the switch needles (J27), the light ray's emitter (J31) and the
-// hologram's colour and particles (J33).
+// The puzzles' props that run without the core files: the switch needles, the light ray's emitter and the
+// hologram's colour and particles.
 public class PuzzleTests : GameTest
 {
 	[Fact]

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// J05 rooms, J06 close-ups, J07 the room camera and J08 the room graph, in a level scene built as it holds them.
+// Rooms, close-ups, the room camera and the room graph, in a level scene built as it holds them.
 public class RoomTests : GameTest
 {
 	// The in-level objects: "World" with the scene manager, its fade and rooms A, B and C (each a RoomCameraManager with

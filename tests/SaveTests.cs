@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// J10: the save manager writes every listed object and its ISave components to the profile's file and reads them back.
+// The save manager writes every listed object and its ISave components to the profile's file and reads them back.
 public class SaveTests : GameTest
 {
 	GLobalSceneManager gsm;

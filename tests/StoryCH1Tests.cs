@@ -5,7 +5,7 @@ using PixelCrushers.DialogueSystem;
 using UnityEngine;
 using Xunit;
 
-// J42 the nut prefab (EcrouPrefabLogic) and J43 chapter 1's story graph (LevelStoryCH1), run by their hosts in a level
+// The nut prefab (EcrouPrefabLogic) and chapter 1's story graph (LevelStoryCH1), run by their hosts in a level
 // built as its scene holds them, driven by the player's mouse and the project classes that raise the graphs' events.
 public class StoryCH1Tests : GameTest
 {
@@ -30,7 +30,7 @@ public class StoryCH1Tests : GameTest
 		return inventory;
 	}
 
-	// J42: the player takes the tube key from the book, drops it on the nut (the fire on the prefab's root shows the key
+	// The player takes the tube key from the book, drops it on the nut (the fire on the prefab's root shows the key
 	// in the nut), then pushes the nut's button: the nut goes, the tube key is back in the inventory.
 	[Fact]
 	public void TheTubeKeyDroppedOnTheNutShowsInItAndTheNutButtonGivesItBack()
@@ -141,7 +141,7 @@ public class StoryCH1Tests : GameTest
 
 	static bool Reached(LevelProgressManager progress, string code) { return progress.solvedEvents.Any(e => e.key == code); }
 
-	// J43: a new game (GAME_LOAD 0) starts with Franklin's call; its end (through the Dialogue Manager's events, World
+	// A new game (GAME_LOAD 0) starts with Franklin's call; its end (through the Dialogue Manager's events, World
 	// being no participant) shows the move tutorial and, after the DOF-Disable sequence, records RM01-START, which saves
 	// the game with the story's variables. Continuing (GAME_LOAD 1, set by that save) loads them back: no call again, and
 	// the variables are the saved ones. A new game over that save starts afresh.
@@ -181,7 +181,7 @@ public class StoryCH1Tests : GameTest
 		Assert.Equal(0, level.story.Story_VAR02);
 	}
 
-	// J43: the screen slider dragged to its end turns the hologram's first page off and its second on, and records
+	// The screen slider dragged to its end turns the hologram's first page off and its second on, and records
 	// RM01-CODE-FOUND; walking into the generator room records RM01-ENVELOPPE-FOUND.
 	[Fact]
 	public void TheScreenSliderTurnsTheHologramPageAndEnteringARoomRecordsItsProgress()

@@ -5,7 +5,7 @@ using UnityEngine;
 using WellFired;
 using Xunit;
 
-// J44-J45 chapter 2's story graphs: LelvelStory (room 00) and LevelStoryCh2Part2 (rooms 01-03) on "_uScript", in a
+// Chapter 2's story graphs: LelvelStory (room 00) and LevelStoryCh2Part2 (rooms 01-03) on "_uScript", in a
 // level built as its scene holds them, driven by the player's clicks, the conversations and the save manager.
 public class StoryCH2Tests : GameTest
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// J47 chapter 4's story graph (LevelStoryCH4 on "_uScript"): the chapter start, the colour buttons, a room change, a
+// Chapter 4's story graph (LevelStoryCH4 on "_uScript"): the chapter start, the colour buttons, a room change, a
 // skip code, and the story variables kept in the save.
 public class StoryCH4Tests : GameTest
 {

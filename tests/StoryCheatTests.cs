@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-// J49, the cheat menus: each itemCheat graph on "_uScript" opens its IMGUI menu with C (behind the ENCHT preference where
+// The cheat menus: each itemCheat graph on "_uScript" opens its IMGUI menu with C (behind the ENCHT preference where
 // the graph checks it), and its buttons, clicked with the mouse, save, load, skip the level, add items and solve puzzles.
 public class StoryCheatTests : GameTest
 {

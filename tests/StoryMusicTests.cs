@@ -5,7 +5,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// J50, the chapter music: the Music_CH graph on "_uScript" switches the Master Audio playlist when the room changes,
+// The chapter music: the Music_CH graph on "_uScript" switches the Master Audio playlist when the room changes,
 // plays a jingle on a prop's event, and lowers the main music while a jingle or Sophie's song plays.
 public class StoryMusicTests : GameTest
 {
