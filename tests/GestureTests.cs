@@ -78,6 +78,22 @@ static class InputScene
 		go.AddComponent<ManipulatorEvent>().OnFireEvent += (o, e) => heard.Add(e.EventName);
 		return heard;
 	}
+
+	// A quarter turn dragged around the knob's centre, from its right edge to its top.
+	public static void Turn(int steps)
+	{
+		MoveTo(new Vector3(0.45f, 0f, -0.5f));
+		Host.MouseDown();
+		Host.Step();
+		for (int i = 1; i <= steps; i++)
+		{
+			float a = Mathf.PI / 2f * i / steps;
+			MoveTo(new Vector3(0.45f * Mathf.Cos(a), 0.45f * Mathf.Sin(a), -0.5f));
+			Host.Step();
+		}
+		Host.MouseUp();
+		Host.Step();
+	}
 }
 
 // Gestures, push buttons and hints, cursor and touch, multi-object triggers and stepped animations, driven by the
@@ -127,22 +143,6 @@ public class GestureTests : GameTest
 		Assert.Equal(1f, anim["Slide"].normalizedTime, 3);
 	}
 
-	// A quarter turn dragged around the knob's centre, from its right edge to its top.
-	public static void Turn(int steps)
-	{
-		InputScene.MoveTo(new Vector3(0.45f, 0f, -0.5f));
-		Host.MouseDown();
-		Host.Step();
-		for (int i = 1; i <= steps; i++)
-		{
-			float a = Mathf.PI / 2f * i / steps;
-			InputScene.MoveTo(new Vector3(0.45f * Mathf.Cos(a), 0.45f * Mathf.Sin(a), -0.5f));
-			Host.Step();
-		}
-		Host.MouseUp();
-		Host.Step();
-	}
-
 	[Fact]
 	public void KnobTurnsFiresAtItsAngleAndDrivesItsFollowers()
 	{
@@ -169,7 +169,7 @@ public class GestureTests : GameTest
 		Host.Step();
 		List<string> heard = InputScene.Listen(knob.gameObject);
 
-		Turn(30);
+		InputScene.Turn(30);
 
 		Assert.InRange(knob.currentrotation, 80f, 90f);
 		Assert.Equal(knob.currentrotation, knob.transform.eulerAngles.z, 1);
@@ -552,7 +552,7 @@ public class GestureTests : GameTest
 		Host.Step();
 		List<string> heard = InputScene.Listen(trigger.gameObject);
 
-		Turn(30);
+		InputScene.Turn(30);
 		Assert.Empty(heard);
 		InputScene.Drag(new Vector3(3f, 0f, -0.5f), new Vector3(3.5f, 0f, -0.5f), 5, false);
 		Assert.Empty(heard);
@@ -665,7 +665,7 @@ public class GestureTests : GameTest
 		});
 		Host.Step();
 
-		Turn(30);
+		InputScene.Turn(30);
 
 		Assert.Equal(45f, knob.currentrotation, 3);
 		Assert.Equal(45f, knob.transform.eulerAngles.z, 1);

@@ -69,12 +69,12 @@ public class PuzzleTests : GameTest
 		Assert.False(emitter.rayTouching);
 		Assert.Empty(fired);
 
-		GestureTests.Turn(30);
+		InputScene.Turn(30);
 		Assert.True(emitter.rayTouching);
 		Assert.True(detect.projector03.activeSelf);
 		Host.Run(0.5f);
 		Assert.Equal(new[] { "RAY", "WIN" }, fired);
-		GestureTests.Turn(30);
+		InputScene.Turn(30);
 
 		Assert.False(emitter.rayTouching);
 		Assert.Equal(new[] { emitter.gameObject }, exits);
