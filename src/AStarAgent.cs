@@ -309,6 +309,7 @@ public class AStarAgent : AIPathS13
 			currentSpeed += (0-currentSpeed)*SpeedFactor*Time.deltaTime;		
 			currentAngle += (0-currentAngle)*SpeedFactor*Time.deltaTime;
             forwardAmount = 0;
+            turnAmount = 0;
 			return;
 		}
 		

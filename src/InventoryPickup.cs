@@ -73,9 +73,8 @@ public class InventoryPickup : MonoBehaviour, ISave
 		}
 	}
 	void Update(){
-		// && binds tighter than ||, so an empty SceneFilter highlights even when pickup is
-		// disabled; only a filtered pickup checks bPickupEnabled.
-		if(bPickupEnabled && !string.IsNullOrEmpty(SceneFilter) && gsm.getCurrentFullSceneName() == SceneFilter || string.IsNullOrEmpty(SceneFilter)){
+		// Lit only while pickup is enabled, and then with no SceneFilter or in its scene.
+		if(bPickupEnabled && (!string.IsNullOrEmpty(SceneFilter) && gsm.getCurrentFullSceneName() == SceneFilter || string.IsNullOrEmpty(SceneFilter))){
 			if(hilight && HilightManager.instance.showHilight()){
 				 hilight.On(HilightManager.mainColor);
 			}

@@ -65,10 +65,10 @@ public partial class LevelStoryCH1 : uScriptLogic
     private int local_GameProgress_System_Int32 = (int) 0;
     private bool local_Story_VAR00_System_Boolean = (bool) false;
     /// <summary>
-    /// This is the only chapter story flag that starts true. VAR00 and VAR05 to VAR08 start false,
-    /// so any branch that tests VAR03 takes its "true" side until something clears it.
+    /// Like VAR00 and VAR05 to VAR08, VAR03 starts false: the once-only zoom tutorial of node 83
+    /// has not been sent yet.
     /// </summary>
-    private bool local_Story_VAR03_System_Boolean = (bool) true;
+    private bool local_Story_VAR03_System_Boolean = (bool) false;
     private bool local_Story_VAR05_System_Boolean = (bool) false;
     private bool local_Story_VAR06_System_Boolean = (bool) false;
     private bool local_Story_VAR07_System_Boolean = (bool) false;

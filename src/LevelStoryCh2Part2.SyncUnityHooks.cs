@@ -530,7 +530,7 @@ public partial class LevelStoryCh2Part2:uScriptLogic
         
         if (null == this.DT_pb_Water || !m_RegisteredForEvents)
         {
-            this.DT_pb_Water = UnityEngine.GameObject.Find("DT-RM01-Balance");
+            this.DT_pb_Water = UnityEngine.GameObject.Find("DT-pb-Water");
         }
         
         // The handler moves whenever the tracked object changes. It also runs on every

@@ -73,8 +73,7 @@ public void SaveData(ES2Writer writer, int id){
 			}
 			animateFlower(flowerMain, false, true);
 			codeProgress = 0;
-			// Shuffles the order in which flowers must be tapped. Range(0, Length-1) excludes the
-			// last index, so the final entry of code never moves.
+			// Shuffles the order in which flowers must be tapped, every entry of code included.
 			swapValues();
 		}
 	}
@@ -84,8 +83,8 @@ public void SaveData(ES2Writer writer, int id){
 		for(int i = 0 ; i<30 ; i++)
 		{
 			// Thirty random pair swaps, and a swap of an index with itself does nothing.
-			int indexA = Random.Range(0,code.Length-1);
-			int indexB = Random.Range(0,code.Length-1);
+			int indexA = Random.Range(0,code.Length);
+			int indexB = Random.Range(0,code.Length);
 			int temp = code[indexA];
 			code[indexA] = code[indexB];
 			code[indexB] = temp;

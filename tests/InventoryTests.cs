@@ -118,6 +118,20 @@ public class InventoryTests : GameTest
 		Assert.Equal(new[] { "GOT_Key" }, heard);
 	}
 
+	// Space shows a pickup with no scene filter as takeable, but not one that the story has turned off.
+	[Fact]
+	public void SpaceLightsOnlyThePickupsThatCanBeTaken()
+	{
+		InventoryPickup key = null, map = null;
+		Host.Build(() => { BuildInventory(); key = Pickup("Key", Vector3.zero); map = Pickup("Map", new Vector3(2f, 0f, 0f)); });
+		Host.Step();
+		map.PickupEnable(false);
+		Host.KeyDown(KeyCode.Space);
+		Host.Step();
+		Assert.True(key.GetComponent<HighlightingSystem.Highlighter>().IsHighlighted);
+		Assert.False(map.GetComponent<HighlightingSystem.Highlighter>().IsHighlighted);
+	}
+
 	[Fact]
 	public void ClickingASlotOpensTheItemsCloseUp()
 	{

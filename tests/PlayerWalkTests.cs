@@ -159,6 +159,18 @@ public class PlayerWalkTests : GameTest
 		Assert.True(Flat(agent.transform.position, spot.position) <= agent.endReachedDistance + 0.1f);
 	}
 
+	// Frozen while it turns towards a point behind it, the player stays still.
+	[Fact]
+	public void AFrozenPlayerStopsTurning()
+	{
+		ClickAt(new Vector3(0f, 0f, -4f));
+		Host.Step();
+		agent.freeze();
+		float yaw = agent.transform.eulerAngles.y;
+		Host.Run(3f);
+		Assert.Equal(yaw, agent.transform.eulerAngles.y, 1);
+	}
+
 	[Fact]
 	public void StopPathHaltsTheWalk()
 	{

@@ -338,6 +338,16 @@ public class PuzzleGameTests : GameTest
 		Assert.Empty(fired);
 	}
 
+	// Each new puzzle shuffles its whole order: the last flower of the code moves too.
+	[Fact]
+	public void EveryFlowerOfTheOrderIsShuffled()
+	{
+		Random.seed = 1;
+		RoomPushButton next;
+		var lasts = Enumerable.Range(0, 8).Select(i => Flowers(out next).code.Last()).ToList();
+		Assert.Contains(lasts, last => last != 2);
+	}
+
 	CH02RM03MiniGame Switches(out GameObject[] buttons)
 	{
 		CH02RM03MiniGame game = null;

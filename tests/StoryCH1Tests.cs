@@ -181,6 +181,41 @@ public class StoryCH1Tests : GameTest
 		Assert.Equal(0, level.story.Story_VAR02);
 	}
 
+	// In a new game, once the call is over, a hotspot of room 00's camera "CM-RM00" tapped into its close-up shows the
+	// zoom tutorial after the graph's ten seconds, and only the first time.
+	[Fact]
+	public void TheFirstCloseUpInRoom00ShowsTheZoomTutorialOnce()
+	{
+		var level = new Chapter1();
+		RoomCameraManager camera = null;
+		Host.Build(() =>
+		{
+			GameObject hotspot = InputScene.Cube("Hotspot", new Vector3(3f, 0f, 0f), 0);
+			var zoom = hotspot.AddComponent<TouchToZoom>();
+			zoom.selector = hotspot;
+			zoom.layerMask = ~0;
+			var view = Child("View", hotspot).AddComponent<CameraPoint>();
+			view.transform.position = Camera.main.transform.position;
+			camera = Child("CM-RM00", level.gsm.sceneItems[0].scene).AddComponent<RoomCameraManager>();
+			camera.jumpPointList = new[] { new JumpPoint { Name = "CU", objectPicked = hotspot, transitionCamera = view,
+				objectToActivate = new GameObject[0], objectToDeActivate = new GameObject[0] } };
+		});
+		Host.Run(1.1f);
+		Click("NPC Continue");
+
+		InputScene.Click(new Vector3(3f, 0f, 0f));
+		Assert.True(camera.bInCloseUp);
+		Host.Run(10.1f);
+		Assert.Equal(new[] { "CH1_TUT_Move", "CH1_TUT_Zoom2" }, level.messages);
+
+		camera.exitToMain();
+		Host.Run(1.1f);
+		InputScene.Click(new Vector3(3f, 0f, 0f));
+		Assert.True(camera.bInCloseUp);
+		Host.Run(10.1f);
+		Assert.Equal(new[] { "CH1_TUT_Move", "CH1_TUT_Zoom2" }, level.messages);
+	}
+
 	// The screen slider dragged to its end turns the hologram's first page off and its second on, and records
 	// RM01-CODE-FOUND; walking into the generator room records RM01-ENVELOPPE-FOUND.
 	[Fact]

@@ -338,6 +338,23 @@ public class StoryCH2Tests : GameTest
 		Assert.True(Solved("RM03-OPEN-FINALDOOR"));
 	}
 
+	// Left to the graph's lookup, the sink's water is found by its own name: hidden at the start, the balance left shown.
+	[Fact]
+	public void TheGraphFindsTheSinksWaterByItsName()
+	{
+		GameObject balance = null;
+		Host.Build(() =>
+		{
+			Rooms();
+			rooms.DT_pb_Water = null;
+			balance = new GameObject("DT-RM01-Balance");
+		});
+		Host.Step();
+		Assert.Same(water, rooms.DT_pb_Water);
+		Assert.False(water.activeSelf);
+		Assert.True(balance.activeSelf);
+	}
+
 	// Without the lever, the tap gives no water: only the robot plays, and the tap comes back after 2 s.
 	[Fact]
 	public void TheTapWithoutTheLeverGivesNoWater()
