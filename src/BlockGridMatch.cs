@@ -223,8 +223,8 @@ public class BlockGridMatch : BaseManipulator, ISave
             MasterAudio.FireCustomEvent(fillSound, gameObject.transform.position);
         matchs = checkMatch;
 
-        // The target is cells times one, which is 15 for 4x4 and 24 for 5x5. It is compared with
-        // the per-direction count above, not with a number of rows.
+        // The target is cells less one, the tile count: 15 for 4x4 and 24 for 5x5. It is reached
+        // when every tile stands in a line, as each tile counts once for each line it is in.
         int mm = (gameSizeX*gameSizeY)-1;
         if (matchs == mm) 
         {
@@ -273,8 +273,8 @@ public class BlockGridMatch : BaseManipulator, ISave
                     }
                     
                     // Each direction whose run reaches lineLength adds one, so the total is not a
-                    // count of lines. For example, a horizontal run of three cells gives each cell
-                    // one count for left and one for right, which is 6 in all.
+                    // count of lines. Only one direction of each opposite pair is walked, so a
+                    // horizontal run of three cells gives each cell one count, which is 3 in all.
                     if (bmatch.Count >= lineLength) {  // Minimum match line size
                         mCount++;
                         mHighlight = true;

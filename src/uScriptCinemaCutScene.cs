@@ -55,9 +55,9 @@ public class uScriptCinemaCutScene : uScriptLogic
             gsm.OnCineEnded();
         }
 
-        AfterPlayback(this, new EventArgs());
         // Unsubscribes from the cutscene that raised the event, and clears the field only if it
-        // still refers to that cutscene.
+        // still refers to that cutscene. This comes before After Playback, so a play started there
+        // keeps its subscription.
         CinemaDirector.Cutscene finished = sender as CinemaDirector.Cutscene ?? cutscene;
         if (finished != null)
         {
@@ -67,6 +67,7 @@ public class uScriptCinemaCutScene : uScriptLogic
         {
             cutscene = null;
         }
+        AfterPlayback(this, new EventArgs());
     }
 
 

@@ -68,14 +68,15 @@ public class uScriptPlaySequence : uScriptLogic
 
         if (!ourSequence.IsPlaying)
         {
-            AfterPlayback(this, new EventArgs());
             // Clearing the field makes Update return early, so After Playback fires once per play.
+            // It and the input release come first, so a play started from After Playback keeps both.
             ourSequence = null;
 
             if (gsm != null && inputDisabled)
             {
                 gsm.OnCineEnded();
             }
+            AfterPlayback(this, new EventArgs());
         }
     }
 

@@ -71,6 +71,17 @@ public class UScriptNodeTests : GameTest
 		node.Update();
 		Assert.Equal(1, after);
 		Assert.False(gsm.InputCancel());
+		// After Playback wired back into In plays it again, with input blocked until that play ends too.
+		node.AfterPlayback += (s, e) => { if (after == 2) node.In(GameObject.Find("SEQ-Intro").GetComponent<USSequencer>(), 0f, true); };
+		node.In(GameObject.Find("SEQ-Intro").GetComponent<USSequencer>(), 0f, true);
+		Host.Run(1.1f);
+		node.Update();
+		Assert.Equal(2, after);
+		Assert.True(gsm.InputCancel());
+		Host.Run(1.1f);
+		node.Update();
+		Assert.Equal(3, after);
+		Assert.False(gsm.InputCancel());
 	}
 
 	[Fact]
@@ -104,6 +115,15 @@ public class UScriptNodeTests : GameTest
 		cutscene.Play();
 		Host.Run(1.1f);
 		Assert.Equal(1, after);
+		// After Playback wired back into In plays it again, with input blocked until that play ends too.
+		node.AfterPlayback += (s, e) => { if (after == 2) node.In(cutscene, true); };
+		node.In(cutscene, true);
+		Host.Run(1.1f);
+		Assert.Equal(2, after);
+		Assert.True(gsm.InputCancel());
+		Host.Run(1.1f);
+		Assert.Equal(3, after);
+		Assert.False(gsm.InputCancel());
 	}
 
 	[Fact]
