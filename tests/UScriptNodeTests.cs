@@ -72,8 +72,9 @@ public class UScriptNodeTests : GameTest
 		Assert.Equal(1, after);
 		Assert.False(gsm.InputCancel());
 		// After Playback wired back into In plays it again, with input blocked until that play ends too.
-		node.AfterPlayback += (s, e) => { if (after == 2) node.In(GameObject.Find("SEQ-Intro").GetComponent<USSequencer>(), 0f, true); };
-		node.In(GameObject.Find("SEQ-Intro").GetComponent<USSequencer>(), 0f, true);
+		USSequencer intro = GameObject.Find("SEQ-Intro").GetComponent<USSequencer>();
+		node.AfterPlayback += (s, e) => { if (after == 2) node.In(intro, 0f, true); };
+		node.In(intro, 0f, true);
 		Host.Run(1.1f);
 		node.Update();
 		Assert.Equal(2, after);
